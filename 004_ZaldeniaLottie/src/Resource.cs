@@ -1,0 +1,6 @@
+namespace Zaldenia.Lottie
+{
+    public partial class Resource
+    {
+    }
+}
