@@ -1,0 +1,78 @@
+// Stand-in for Android.Runtime.JNIEnv: JNI calls answered by the in-process Java runtime (Stubs.Host.JavaVM).
+using Java.Interop;
+using Stubs.Host;
+
+namespace Android.Runtime
+{
+	public static unsafe class JNIEnv
+	{
+		public static IntPtr Handle => IntPtr.Zero;
+
+		public static IntPtr FindClass (string classname) => JavaVM.ClassHandle (classname.Replace ('.', '/'));
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature);
+		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature);
+		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.ClassHandle (JavaVM.Obj (jobject)?.ClassName ?? throw new ArgumentException ("null object", nameof (jobject)));
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaVM.IsInstanceOf (JavaVM.Obj (obj), JavaVM.ClassNameOf (clazz));
+		public static string GetClassNameFromInstance (IntPtr jobject) => JavaVM.Obj (jobject)?.ClassName;
+
+		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
+		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
+		public static void DeleteGlobalRef (IntPtr jobject) { }
+		public static void DeleteLocalRef (IntPtr jobject) { }
+		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
+
+		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : JavaVM.Box (text).Handle;
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => (string) JavaVM.ToManaged (JavaVM.Obj (value), typeof (string));
+
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
+		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
+
+		static object Call (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.CallById (jobject, jmethod, parms);
+		static IntPtr H (object javaValue) => JavaVM.HandleOf (javaValue);
+
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null);
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
+		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => (sbyte) Call (jobject, jmethod, null);
+		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (sbyte) Call (jobject, jmethod, parms);
+		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Call (jobject, jmethod, null);
+		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, parms);
+		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => (short) Call (jobject, jmethod, null);
+		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (short) Call (jobject, jmethod, parms);
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null);
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, null);
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms);
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, jmethod, null);
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms);
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, null);
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms);
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => H (Call (jobject, jmethod, null));
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => H (Call (jobject, jmethod, parms));
+
+		public static IntPtr NewArray (byte [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
+		public static IntPtr NewArray (int [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
+		public static IntPtr NewArray (long [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
+		public static IntPtr NewArray (float [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
+		public static IntPtr NewArray (double [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
+		public static IntPtr NewArray (string [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
+		public static IntPtr NewArray (IJavaObject [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
+		public static IntPtr NewArray<T> (T [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
+
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+			=> (Array) JavaVM.ToManaged (JavaVM.Obj (array_ptr), (element_type ?? typeof (object)).MakeArrayType ());
+		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) JavaVM.ToManaged (JavaVM.Obj (array_ptr), typeof (T []));
+
+		/// <summary>Copies a managed array's elements into the Java array (the JNI SetXxxArrayRegion).</summary>
+		public static void CopyArray<T> (T [] src, IntPtr dest) => JavaVM.CopyInto (src, JavaVM.Obj (dest));
+		public static void CopyArray (byte [] src, IntPtr dest) => JavaVM.CopyInto (src, JavaVM.Obj (dest));
+		public static void CopyArray (int [] src, IntPtr dest) => JavaVM.CopyInto (src, JavaVM.Obj (dest));
+		/// <summary>Copies the Java array's elements into the managed array.</summary>
+		public static void CopyArray<T> (IntPtr src, T [] dest) => Array.Copy (GetArray<T> (src), dest, dest.Length);
+		public static void CopyArray (IntPtr src, byte [] dest) => CopyArray<byte> (src, dest);
+		public static void CopyArray (IntPtr src, int [] dest) => CopyArray<int> (src, dest);
+		public static void CopyArray (IntPtr src, IJavaObject [] dest) => CopyArray<IJavaObject> (src, dest);
+		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JavaVM.Obj (array_ptr).Value).Length;
+	}
+}
