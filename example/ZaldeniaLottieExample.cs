@@ -14,8 +14,8 @@ internal static class ZaldeniaLottieExample
         using var view = new LottieView(Application.Context) { Background = new ColorDrawable(Color.White) };
         view.OnLoadFailed = e => Console.WriteLine($"Lottie: load failed: {e.Message}");
         view.Layout(0, 0, 200, 200);
-        view.SetAnimationNamed("slide");
         AndroidHost.AttachToWindow(view);
+        view.SetAnimationNamed("slide");
 
         var clock = System.Diagnostics.Stopwatch.StartNew();
         while (view.GetChildAt(0) is not SKGLTextureView { IsAttachedToWindow: true } && clock.Elapsed.TotalSeconds < 5)

@@ -27,7 +27,7 @@ public class LottieViewTests
     static readonly Color Blue = new(0, 0, 255);
 
     [Fact]
-    public void ShowsAnimationByAssetNameAndUrlAndReportsLoadFailures()
+    public async Task ShowsAnimationByAssetNameAndUrlAndReportsLoadFailures()
     {
         using var server = new AnimationServer();
         foreach (var show in new Action<LottieView>[] { v => v.SetAnimationNamed("zaldenia-lottie-bar"), v => v.SetAnimationUrl(server.Url + "bar.json") })
@@ -36,11 +36,16 @@ public class LottieViewTests
             Assert.Equal(10, RedWidth(Frame(view), 25));
         }
 
-        foreach (var show in new Action<LottieView>[] { v => v.SetAnimationNamed("no-such-animation"), v => v.SetAnimationUrl(server.Url + "bad.json") })
+        var failures = new (Action<LottieView>, Type)[]
+        {
+            (v => v.SetAnimationNamed("no-such-animation"), typeof(Java.IO.FileNotFoundException)),
+            (v => v.SetAnimationUrl(server.Url + "bad.json"), typeof(InvalidOperationException)),
+        };
+        foreach (var (show, expected) in failures)
         {
             var failed = new TaskCompletionSource<Exception>();
             using var view = NewView(50, 50, show: v => { v.OnLoadFailed = e => failed.TrySetResult(e); show(v); });
-            Assert.True(failed.Task.Wait(5000));
+            Assert.IsAssignableFrom(expected, await failed.Task.WaitAsync(TimeSpan.FromSeconds(5)));
             Assert.Equal(0, view.ChildCount);
         }
     }
@@ -117,7 +122,7 @@ public class LottieViewTests
         Assert.True(RedWidth(Frame(view), 25) >= 10);
     }
 
-    /// <summary>A Fill view over a blue background that shows the bar asset (or what `show` names) once attached to the window.</summary>
+    /// <summary>A Fill view over a blue background attached to the window, that shows the bar asset (or what `show` names).</summary>
     static LottieView NewView(int width, int height, bool autoPlay = false, Action<LottieView> show = null)
     {
         AndroidHost.Start();
@@ -125,8 +130,8 @@ public class LottieViewTests
         File.WriteAllText(Path.Combine(AndroidHost.AssetsDirectory, "zaldenia-lottie-bar.json"), Bar);
         var view = new LottieView(Application.Context) { Stretch = Stretch.Fill, Background = new ColorDrawable(Blue), AutoPlay = autoPlay };
         view.Layout(0, 0, width, height);
-        (show ?? (v => v.SetAnimationNamed("zaldenia-lottie-bar")))(view);
         AndroidHost.AttachToWindow(view);
+        (show ?? (v => v.SetAnimationNamed("zaldenia-lottie-bar")))(view);
         return view;
     }
 
