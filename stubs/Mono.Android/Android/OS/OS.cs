@@ -160,6 +160,14 @@ namespace Stubs.Host
 		public void setDataPosition (int p) => position = p;
 	}
 
+	/// <summary>The CREATOR of a Parcelable data class: reads back the object its writeToParcel wrote.</summary>
+	[JavaClass ("android/os/Parcelable$Creator")]
+	public sealed class JavaParcelCreator : JavaObject
+	{
+		public object createFromParcel (JavaParcel source) => source.values [source.position++];
+		public object [] newArray (int size) => new object [size];
+	}
+
 	/// <summary>Stand-in of android.os.Bundle: a map from String keys to Java values.</summary>
 	[JavaClass ("android/os/Bundle", Implements = ["android/os/BaseBundle"])]
 	public sealed class JavaBundle : JavaObject

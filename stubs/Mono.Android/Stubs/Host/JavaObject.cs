@@ -56,7 +56,7 @@ namespace Stubs.Host
 		public object Call (string name, string signature, params object [] args)
 			=> JavaVM.Call (this, null, name, signature, Array.ConvertAll (args ?? [], JavaVM.FromManaged), true);
 		public T Call<T> (string name, string signature, params object [] args) => (T) JavaVM.ToManaged (Call (name, signature, args), typeof (T));
-		public object Get (string field) => Fields.TryGetValue (field, out var v) ? v : throw JavaVM.NoSuch (ClassName, field, "(field)");
+		public object Get (string field) => Fields.TryGetValue (field, out var v) ? v : throw JavaVM.NoSuch (ClassName, field, "");
 		public T Get<T> (string field) => (T) JavaVM.ToManaged (Get (field), typeof (T));
 		public void Set (string field, object value) => Fields [field] = JavaVM.FromManaged (value);
 
@@ -114,12 +114,24 @@ namespace Stubs.Host
 				Fields [FieldKey (name.Substring (3)) ?? char.ToLowerInvariant (name [3]) + name.Substring (4)] = args [0];
 				return true;
 			}
+			if (name == "describeContents" && signature == "()I") { result = 0; return true; }
+			if (name == "writeToParcel" && args.Length == 2 && args [0] is JavaParcel parcel) { parcel.Write (CopyOf ()); return true; }
 			if (Ordinal >= 0 && name == "compareTo" && args [0] is JavaObject e) { result = Ordinal.CompareTo (e.Ordinal); return true; }
 			if (name == "copy" && EnumName == null) {
 				result = JavaVM.NewData (ClassName, "(" + string.Concat (ps) + ")V", args, JavaVM.ManagedType (ClassName));
 				return true;
 			}
 			return false;
+		}
+
+		/// <summary>A plain data object's copy (what a Parcel round trip gives back); other objects are returned as they are.</summary>
+		internal JavaObject CopyOf ()
+		{
+			if (GetType () != typeof (JavaObject) || Ordinal >= 0) return this;
+			var o = new JavaObject { ClassName = ClassName, Value = Value, Args = [.. Args] };
+			foreach (var kv in Fields) o.Fields [kv.Key] = kv.Value;
+			o.Supers.AddRange (Supers);
+			return o;
 		}
 
 		string FieldKey (string property)

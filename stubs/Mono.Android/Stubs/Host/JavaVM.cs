@@ -312,6 +312,8 @@ namespace Stubs.Host
 				return AsJava (mi is FieldInfo f ? f.GetValue (o) : ((PropertyInfo) mi).GetValue (o), desc);
 			if (o != null)
 				return o.Fields.TryGetValue (name, out var v) ? v : throw NoSuch (o.ClassName, name, desc);
+			if (name == "CREATOR" && desc == "Landroid/os/Parcelable$Creator;")
+				return singletons.GetOrAdd ((m.JniPeerTypeName, name), _ => new JavaParcelCreator ());
 			var cls = desc.Length > 2 && desc [0] == 'L' ? desc [1..^1] : null;
 			if (cls != null && (cls == m.JniPeerTypeName || cls.StartsWith (m.JniPeerTypeName + "$")))
 				return Singleton (cls, name, cls == m.JniPeerTypeName ? m.ManagedPeerType : ManagedType (cls));
@@ -382,8 +384,8 @@ namespace Stubs.Host
 				: Create (cls, "(Ljava/lang/String;Ljava/lang/Throwable;)V", [FromManaged (message), FromManaged (cause)], ManagedType (cls))).Handle);
 
 		internal static Exception NoSuch (string cls, string member, string sig)
-			=> Throwable (sig == "(field)" || !sig.StartsWith ('(') ? "java/lang/NoSuchFieldError" : "java/lang/NoSuchMethodError",
-				$"{cls.Replace ('/', '.')}.{member}{sig}: no stand-in, managed override or data-class behaviour answers it");
+			=> Throwable (sig.StartsWith ('(') ? "java/lang/NoSuchMethodError" : "java/lang/NoSuchFieldError",
+				$"{cls.Replace ('/', '.')}.{member}{(sig.StartsWith ('(') ? sig : " " + sig)}: no stand-in, managed override or data-class behaviour answers it");
 
 		static Exception NullPointer () => Throwable ("java/lang/NullPointerException", "call on a null or disposed object");
 	}
