@@ -69,7 +69,11 @@ namespace Android.Runtime
 		public static void CopyArray (byte [] src, IntPtr dest) => JavaVM.CopyInto (src, JavaVM.Obj (dest));
 		public static void CopyArray (int [] src, IntPtr dest) => JavaVM.CopyInto (src, JavaVM.Obj (dest));
 		/// <summary>Copies the Java array's elements into the managed array.</summary>
-		public static void CopyArray<T> (IntPtr src, T [] dest) => Array.Copy (GetArray<T> (src), dest, dest.Length);
+		public static void CopyArray<T> (IntPtr src, T [] dest)
+		{
+			var a = GetArray<T> (src);
+			Array.Copy (a, dest, Math.Min (a.Length, dest.Length));
+		}
 		public static void CopyArray (IntPtr src, byte [] dest) => CopyArray<byte> (src, dest);
 		public static void CopyArray (IntPtr src, int [] dest) => CopyArray<int> (src, dest);
 		public static void CopyArray (IntPtr src, IJavaObject [] dest) => CopyArray<IJavaObject> (src, dest);

@@ -106,12 +106,14 @@ namespace Stubs.Host
 		internal static IntPtr NewForManaged (IJavaObject self, string signature, params object [] args)
 		{
 			var t = self.GetType ();
-			var own = t.GetCustomAttribute<RegisterAttribute> (false);
-			var o = Create (own?.Name ?? AcwName (t), signature, args, t);
-			if (own == null) o.Supers.AddRange (RegisteredNames (t));
+			var o = Create (ComponentName (t), signature, args, t);
+			if (!IsBinding (t)) o.Supers.AddRange (RegisteredNames (t));
 			Bind (o, self);
 			return o.Handle;
 		}
+
+		/// <summary>A binding type wraps a Java class ([Register(..., DoNotGenerateAcw = true)]); other types are managed code.</summary>
+		static bool IsBinding (Type t) => t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true };
 
 		static void Bind (JavaObject o, IJavaObject self)
 		{
@@ -122,7 +124,7 @@ namespace Stubs.Host
 		{
 			var args = ReadArgs (signature, p);
 			var acw = declaringType != null && declaringType != m.ManagedPeerType;
-			var o = Create (acw ? AcwName (declaringType) : m.JniPeerTypeName, signature, args, m.ManagedPeerType);
+			var o = Create (acw ? ComponentName (declaringType) : m.JniPeerTypeName, signature, args, m.ManagedPeerType);
 			if (acw) {
 				o.Supers.AddRange (RegisteredNames (declaringType));
 				o.managedPeer = true;
@@ -286,7 +288,7 @@ namespace Stubs.Host
 			var t = peer.GetType ();
 			var m = managedFound.GetOrAdd ((t, name, sig), _ => {
 				bool Is (MethodInfo x) => x.GetCustomAttribute<RegisterAttribute> () is { } r && r.Name == name && r.Signature == sig;
-				static bool ManagedCode (MethodInfo x) => x != null && x.DeclaringType.GetCustomAttribute<RegisterAttribute> (false) == null;
+				static bool ManagedCode (MethodInfo x) => x != null && !IsBinding (x.DeclaringType);
 				foreach (var i in t.GetInterfaces ()) {
 					var map = t.GetInterfaceMap (i);
 					for (int k = 0; k < map.InterfaceMethods.Length; k++)

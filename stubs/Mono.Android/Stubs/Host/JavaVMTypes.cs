@@ -209,7 +209,7 @@ namespace Stubs.Host
 			case Array a: {
 				var et = a.GetType ().GetElementType ();
 				var d = Descriptor (et);
-				if (d.Length == 1) return New ("[" + d, et == typeof (byte) ? (sbyte []) (Array) ((byte []) a).Clone () : a.Clone ());
+				if (d.Length == 1) return New ("[" + d, a.Clone ());
 				return New ("[" + d, a.Cast<object> ().Select (FromManaged).ToArray ());
 			}
 			case IDictionary d: {
@@ -250,7 +250,7 @@ namespace Stubs.Host
 			if (t == typeof (object) || t.IsInstanceOfType (v) && v is not JavaObject { Value: not null } || t == typeof (JavaObject)) return v;
 			var jo = v as JavaObject;
 			var value = jo != null ? jo.Value : v;
-			if (value != null && t.IsInstanceOfType (value) && !(value is Array && t.IsArray)) return value;
+			if (value != null && t.IsInstanceOfType (value) && !(value is Array && t.IsArray && !t.GetElementType ().IsPrimitive)) return value;
 			if (t.IsEnum) return Enum.ToObject (t, System.Convert.ToInt64 (value));
 			if (t.IsPrimitive) return System.Convert.ChangeType (value is sbyte sb && t == typeof (byte) ? (byte) sb : value, t);
 			if (t == typeof (string)) return jo?.toString () ?? System.Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture);
@@ -258,7 +258,7 @@ namespace Stubs.Host
 			if (t.IsArray && value is IEnumerable arr) {
 				var items = arr.Cast<object> ().ToArray ();
 				var a = Array.CreateInstance (t.GetElementType (), items.Length);
-				for (int i = 0; i < items.Length; i++) a.SetValue (ToManaged (items [i] is sbyte s && t.GetElementType () == typeof (byte) ? (byte) s : items [i], t.GetElementType ()), i);
+				for (int i = 0; i < items.Length; i++) a.SetValue (ToManaged (items [i], t.GetElementType ()), i);
 				return a;
 			}
 			if (t.IsGenericType && value is IDictionary dict) {
@@ -282,7 +282,7 @@ namespace Stubs.Host
 			var a = (Array) dest.Value;
 			for (int i = 0; i < Math.Min (src.Length, a.Length); i++) {
 				var x = src.GetValue (i);
-				a.SetValue (a is sbyte [] && x is byte b ? (sbyte) b : a.GetType ().GetElementType () == typeof (object) ? FromManaged (x) : x, i);
+				a.SetValue (a.GetType ().GetElementType () == typeof (object) ? FromManaged (x) : System.Convert.ChangeType (x, a.GetType ().GetElementType ()), i);
 			}
 		}
 
