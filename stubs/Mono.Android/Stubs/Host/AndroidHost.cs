@@ -22,6 +22,9 @@ namespace Stubs.Host
 		/// <summary>The app's data folder (FilesDir, CacheDir live under it).</summary>
 		public static string DataDirectory { get; set; } = Path.Combine (Path.GetTempPath (), "android-host-" + Environment.ProcessId);
 		public static string PackageName { get; set; } = "com.enterprise.app";
+		/// <summary>The app's versionName and versionCode (AppInfo.VersionString / BuildString).</summary>
+		public static string VersionName { get; set; } = "1.0";
+		public static int VersionCode { get; set; } = 1;
 		/// <summary>Build.VERSION.SdkInt of the stand-in device.</summary>
 		public static int SdkInt { get; set; } = 34;
 		public static bool IsStarted => application != null;
@@ -43,6 +46,7 @@ namespace Stubs.Host
 				mainThread.Start ();
 				DispatcherProvider.SetCurrent (new MainDispatcherProvider ());
 				MauiApp.CreateBuilder ().Build ();
+				Essentials.Install ();
 				application = RunOnMainThread (() => new Application ());
 				RunOnMainThread (application.OnCreate);
 			}
