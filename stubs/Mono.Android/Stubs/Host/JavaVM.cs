@@ -295,12 +295,23 @@ namespace Stubs.Host
 						if (Is (map.InterfaceMethods [k]) && ManagedCode (map.TargetMethods [k])) return map.TargetMethods [k];
 				}
 				foreach (var x in t.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
-					if (Is (x.GetBaseDefinition ()) || Is (x)) if (ManagedCode (x)) return x;
+					if (ManagedCode (x) && OverrideChain (x).Any (Is)) return x;
 				return null;
 			});
 			if (m == null) return false;
 			result = Unwrap (() => m.Invoke (peer, Convert (m, args)));
 			return true;
+		}
+
+		/// <summary>A method and the base-class methods it overrides (where [Register] sits on bindings).</summary>
+		static IEnumerable<MethodInfo> OverrideChain (MethodInfo m)
+		{
+			yield return m;
+			if (!m.IsVirtual) yield break;
+			var ps = Array.ConvertAll (m.GetParameters (), p => p.ParameterType);
+			for (var b = m.DeclaringType.BaseType; b != null; b = b.BaseType)
+				if (b.GetMethod (m.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, ps, null) is { } bm)
+					yield return bm;
 		}
 
 		// ---- fields ----
