@@ -10,13 +10,10 @@ using System.Net.Http.Json;
 using System.Threading.Tasks;
 using System.Timers;
 
-using Zaldenia.Core.AttributeMapping;
 using Zaldenia.Core.DataTypes;
 using Zaldenia.Core.DB;
 using Zaldenia.Core.SAL;
 using Zaldenia.Core.Services;
-using Zaldenia.Core.UI;
-using Zaldenia.Core.ViewModel;
 
 namespace Zaldenia.Core.Attributes
 {
