@@ -6,6 +6,7 @@
 //                    The request must carry a Signature header: its body's SHA-256, encrypted with that key.
 using System.Collections.Concurrent;
 using System.Net;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
@@ -27,6 +28,16 @@ namespace Stubs
 		}
 
 		public string Url { get; }
+
+		/// <summary>A port on 127.0.0.1 that nothing listens on now.</summary>
+		public static int FreePort()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
+		}
 
 		/// <summary>The rows of each table by its API name, as the caller gives them.</summary>
 		public ConcurrentDictionary<string, object[]> Tables { get; } = new ConcurrentDictionary<string, object[]>(StringComparer.OrdinalIgnoreCase);

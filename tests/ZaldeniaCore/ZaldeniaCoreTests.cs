@@ -1,5 +1,3 @@
-using System.Net;
-using System.Net.Sockets;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Stubs;
@@ -76,11 +74,7 @@ public class ZaldeniaCoreTests : IDisposable
 
 	public ZaldeniaCoreTests()
 	{
-		var free = new TcpListener(IPAddress.Loopback, 0);
-		free.Start();
-		var port = ((IPEndPoint)free.LocalEndpoint).Port;
-		free.Stop();
-		_server = new CmsServer(port);
+		_server = new CmsServer(CmsServer.FreePort());
 		NewsCmsConfiguration.Url = _server.Url;
 		_server.Tables["update"] = new object[] { new { Table = "nieuws", EditDate = new DateTime(2024, 5, 1, 10, 0, 0) } };
 		_server.Tables["nieuws"] = new object[] { new { Id = 1, Title = "Open dag", prijs = "1,5" }, new { Id = 2, Title = "Nieuwe app", prijs = "12" } };
