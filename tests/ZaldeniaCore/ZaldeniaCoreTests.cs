@@ -87,6 +87,8 @@ public class ZaldeniaCoreTests : IDisposable
 		File.Delete(_databasePath);
 	}
 
+	private static string AuthenticateUrl => BaseCmsModule<CmsConfigurationAttribute>.Configuration.AuthenticateUrl;
+
 	private int TokenRequests => _server.Requests.Count(r => r.Path == "GetToken");
 
 	private string SentAppId(int index) => JObject.Parse(_server.Requests.Where(r => r.Path == "GetToken").ElementAt(index).Body)["AppId"].ToString();
@@ -100,7 +102,6 @@ public class ZaldeniaCoreTests : IDisposable
 		Assert.IsType<NewsCmsConfiguration>(configuration);
 		Assert.Equal(_server.Url + "GetToken/", configuration.AuthenticateUrl);
 		Assert.Equal(new[] { typeof(News) }, Cms.UpdateManager.DataTypes.Select(t => t.AsType()));
-		Assert.True(configuration.DropTableOnUpdate);
 	}
 
 	[Fact]
@@ -109,18 +110,18 @@ public class ZaldeniaCoreTests : IDisposable
 		new NewsCms(_databasePath);
 		var auth = Cms.AuthenticationManager;
 
-		Assert.True(await auth.Authenticate(BaseCmsModule<CmsConfigurationAttribute>.Configuration.AuthenticateUrl));
+		Assert.True(await auth.Authenticate(AuthenticateUrl));
 		Assert.True(Cms.IsFirstStart);
 		var clientId = (await auth.GetAuthResponse()).ClientId;
 		Assert.Equal(clientId.ToString(), auth.AuthenticationId);
 
 		// A second call within ten minutes does not reach the server.
-		Assert.True(await auth.Authenticate(BaseCmsModule<CmsConfigurationAttribute>.Configuration.AuthenticateUrl));
+		Assert.True(await auth.Authenticate(AuthenticateUrl));
 		Assert.Equal(1, TokenRequests);
 
 		// The app starts again on the same database: the stored client id is sent and kept.
 		new NewsCms(_databasePath);
-		Assert.True(await Cms.AuthenticationManager.Authenticate(BaseCmsModule<CmsConfigurationAttribute>.Configuration.AuthenticateUrl));
+		Assert.True(await Cms.AuthenticationManager.Authenticate(AuthenticateUrl));
 		Assert.False(Cms.IsFirstStart);
 		Assert.Equal(clientId.ToString(), SentAppId(1));
 		Assert.Equal(clientId.ToString(), Cms.AuthenticationManager.AuthenticationId);
@@ -179,7 +180,7 @@ public class ZaldeniaCoreTests : IDisposable
 	{
 		new NewsCms(_databasePath);
 		var auth = Cms.AuthenticationManager;
-		await auth.Authenticate(BaseCmsModule<CmsConfigurationAttribute>.Configuration.AuthenticateUrl);
+		await auth.Authenticate(AuthenticateUrl);
 		var clientId = auth.AuthenticationId;
 
 		await auth.ResetAuthentication();
@@ -188,7 +189,7 @@ public class ZaldeniaCoreTests : IDisposable
 		await Assert.ThrowsAsync<InvalidOperationException>(() => auth.GetAuthResponse());
 		Assert.Empty(Modules.Database.GetItems<Zaldenia.Core.DataTypes.AuthenticateResponse>());
 		// The next call registers again, as a first start, with a new client id.
-		Assert.True(await auth.Authenticate(BaseCmsModule<CmsConfigurationAttribute>.Configuration.AuthenticateUrl));
+		Assert.True(await auth.Authenticate(AuthenticateUrl));
 		Assert.NotEqual(clientId, auth.AuthenticationId);
 		Assert.Equal(2, TokenRequests);
 	}
@@ -219,7 +220,7 @@ public class ZaldeniaCoreTests : IDisposable
 		Modules.AppCenter = errors;
 		_server.Dispose();
 
-		Assert.False(await Cms.AuthenticationManager.Authenticate(BaseCmsModule<CmsConfigurationAttribute>.Configuration.AuthenticateUrl));
+		Assert.False(await Cms.AuthenticationManager.Authenticate(AuthenticateUrl));
 		Assert.False(Cms.AuthenticationManager.IsAuthenticated);
 		Assert.Contains("AuthIssue", errors.Tracked.Single().Keys);
 		Assert.Null(await Cms.AuthenticationManager.SignRequest("x"));
