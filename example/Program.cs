@@ -2,4 +2,5 @@
 // part's main job once through its public classes and prints what comes back.
 Stubs.Host.AndroidHost.Start();
 Console.WriteLine($"Android host started: {Android.App.Application.Context.PackageName}, SDK {(int) Android.OS.Build.VERSION.SdkInt}");
+MagExample.Run();
 return 0;

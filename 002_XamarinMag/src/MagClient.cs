@@ -132,7 +132,7 @@ public class MagClient
 
     private async Task<string?> PlatformGetAuthenticatedAccessToken()
     {
-        return (await PlatformMagClientWrapper.GetAuthenticatedAccessTokenAsync()).ToString();
+        return (await PlatformMagClientWrapper.GetAuthenticatedAccessTokenAsync())?.ToString();
     }
     
     public Task Authorize(Authorization authorization)
@@ -160,12 +160,9 @@ public class MagClient
         return PlatformRemoveAndRestart(timeoutInMs);
     }
     
-    /// <summary>
-    /// Calls the same wrapper method as RemoveAndDestroy.
-    /// </summary>
     private async Task PlatformRemoveAndRestart(int timeoutInMs)
     {
-        await PlatformMagClientWrapper.RemoveAndDestroyAsync(timeoutInMs);
+        await PlatformMagClientWrapper.RemoveAndRestartAsync(timeoutInMs);
     }
     
     public Task Restart()

@@ -3,6 +3,7 @@ using Mag.Network;
 using Mag.Network.CertificateTransparency;
 using Mag.OkHttp;
 using Square.OkHttp3;
+using Xamarin.Mag.Common;
 
 namespace Xamarin.Mag;
 
