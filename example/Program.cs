@@ -3,4 +3,5 @@
 Stubs.Host.AndroidHost.Start();
 Console.WriteLine($"Android host started: {Android.App.Application.Context.PackageName}, SDK {(int) Android.OS.Build.VERSION.SdkInt}");
 ZaldeniaCoreExample.Run();
+MagExample.Run();
 return 0;
