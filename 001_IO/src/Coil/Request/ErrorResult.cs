@@ -72,7 +72,7 @@ namespace Coil.Request
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
                 __args[0] = new JniArgumentValue((drawable == null) ? IntPtr.Zero : ((global::Java.Lang.Object)drawable).Handle);
                 __args[1] = new JniArgumentValue((request == null) ? IntPtr.Zero : ((global::Java.Lang.Object)request).Handle);
-                __args[2] = new JniArgumentValue((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object)throwable).Handle);
+                __args[2] = new JniArgumentValue((throwable == null) ? IntPtr.Zero : throwable.Handle);
                 // This creates the Java ErrorResult and hands its local reference to this wrapper.
                 // FinishCreateInstance then completes construction with the same __id and __args.
                 var __r = _members.InstanceMethods.StartCreateInstance(__id, ((object)this).GetType(), __args);
@@ -143,7 +143,7 @@ namespace Coil.Request
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
                 __args[0] = new JniArgumentValue((drawable == null) ? IntPtr.Zero : ((global::Java.Lang.Object)drawable).Handle);
                 __args[1] = new JniArgumentValue((request == null) ? IntPtr.Zero : ((global::Java.Lang.Object)request).Handle);
-                __args[2] = new JniArgumentValue((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object)throwable).Handle);
+                __args[2] = new JniArgumentValue((throwable == null) ? IntPtr.Zero : throwable.Handle);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
                 return global::Java.Lang.Object.GetObject<global::Coil.Request.ErrorResult>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }

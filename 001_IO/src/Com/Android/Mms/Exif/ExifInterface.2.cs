@@ -33,6 +33,7 @@ namespace Com.Android.Mms.Exif
             return (int[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(int));
         }
 
+        static Delegate? cb_getTagIntValue_I;
         private static Delegate GetGetTagIntValue_IHandler()
         {
             // The delegate is built on the first request and kept in the static field, so every
@@ -66,6 +67,7 @@ namespace Com.Android.Mms.Exif
             return Java.Lang.Object.GetObject<Java.Lang.Integer>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagIntValue_II;
         private static Delegate GetGetTagIntValue_IIHandler()
         {
             if (cb_getTagIntValue_II == null)
@@ -99,6 +101,7 @@ namespace Com.Android.Mms.Exif
             return Java.Lang.Object.GetObject<Java.Lang.Integer>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagIntValues_I;
         private static Delegate GetGetTagIntValues_IHandler()
         {
             if (cb_getTagIntValues_I == null)
@@ -124,6 +127,7 @@ namespace Com.Android.Mms.Exif
             return (int[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(int));
         }
 
+        static Delegate? cb_getTagIntValues_II;
         private static Delegate GetGetTagIntValues_IIHandler()
         {
             if (cb_getTagIntValues_II == null)
@@ -148,6 +152,7 @@ namespace Com.Android.Mms.Exif
             return (int[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(int));
         }
 
+        static Delegate? cb_getTagLongValue_I;
         private static Delegate GetGetTagLongValue_IHandler()
         {
             if (cb_getTagLongValue_I == null)
@@ -175,6 +180,7 @@ namespace Com.Android.Mms.Exif
             return Java.Lang.Object.GetObject<Java.Lang.Long>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagLongValue_II;
         private static Delegate GetGetTagLongValue_IIHandler()
         {
             if (cb_getTagLongValue_II == null)
@@ -199,6 +205,7 @@ namespace Com.Android.Mms.Exif
             return Java.Lang.Object.GetObject<Java.Lang.Long>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagLongValues_I;
         private static Delegate GetGetTagLongValues_IHandler()
         {
             if (cb_getTagLongValues_I == null)
@@ -224,6 +231,7 @@ namespace Com.Android.Mms.Exif
             return (long[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(long));
         }
 
+        static Delegate? cb_getTagLongValues_II;
         private static Delegate GetGetTagLongValues_IIHandler()
         {
             if (cb_getTagLongValues_II == null)
@@ -248,6 +256,7 @@ namespace Com.Android.Mms.Exif
             return (long[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(long));
         }
 
+        static Delegate? cb_getTagRationalValue_I;
         private static Delegate GetGetTagRationalValue_IHandler()
         {
             if (cb_getTagRationalValue_I == null)
@@ -275,6 +284,7 @@ namespace Com.Android.Mms.Exif
             return Java.Lang.Object.GetObject<Rational>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagRationalValue_II;
         private static Delegate GetGetTagRationalValue_IIHandler()
         {
             if (cb_getTagRationalValue_II == null)
@@ -299,6 +309,7 @@ namespace Com.Android.Mms.Exif
             return Java.Lang.Object.GetObject<Rational>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagRationalValues_I;
         private static Delegate GetGetTagRationalValues_IHandler()
         {
             if (cb_getTagRationalValues_I == null)
@@ -324,6 +335,7 @@ namespace Com.Android.Mms.Exif
             return (Rational[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(Rational));
         }
 
+        static Delegate? cb_getTagRationalValues_II;
         private static Delegate GetGetTagRationalValues_IIHandler()
         {
             if (cb_getTagRationalValues_II == null)
@@ -348,6 +360,7 @@ namespace Com.Android.Mms.Exif
             return (Rational[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(Rational));
         }
 
+        static Delegate? cb_getTagStringValue_I;
         private static Delegate GetGetTagStringValue_IHandler()
         {
             if (cb_getTagStringValue_I == null)
@@ -373,6 +386,7 @@ namespace Com.Android.Mms.Exif
             return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagStringValue_II;
         private static Delegate GetGetTagStringValue_IIHandler()
         {
             if (cb_getTagStringValue_II == null)
@@ -397,6 +411,7 @@ namespace Com.Android.Mms.Exif
             return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagValue_I;
         private static Delegate GetGetTagValue_IHandler()
         {
             if (cb_getTagValue_I == null)
@@ -423,6 +438,7 @@ namespace Com.Android.Mms.Exif
             return Java.Lang.Object.GetObject<Java.Lang.Object>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagValue_II;
         private static Delegate GetGetTagValue_IIHandler()
         {
             if (cb_getTagValue_II == null)
@@ -447,6 +463,7 @@ namespace Com.Android.Mms.Exif
             return Java.Lang.Object.GetObject<Java.Lang.Object>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagsForIfdId_I;
         private static Delegate GetGetTagsForIfdId_IHandler()
         {
             if (cb_getTagsForIfdId_I == null)
@@ -474,6 +491,7 @@ namespace Com.Android.Mms.Exif
             return JavaList<ExifTag>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getTagsForTagId_S;
         private static Delegate GetGetTagsForTagId_SHandler()
         {
             if (cb_getTagsForTagId_S == null)
@@ -502,6 +520,7 @@ namespace Com.Android.Mms.Exif
             return JavaList<ExifTag>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getThumbnail;
         private static Delegate GetGetThumbnailHandler()
         {
             if (cb_getThumbnail == null)
@@ -525,6 +544,7 @@ namespace Com.Android.Mms.Exif
             return (byte[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
         }
 
+        static Delegate? cb_getThumbnailBytes;
         private static Delegate GetGetThumbnailBytesHandler()
         {
             if (cb_getThumbnailBytes == null)

@@ -5,6 +5,7 @@ namespace Com.Android.Mms.Exif;
 
 public partial class ExifInterface : global::Java.Lang.Object
 {
+    static Delegate? cb_isTagCountDefined_I;
     /// <summary>
     /// Returns the delegate that the Register attribute names as the connector, which the runtime
     /// uses to bind the Java native method to n_IsTagCountDefined_I. The static field keeps the
@@ -52,6 +53,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         return __rm;
     }
 
+    static Delegate? cb_readExif_arrayB;
     static Delegate? GetReadExif_arrayBHandler()
     {
         if (cb_readExif_arrayB is null)
@@ -105,6 +107,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_readExif_Ljava_io_InputStream_;
     static Delegate? GetReadExif_Ljava_io_InputStream_Handler()
     {
         if (cb_readExif_Ljava_io_InputStream_ is null)
@@ -146,6 +149,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_readExif_Ljava_lang_String_;
     static Delegate? GetReadExif_Ljava_lang_String_Handler()
     {
         if (cb_readExif_Ljava_lang_String_ is null)
@@ -182,6 +186,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_removeCompressedThumbnail;
     static Delegate? GetRemoveCompressedThumbnailHandler()
     {
         if (cb_removeCompressedThumbnail is null)
@@ -204,6 +209,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, null);
     }
 
+    static Delegate? cb_removeTagDefinition_I;
     static Delegate? GetRemoveTagDefinition_IHandler()
     {
         if (cb_removeTagDefinition_I is null)
@@ -228,6 +234,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
     }
 
+    static Delegate? cb_resetTagDefinitions;
     static Delegate? GetResetTagDefinitionsHandler()
     {
         if (cb_resetTagDefinitions is null)
@@ -249,6 +256,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, null);
     }
 
+    static Delegate? cb_rewriteExif_Ljava_lang_String_Ljava_util_Collection_;
     static Delegate? GetRewriteExif_Ljava_lang_String_Ljava_util_Collection_Handler()
     {
         if (cb_rewriteExif_Ljava_lang_String_Ljava_util_Collection_ is null)
@@ -293,6 +301,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_rewriteExif_Ljava_nio_ByteBuffer_Ljava_util_Collection_;
     static Delegate? GetRewriteExif_Ljava_nio_ByteBuffer_Ljava_util_Collection_Handler()
     {
         if (cb_rewriteExif_Ljava_nio_ByteBuffer_Ljava_util_Collection_ is null)
@@ -335,6 +344,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_setCompressedThumbnail_Landroid_graphics_Bitmap_;
     static Delegate? GetSetCompressedThumbnail_Landroid_graphics_Bitmap_Handler()
     {
         if (cb_setCompressedThumbnail_Landroid_graphics_Bitmap_ is null)
@@ -370,6 +380,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_setCompressedThumbnail_arrayB;
     static Delegate? GetSetCompressedThumbnail_arrayBHandler()
     {
         if (cb_setCompressedThumbnail_arrayB is null)
@@ -416,6 +427,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_setExif_Ljava_util_Collection_;
     static Delegate? GetSetExif_Ljava_util_Collection_Handler()
     {
         if (cb_setExif_Ljava_util_Collection_ is null)
@@ -449,6 +461,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_setTag_Lcom_android_mms_exif_ExifTag_;
     static Delegate? GetSetTag_Lcom_android_mms_exif_ExifTag_Handler()
     {
         if (cb_setTag_Lcom_android_mms_exif_ExifTag_ is null)
@@ -489,6 +502,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_setTagDefinition_SISSarrayI;
     static Delegate? GetSetTagDefinition_SISSarrayIHandler()
     {
         // The marshal delegate name encodes the native shape. PP is the env and this pointers,
@@ -545,6 +559,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_setTagValue_IILjava_lang_Object_;
     static Delegate? GetSetTagValue_IILjava_lang_Object_Handler()
     {
         if (cb_setTagValue_IILjava_lang_Object_ is null)
@@ -582,6 +597,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_setTagValue_ILjava_lang_Object_;
     /// <summary>
     /// This overload takes no IFD id. It is a separate Java method with its own signature, so it
     /// has its own connector and cached delegate.
@@ -620,6 +636,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_setTags_Ljava_util_Collection_;
     static Delegate? GetSetTags_Ljava_util_Collection_Handler()
     {
         if (cb_setTags_Ljava_util_Collection_ is null)
@@ -653,6 +670,7 @@ public partial class ExifInterface : global::Java.Lang.Object
         }
     }
 
+    static Delegate? cb_writeExif_Landroid_graphics_Bitmap_Ljava_io_OutputStream_;
     static Delegate? GetWriteExif_Landroid_graphics_Bitmap_Ljava_io_OutputStream_Handler()
     {
         if (cb_writeExif_Landroid_graphics_Bitmap_Ljava_io_OutputStream_ is null)

@@ -45,6 +45,7 @@ namespace Com.Android.Mms.Exif {
       }
     }
 
+    static Delegate? cb_writeExif_Landroid_graphics_Bitmap_Ljava_lang_String_;
 #pragma warning disable 0169
     /// <summary>
     /// The runtime calls this when a managed subclass overrides the method. The delegate is created
@@ -90,6 +91,7 @@ namespace Com.Android.Mms.Exif {
       }
     }
 
+    static Delegate? cb_writeExif_arrayBLjava_io_OutputStream_;
 #pragma warning disable 0169
     static Delegate GetWriteExif_arrayBLjava_io_OutputStream_Handler ()
     {
@@ -141,6 +143,7 @@ namespace Com.Android.Mms.Exif {
       }
     }
 
+    static Delegate? cb_writeExif_arrayBLjava_lang_String_;
 #pragma warning disable 0169
     static Delegate GetWriteExif_arrayBLjava_lang_String_Handler ()
     {
@@ -188,6 +191,7 @@ namespace Com.Android.Mms.Exif {
       }
     }
 
+    static Delegate? cb_writeExif_Ljava_io_InputStream_Ljava_io_OutputStream_;
 #pragma warning disable 0169
     static Delegate GetWriteExif_Ljava_io_InputStream_Ljava_io_OutputStream_Handler ()
     {
@@ -230,6 +234,7 @@ namespace Com.Android.Mms.Exif {
       }
     }
 
+    static Delegate? cb_writeExif_Ljava_io_InputStream_Ljava_lang_String_;
 #pragma warning disable 0169
     static Delegate GetWriteExif_Ljava_io_InputStream_Ljava_lang_String_Handler ()
     {
@@ -267,6 +272,7 @@ namespace Com.Android.Mms.Exif {
       }
     }
 
+    static Delegate? cb_writeExif_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
     static Delegate GetWriteExif_Ljava_lang_String_Ljava_lang_String_Handler ()
     {

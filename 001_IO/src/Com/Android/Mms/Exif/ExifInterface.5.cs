@@ -657,25 +657,6 @@ namespace Com.Android.Mms.Exif {
 			{
 			}
 		}
-
-		[global::Android.Runtime.Register ("com/android/mms/exif/ExifInterface$YCbCrPositioning", DoNotGenerateAcw=true)]
-		internal partial class IYCbCrPositioningInvoker : global::Java.Lang.Object, IYCbCrPositioning {
-
-			nint class_ref;
-
-			/// <summary>
-			/// Reads the shared member table declared in another part of this partial class; this
-			/// invoker's class_ref and member table follow the same per-instance and static split
-			/// as the others.
-			/// </summary>
-			static nint java_class_ref {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-		}
 	}
 }
 #pragma warning restore 1591

@@ -309,6 +309,7 @@ namespace Com.Android.Mms.Exif {
 		}
 		}
 
+		static Delegate? cb_getAllTags;
 #pragma warning disable 0169
 		static Delegate GetGetAllTagsHandler ()
 		{
@@ -347,6 +348,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_hasThumbnail;
 #pragma warning disable 0169
 		/// <summary>
 		/// The same caching rule as the other handlers applies: the delegate must outlive any Java
@@ -382,6 +384,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_isThumbnailCompressed;
 #pragma warning disable 0169
 		static Delegate GetIsThumbnailCompressedHandler ()
 		{
@@ -409,6 +412,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_getTagInfo;
 #pragma warning disable 0169
 		static Delegate GetGetTagInfoHandler ()
 		{
@@ -440,6 +444,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_getThumbnailBitmap;
 #pragma warning disable 0169
 		static Delegate GetGetThumbnailBitmapHandler ()
 		{
@@ -469,6 +474,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_getUserComment;
 #pragma warning disable 0169
 		static Delegate GetGetUserCommentHandler ()
 		{
@@ -500,6 +506,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_addDateTimeStampTag_IJLjava_util_TimeZone_;
 #pragma warning disable 0169
 		static Delegate GetAddDateTimeStampTag_IJLjava_util_TimeZone_Handler ()
 		{
@@ -546,6 +553,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_addGpsDateTimeStampTag_J;
 #pragma warning disable 0169
 		static Delegate GetAddGpsDateTimeStampTag_JHandler ()
 		{
@@ -576,6 +584,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_addGpsTags_DD;
 #pragma warning disable 0169
 		static Delegate GetAddGpsTags_DDHandler ()
 		{
@@ -607,6 +616,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_buildTag_IILjava_lang_Object_;
 #pragma warning disable 0169
 		static Delegate GetBuildTag_IILjava_lang_Object_Handler ()
 		{
@@ -647,6 +657,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_buildTag_ILjava_lang_Object_;
 #pragma warning disable 0169
 		static Delegate GetBuildTag_ILjava_lang_Object_Handler ()
 		{
@@ -682,6 +693,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_buildUninitializedTag_I;
 #pragma warning disable 0169
 		static Delegate GetBuildUninitializedTag_IHandler ()
 		{
@@ -712,6 +724,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_clearExif;
 #pragma warning disable 0169
 		static Delegate GetClearExifHandler ()
 		{
@@ -804,6 +817,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_deleteTag_I;
 #pragma warning disable 0169
 		static Delegate GetDeleteTag_IHandler ()
 		{
@@ -833,6 +847,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_deleteTag_II;
 #pragma warning disable 0169
 		static Delegate GetDeleteTag_IIHandler ()
 		{
@@ -862,6 +877,7 @@ namespace Com.Android.Mms.Exif {
 			}
 		}
 
+		static Delegate? cb_forceRewriteExif_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetForceRewriteExif_Ljava_lang_String_Handler ()
 		{
@@ -879,6 +895,21 @@ namespace Com.Android.Mms.Exif {
 			__this.ForceRewriteExif (filename);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.android.mms.exif']/class[@name='ExifInterface']/method[@name='forceRewriteExif' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("forceRewriteExif", "(Ljava/lang/String;)V", "GetForceRewriteExif_Ljava_lang_String_Handler")]
+		public virtual unsafe void ForceRewriteExif (string? filename)
+		{
+			const string __id = "forceRewriteExif.(Ljava/lang/String;)V";
+			IntPtr native_filename = JNIEnv.NewString (filename);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_filename);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_filename);
+			}
+		}
 
 		/// <summary>
 		/// Handle of the Java class that _members is bound to. It is shared by every instance, not

@@ -1,0 +1,163 @@
+// Stand-in for Coil's request side (coil/request/ImageRequest$Builder, the ImageView and size targets it makes, CoilUtils,
+// the ImageView extensions of coil/-SingletonExtensions, DebugLogger): a builder collects the options and build() makes an
+// ImageRequest that hands them back; images themselves are loaded by Coil's ImageLoader, which is not part of this binding.
+using Stubs.Host;
+
+namespace Stubs.Coil;
+
+[JavaClass ("coil/request/ImageRequest$Builder")]
+public sealed class ImageRequestBuilder : JavaObject
+{
+	const string Builder = "Lcoil/request/ImageRequest$Builder;";
+	readonly Dictionary<string, object> options = new ();
+
+	[JavaMember ("<init>", "(Landroid/content/Context;)V")]
+	public ImageRequestBuilder (JavaObject context) => options ["context"] = context;
+
+	[JavaMember ("<init>", "(Lcoil/request/ImageRequest;)V")]
+	public ImageRequestBuilder (ImageRequestObject request) : this (request, (JavaObject) request.Fields ["context"]) { }
+
+	[JavaMember ("<init>", "(Lcoil/request/ImageRequest;Landroid/content/Context;)V")]
+	public ImageRequestBuilder (ImageRequestObject request, JavaObject context)
+	{
+		foreach (var kv in request.Fields)
+			options [kv.Key] = kv.Value;
+		options ["context"] = context;
+	}
+
+	static JavaObject Enum (string cls, string name) => (JavaObject) Jvm.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", name);
+
+	static JavaObject Pixels (int px) => Jvm.NewData ("coil/size/Dimension$Pixels", "(I)V", [px], Jvm.ManagedType ("coil/size/Dimension$Pixels"));
+
+	static JavaObject SizeOf (object width, object height)
+		=> Jvm.NewData ("coil/size/Size", "(Lcoil/size/Dimension;Lcoil/size/Dimension;)V", [width, height], Jvm.ManagedType ("coil/size/Size"));
+
+	/// <summary>Each builder call stores its option under the name of the request's getter and hands the builder back.</summary>
+	protected override bool TryData (string name, string signature, object [] args, out object result)
+	{
+		result = this;
+		if (!signature.EndsWith (Builder))
+			return base.TryData (name, signature, args, out result);
+		switch (name, signature) {
+		case ("target", "(Landroid/widget/ImageView;)" + Builder):
+			options ["target"] = new ImageViewTarget ((JavaObject) args [0]);
+			break;
+		case ("size", "(I)" + Builder):
+			options ["sizeResolver"] = new SizeResolver (SizeOf (Pixels ((int) args [0]), Pixels ((int) args [0])));
+			break;
+		case ("size", "(II)" + Builder):
+			options ["sizeResolver"] = new SizeResolver (SizeOf (Pixels ((int) args [0]), Pixels ((int) args [1])));
+			break;
+		case ("size", "(Lcoil/size/Dimension;Lcoil/size/Dimension;)" + Builder):
+			options ["sizeResolver"] = new SizeResolver (SizeOf (args [0], args [1]));
+			break;
+		case ("size", "(Lcoil/size/Size;)" + Builder):
+			options ["sizeResolver"] = new SizeResolver ((JavaObject) args [0]);
+			break;
+		case ("size", "(Lcoil/size/SizeResolver;)" + Builder):
+			options ["sizeResolver"] = args [0];
+			break;
+		case ("transformations", "([Lcoil/transform/Transformation;)" + Builder):
+			options ["transformations"] = Jvm.FromManaged (((object []) ((JavaObject) args [0]).Value).ToList ());
+			break;
+		default:
+			if (args.Length != 1)
+				throw Jvm.Throwable ("java/lang/UnsupportedOperationException", $"ImageRequest.Builder.{name}{signature} is not part of this stand-in");
+			options [name] = args [0];
+			break;
+		}
+		return true;
+	}
+
+	public ImageRequestObject build ()
+	{
+		var request = new ImageRequestObject ();
+		request.Fields ["transformations"] = Jvm.FromManaged (new List<object> ());
+		request.Fields ["precision"] = Enum ("coil/size/Precision", options.ContainsKey ("sizeResolver") ? "EXACT" : "AUTOMATIC");
+		request.Fields ["scale"] = Enum ("coil/size/Scale", "FIT");
+		foreach (var policy in new [] { "memoryCachePolicy", "diskCachePolicy", "networkCachePolicy" })
+			request.Fields [policy] = Enum ("coil/request/CachePolicy", "ENABLED");
+		foreach (var kv in options)
+			request.Fields [kv.Key] = kv.Value;
+		return request;
+	}
+}
+
+/// <summary>A built request: its getters (getData, getTarget, getListener, getSizeResolver, ...) read the builder's options.</summary>
+[JavaClass ("coil/request/ImageRequest")]
+public sealed class ImageRequestObject : JavaObject
+{
+	public ImageRequestBuilder newBuilder () => new (this);
+
+	[JavaMember ("newBuilder", "(Landroid/content/Context;)Lcoil/request/ImageRequest$Builder;")]
+	public ImageRequestBuilder newBuilder (JavaObject context) => new (this, context);
+}
+
+[JavaClass ("coil/size/RealSizeResolver", Implements = ["coil/size/SizeResolver"])]
+public sealed class SizeResolver (JavaObject resolved) : JavaObject
+{
+	/// <summary>A resolved size is returned at once, so the suspending call never suspends.</summary>
+	public JavaObject size (JavaObject continuation) => resolved;
+}
+
+[JavaClass ("coil/target/ImageViewTarget", Implements = ["coil/target/ViewTarget", "coil/target/Target"])]
+public sealed class ImageViewTarget (JavaObject view) : JavaObject
+{
+	public JavaObject getView () => view;
+	public void onStart (JavaObject placeholder) => Show (placeholder);
+	public void onError (JavaObject error) => Show (error);
+	public void onSuccess (JavaObject result) => Show (result);
+	void Show (JavaObject drawable) => view.Call ("setImageDrawable", "(Landroid/graphics/drawable/Drawable;)V", drawable);
+}
+
+/// <summary>Coil records a view's result when its ImageLoader has run a request into it; no loader runs here, so a view has none.</summary>
+[JavaClass ("coil/util/CoilUtils")]
+public sealed class CoilUtilsStandIn : JavaObject
+{
+	public static void dispose (JavaObject view) { }
+
+	public static JavaObject result (JavaObject view) => null;
+
+	/// <summary>An OkHttp cache in the app's cache directory, folder "image_cache", sized 2% of the disk (10 MB to 250 MB).</summary>
+	public static JavaObject createDefaultCache (JavaObject context)
+	{
+		var cacheDir = context.Call<JavaObject> ("getCacheDir", "()Ljava/io/File;");
+		var dir = Jvm.NewData ("java/io/File", "(Ljava/io/File;Ljava/lang/String;)V", [cacheDir, Jvm.FromManaged ("image_cache")], Jvm.ManagedType ("java/io/File"));
+		string path = dir.Call<string> ("getPath", "()Ljava/lang/String;");
+		Directory.CreateDirectory (path);
+		long size = Math.Clamp ((long) (new DriveInfo (path).AvailableFreeSpace * 0.02), 10L * 1024 * 1024, 250L * 1024 * 1024);
+		return Jvm.NewData ("okhttp3/Cache", "(Ljava/io/File;J)V", [dir, size], Jvm.ManagedType ("okhttp3/Cache"));
+	}
+}
+
+[JavaClass ("coil/-SingletonExtensions")]
+public sealed class SingletonExtensions : JavaObject
+{
+	public static void dispose (JavaObject imageView) => CoilUtilsStandIn.dispose (imageView);
+	public static void clear (JavaObject imageView) => CoilUtilsStandIn.dispose (imageView);
+	public static JavaObject getResult (JavaObject imageView) => CoilUtilsStandIn.result (imageView);
+	public static JavaObject getMetadata (JavaObject imageView) => CoilUtilsStandIn.result (imageView);
+}
+
+/// <summary>Writes Coil's log lines at or above its level to android.util.Log.</summary>
+[JavaClass ("coil/util/DebugLogger", Implements = ["coil/util/Logger"])]
+public sealed class DebugLogger : JavaObject
+{
+	public DebugLogger () : this (3) { }
+	public DebugLogger (int level) => this.level = level;
+
+	int level;
+	public int getLevel () => level;
+	public void setLevel (int value) => level = value;
+
+	public void log (string tag, int priority, string message, JavaObject throwable)
+	{
+		if (priority < level)
+			return;
+		if (message != null)
+			Jvm.CallStatic ("android/util/Log", "println", "(ILjava/lang/String;Ljava/lang/String;)I", priority, tag, message);
+		if (throwable != null)
+			Jvm.CallStatic ("android/util/Log", "println", "(ILjava/lang/String;Ljava/lang/String;)I", priority, tag,
+				Jvm.CallStatic ("android/util/Log", "getStackTraceString", "(Ljava/lang/Throwable;)Ljava/lang/String;", throwable));
+	}
+}

@@ -1,0 +1,299 @@
+// Stand-in for the Java classes of com.android.mms.exif (ExifInterface, ExifTag, Rational): the tags of an image kept in
+// an ExifData, read from and written into JPEG files, streams and byte arrays through SixLabors.ImageSharp.
+using Stubs.Host;
+using static Stubs.Exif.ExifData;
+
+namespace Stubs.Exif;
+
+[JavaClass ("com/android/mms/exif/Rational")]
+public sealed class RationalObject : JavaObject
+{
+	public readonly long Numerator, Denominator;
+
+	public RationalObject (long numerator, long denominator) => (Numerator, Denominator) = (numerator, denominator);
+
+	public long getNumerator () => Numerator;
+	public long getDenominator () => Denominator;
+	public double toDouble () => (double) Numerator / Denominator;
+	public override bool equals (object other) => other is RationalObject r && r.Numerator * Denominator == Numerator * r.Denominator;
+	public override int hashCode () => toDouble ().GetHashCode ();
+	public override string toString () => Numerator + "/" + Denominator;
+}
+
+[JavaClass ("com/android/mms/exif/ExifTag")]
+public sealed class ExifTagObject : JavaObject
+{
+	internal readonly TagValue Tag;
+
+	internal ExifTagObject (TagValue tag) => Tag = tag;
+
+	public short getTagId () => (short) Tag.Id;
+	public int getIfd () => Tag.Ifd;
+	public short getDataType () => (short) Tag.Type;
+	public int getComponentCount () => Tag.Count;
+	public object getValue () => ExifInterfaceStandIn.ToJava (Tag);
+
+	/// <summary>Takes a Java value that fits the tag's type: a String for ASCII, integers for SHORT/LONG, Rationals, bytes.</summary>
+	public bool setValue (object obj)
+	{
+		object v = obj is JavaObject { Value: { } x } ? x : obj;
+		object value = v switch {
+			string s when Tag.Type == 2 => s,
+			RationalObject r when Tag.Type is 5 or 10 => new [] { (r.Numerator, r.Denominator) },
+			object [] a when Tag.Type is 5 or 10 && a.All (e => e is RationalObject) => a.Cast<RationalObject> ().Select (r => (r.Numerator, r.Denominator)).ToArray (),
+			sbyte [] b when Tag.Type is 1 or 7 => (byte []) (Array) b,
+			int or long or short or sbyte when Tag.Type is 1 or 3 or 4 or 9 => new [] { Convert.ToInt64 (v) },
+			int [] or long [] or short [] when Tag.Type is 3 or 4 or 9 => ((Array) v).Cast<object> ().Select (Convert.ToInt64).ToArray (),
+			_ => null,
+		};
+		if (value == null)
+			return false;
+		Tag.Value = value;
+		return true;
+	}
+}
+
+[JavaClass ("com/android/mms/exif/ExifInterface")]
+public sealed class ExifInterfaceStandIn : JavaObject
+{
+	static int Define (int ifd, int id) => ifd << 16 | id & 0xFFFF;
+
+	public static readonly int TAG_SHARPNESS = Define (IfdExif, 0xA40A), TAG_SHUTTER_SPEED_VALUE = Define (IfdExif, 0x9201),
+		TAG_SOFTWARE = Define (Ifd0, 0x0131), TAG_SPATIAL_FREQUENCY_RESPONSE = Define (IfdExif, 0xA20C),
+		TAG_SPECTRAL_SENSITIVITY = Define (IfdExif, 0x8824), TAG_STRIP_BYTE_COUNTS = Define (Ifd0, 0x0117),
+		TAG_STRIP_OFFSETS = Define (Ifd0, 0x0111), TAG_SUBJECT_AREA = Define (IfdExif, 0x9214),
+		TAG_SUBJECT_DISTANCE = Define (IfdExif, 0x9206), TAG_SUBJECT_DISTANCE_RANGE = Define (IfdExif, 0xA40C),
+		TAG_SUBJECT_LOCATION = Define (IfdExif, 0xA214), TAG_SUB_SEC_TIME = Define (IfdExif, 0x9290),
+		TAG_SUB_SEC_TIME_ORIGINAL = Define (IfdExif, 0x9291), TAG_SUB_SEC_TIME_DIGITIZED = Define (IfdExif, 0x9292),
+		TAG_TRANSFER_FUNCTION = Define (Ifd0, 0x012D), TAG_USER_COMMENT = Define (IfdExif, 0x9286),
+		TAG_WHITE_BALANCE = Define (IfdExif, 0xA403), TAG_WHITE_POINT = Define (Ifd0, 0x013E),
+		TAG_X_RESOLUTION = Define (Ifd0, 0x011A), TAG_Y_CB_CR_COEFFICIENTS = Define (Ifd0, 0x0211),
+		TAG_Y_CB_CR_POSITIONING = Define (Ifd0, 0x0213), TAG_Y_CB_CR_SUB_SAMPLING = Define (Ifd0, 0x0212),
+		TAG_Y_RESOLUTION = Define (Ifd0, 0x011B);
+	static readonly int [] DateTimeTags = { Define (Ifd0, 0x0132), Define (IfdExif, 0x9003), Define (IfdExif, 0x9004) };
+
+	ExifData data = new ();
+
+	// ---- tag definitions: a tag constant is (IFD << 16) | tag id ----
+
+	public static int defineTag (int ifdId, short tagId) => Define (ifdId, tagId);
+	public static int getTrueIfd (int tag) => tag >>> 16;
+	public static short getTrueTagKey (int tag) => (short) tag;
+
+	// ---- reading ----
+
+	[JavaMember ("readExif", "([B)V")]
+	public void readExif (byte [] jpeg)
+	{
+		if (!IsJpeg (jpeg))
+			throw Jvm.Throwable ("com/android/mms/exif/ExifInvalidFormatException", "Invalid JPEG format");
+		data = Read (jpeg);
+	}
+
+	[JavaMember ("readExif", "(Ljava/io/InputStream;)V")]
+	public void readExif (Stream inStream) => readExif (ReadAll (inStream));
+
+	[JavaMember ("readExif", "(Ljava/lang/String;)V")]
+	public void readExif (string inFileName) => readExif (File.ReadAllBytes (inFileName));
+
+	static byte [] ReadAll (Stream s)
+	{
+		var ms = new MemoryStream ();
+		s.CopyTo (ms);
+		return ms.ToArray ();
+	}
+
+	// ---- tags ----
+
+	TagValue? Find (int tagId, int ifdId) => data.Tags.FirstOrDefault (t => t.Ifd == ifdId && t.Id == (ushort) tagId);
+
+	internal static object? ToJava (TagValue t) => t.Value switch {
+		(long n, long d) [] r => r.Select (x => (object) new RationalObject (x.n, x.d)).ToArray (),
+		byte [] b => b,
+		_ => t.Value,
+	};
+
+	public object? getTagValue (int tagId) => getTagValue (tagId, getTrueIfd (tagId));
+	public object? getTagValue (int tagId, int ifdId) => Find (tagId, ifdId) is { } t ? ToJava (t) : null;
+	public string? getTagStringValue (int tagId) => getTagStringValue (tagId, getTrueIfd (tagId));
+	public string? getTagStringValue (int tagId, int ifdId) => Find (tagId, ifdId)?.Value as string;
+	public long []? getTagLongValues (int tagId) => getTagLongValues (tagId, getTrueIfd (tagId));
+	public long []? getTagLongValues (int tagId, int ifdId) => Find (tagId, ifdId)?.Value as long [];
+	public int []? getTagIntValues (int tagId) => getTagIntValues (tagId, getTrueIfd (tagId));
+	public int []? getTagIntValues (int tagId, int ifdId) => getTagLongValues (tagId, ifdId)?.Select (v => (int) v).ToArray ();
+	public long? getTagLongValue (int tagId) => getTagLongValue (tagId, getTrueIfd (tagId));
+	public long? getTagLongValue (int tagId, int ifdId) => getTagLongValues (tagId, ifdId) is { Length: > 0 } v ? v [0] : null;
+	public int? getTagIntValue (int tagId) => getTagIntValue (tagId, getTrueIfd (tagId));
+	public int? getTagIntValue (int tagId, int ifdId) => getTagIntValues (tagId, ifdId) is { Length: > 0 } v ? v [0] : null;
+	public object []? getTagRationalValues (int tagId) => getTagRationalValues (tagId, getTrueIfd (tagId));
+	public object []? getTagRationalValues (int tagId, int ifdId) => Find (tagId, ifdId) is { Value: (long, long) [] } t ? (object []) ToJava (t)! : null;
+	public object? getTagRationalValue (int tagId) => getTagRationalValue (tagId, getTrueIfd (tagId));
+	public object? getTagRationalValue (int tagId, int ifdId) => getTagRationalValues (tagId, ifdId) is { Length: > 0 } v ? v [0] : null;
+
+	public List<JavaObject>? getAllTags () => data.Tags.Count == 0 ? null : data.Tags.Select (t => (JavaObject) new ExifTagObject (t)).ToList ();
+	public List<JavaObject>? getTagsForIfdId (int ifdId) => Wrap (data.Tags.Where (t => t.Ifd == ifdId));
+	public List<JavaObject>? getTagsForTagId (short tagId) => Wrap (data.Tags.Where (t => t.Id == (ushort) tagId));
+	static List<JavaObject>? Wrap (IEnumerable<TagValue> tags) => tags.Select (t => (JavaObject) new ExifTagObject (t)).ToList () is { Count: > 0 } l ? l : null;
+
+	public object? buildUninitializedTag (int tagId)
+	{
+		int ifd = getTrueIfd (tagId);
+		ushort type = TypeOf (ifd, (ushort) tagId);
+		return type == 0 ? null : new ExifTagObject (new TagValue { Ifd = ifd, Id = (ushort) tagId, Type = type });
+	}
+
+	public object? buildTag (int tagId, object val) => buildTag (tagId, getTrueIfd (tagId), val);
+
+	public object? buildTag (int tagId, int ifdId, object val)
+	{
+		if (buildUninitializedTag (Define (ifdId, tagId)) is not ExifTagObject tag || !tag.setValue (val))
+			return null;
+		return tag;
+	}
+
+	public object? setTag (object tag)
+	{
+		var t = ((ExifTagObject) tag).Tag;
+		var old = Find (t.Id, t.Ifd);
+		if (old != null)
+			data.Tags.Remove (old);
+		data.Tags.Add (t);
+		return old == null ? null : new ExifTagObject (old);
+	}
+
+	public void setTags (List<object> tags)
+	{
+		foreach (var t in tags)
+			setTag (t);
+	}
+
+	public void setExif (List<object> tags)
+	{
+		clearExif ();
+		setTags (tags);
+	}
+
+	public bool setTagValue (int tagId, object val) => setTagValue (tagId, getTrueIfd (tagId), val);
+
+	public bool setTagValue (int tagId, int ifdId, object val)
+	{
+		if (buildTag (tagId, ifdId, val) is not ExifTagObject tag)
+			return false;
+		setTag (tag);
+		return true;
+	}
+
+	public void deleteTag (int tagId) => deleteTag (tagId, getTrueIfd (tagId));
+	public void deleteTag (int tagId, int ifdId) => data.Tags.RemoveAll (t => t.Ifd == ifdId && t.Id == (ushort) tagId);
+
+	public void clearExif () => data = new ExifData ();
+
+	public string? getUserComment ()
+	{
+		if (Find (TAG_USER_COMMENT, IfdExif)?.Value is not byte [] b || b.Length < 8)
+			return null;
+		var text = b [0] == 'U' ? System.Text.Encoding.BigEndianUnicode.GetString (b, 8, b.Length - 8) : System.Text.Encoding.ASCII.GetString (b, 8, b.Length - 8);
+		return text.TrimEnd ('\0');
+	}
+
+	// ---- GPS and time stamps ----
+
+	void Put (int ifd, int id, object value) => setTag (new ExifTagObject (new TagValue { Ifd = ifd, Id = (ushort) id, Type = TypeOf (ifd, (ushort) id), Value = value }));
+
+	static (long, long) [] DegreesMinutesSeconds (double value)
+	{
+		value = Math.Abs (value);
+		long degrees = (long) value, minutes = (long) ((value - degrees) * 60);
+		long millis = (long) Math.Round (((value - degrees) * 60 - minutes) * 60 * 1000);
+		return new [] { (degrees, 1L), (minutes, 1L), (millis, 1000L) };
+	}
+
+	public bool addGpsTags (double latitude, double longitude)
+	{
+		Put (IfdGps, 0x0001, latitude >= 0 ? "N" : "S");
+		Put (IfdGps, 0x0002, DegreesMinutesSeconds (latitude));
+		Put (IfdGps, 0x0003, longitude >= 0 ? "E" : "W");
+		Put (IfdGps, 0x0004, DegreesMinutesSeconds (longitude));
+		return true;
+	}
+
+	public bool addGpsDateTimeStampTag (long timestamp)
+	{
+		var utc = DateTimeOffset.FromUnixTimeMilliseconds (timestamp).UtcDateTime;
+		Put (IfdGps, 0x001D, utc.ToString ("yyyy:MM:dd"));
+		Put (IfdGps, 0x0007, new [] { ((long) utc.Hour, 1L), (utc.Minute, 1L), (utc.Second, 1L) });
+		return true;
+	}
+
+	public bool addDateTimeStampTag (int tagId, long timestamp, JavaObject? timezone)
+	{
+		if (!DateTimeTags.Contains (tagId))
+			return false;
+		long offset = timezone == null ? 0 : timezone.Call<int> ("getOffset", "(J)I", timestamp);
+		var local = DateTimeOffset.FromUnixTimeMilliseconds (timestamp + offset).UtcDateTime;
+		Put (getTrueIfd (tagId), (ushort) tagId, local.ToString ("yyyy:MM:dd HH:mm:ss"));
+		return true;
+	}
+
+	public static double convertLatOrLongToDouble (object [] coordinate, string reference)
+	{
+		var r = coordinate.Cast<RationalObject> ().Select (x => x.toDouble ()).ToArray ();
+		double value = r [0] + r [1] / 60 + r [2] / 3600;
+		return reference is "S" or "W" ? -value : value;
+	}
+
+	// ---- thumbnail ----
+
+	public byte []? getThumbnail () => data.Thumbnail;
+	public byte []? getThumbnailBytes () => data.Thumbnail;
+	public bool hasThumbnail () => data.Thumbnail != null;
+	public bool isThumbnailCompressed () => data.Thumbnail != null;
+	public void removeCompressedThumbnail () => data.Thumbnail = null;
+
+	[JavaMember ("setCompressedThumbnail", "([B)Z")]
+	public bool setCompressedThumbnail (byte [] thumb)
+	{
+		if (!IsJpeg (thumb))
+			return false;
+		data.Thumbnail = thumb;
+		return true;
+	}
+
+	// ---- writing ----
+
+	static byte [] Jpeg (byte [] jpeg) => IsJpeg (jpeg) ? jpeg : throw Jvm.Throwable ("java/io/IOException", "Not a valid jpeg image, cannot write exif");
+
+	[JavaMember ("writeExif", "([BLjava/lang/String;)V")]
+	public void writeExif (byte [] jpeg, string exifOutFileName) => File.WriteAllBytes (exifOutFileName, data.WriteInto (Jpeg (jpeg)));
+
+	[JavaMember ("writeExif", "([BLjava/io/OutputStream;)V")]
+	public void writeExif (byte [] jpeg, Stream exifOutStream) => exifOutStream.Write (data.WriteInto (Jpeg (jpeg)));
+
+	[JavaMember ("writeExif", "(Ljava/io/InputStream;Ljava/io/OutputStream;)V")]
+	public void writeExif (Stream jpegStream, Stream exifOutStream) => writeExif (ReadAll (jpegStream), exifOutStream);
+
+	[JavaMember ("writeExif", "(Ljava/io/InputStream;Ljava/lang/String;)V")]
+	public void writeExif (Stream jpegStream, string exifOutFileName) => writeExif (ReadAll (jpegStream), exifOutFileName);
+
+	[JavaMember ("writeExif", "(Ljava/lang/String;Ljava/lang/String;)V")]
+	public void writeExif (string jpegFileName, string exifOutFileName) => writeExif (File.ReadAllBytes (jpegFileName), exifOutFileName);
+
+	/// <summary>Puts the given tags into the EXIF of a JPEG file, keeping its other tags.</summary>
+	[JavaMember ("rewriteExif", "(Ljava/lang/String;Ljava/util/Collection;)Z")]
+	public bool rewriteExif (string filename, List<object> tags)
+	{
+		byte [] jpeg = File.ReadAllBytes (filename);
+		var saved = data;
+		try {
+			readExif (jpeg);
+			setTags (tags);
+			File.WriteAllBytes (filename, data.WriteInto (jpeg));
+		} finally {
+			data = saved;
+		}
+		return true;
+	}
+
+	/// <summary>Writes this object's tags into a JPEG file in place.</summary>
+	public void forceRewriteExif (string filename) => writeExif (File.ReadAllBytes (filename), filename);
+}
