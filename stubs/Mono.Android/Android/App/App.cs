@@ -66,8 +66,8 @@ namespace Android.App
 namespace Stubs.Host
 {
 	/// <summary>Stand-in of android.app.Activity: started by the host with an Intent; setResult and finish end it with a result.</summary>
-	[JavaClass ("android/app/Activity", Implements = ["android/content/Context"])]
-	public class JavaActivity : JavaObject
+	[JavaClass ("android/app/Activity")]
+	public class JavaActivity : JavaContext
 	{
 		public JavaIntent intent;
 		public int resultCode;
@@ -85,6 +85,5 @@ namespace Stubs.Host
 		public bool isFinishing () => finished.Task.IsCompleted;
 		public void startActivity (JavaIntent i) => AndroidHost.Launch (JavaVM.GetObject<Android.Content.Intent> (i.Handle), this, -1);
 		public void startActivityForResult (JavaIntent i, int requestCode) => AndroidHost.Launch (JavaVM.GetObject<Android.Content.Intent> (i.Handle), this, requestCode);
-		public JavaObject getApplicationContext () => JavaVM.Box (AndroidHost.Application);
 	}
 }

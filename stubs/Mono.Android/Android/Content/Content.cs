@@ -112,6 +112,17 @@ namespace Java.IO
 
 namespace Stubs.Host
 {
+	/// <summary>Stand-in of android.content.Context for Java-side callers: the app's package, folders and assets.</summary>
+	[JavaClass ("android/content/Context")]
+	public class JavaContext : JavaObject
+	{
+		public string getPackageName () => AndroidHost.PackageName;
+		public Java.IO.File getFilesDir () => AndroidHost.Dir ("files");
+		public Java.IO.File getCacheDir () => AndroidHost.Dir ("cache");
+		public Android.Content.Res.AssetManager getAssets () => AndroidHost.Assets;
+		public Android.Content.Context getApplicationContext () => AndroidHost.Application;
+	}
+
 	/// <summary>Stand-in of android.content.Intent: action, component (JNI class name) and extras (a JavaBundle).</summary>
 	[JavaClass ("android/content/Intent", Implements = ["android/os/Parcelable"])]
 	public sealed class JavaIntent : JavaObject
