@@ -247,7 +247,8 @@ namespace Stubs.Host
 		{
 			if (t == typeof (void)) return null;
 			if (v == null) return t.IsValueType ? Activator.CreateInstance (t) : null;
-			if (t == typeof (object) || t.IsInstanceOfType (v) && v is not JavaObject { Value: not null } || t == typeof (JavaObject)) return v;
+			if (t == typeof (object) || t.IsInstanceOfType (v)) return v;
+			if (t == typeof (JavaObject) && v is not JavaObject) return FromManaged (v);
 			var jo = v as JavaObject;
 			var value = jo != null ? jo.Value : v;
 			if (value != null && t.IsInstanceOfType (value) && !(value is Array && t.IsArray && !t.GetElementType ().IsPrimitive)) return value;
