@@ -40,8 +40,10 @@ namespace Stubs.Host
 			Type [] types;
 			try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray (); }
 			foreach (var t in types) {
-				if (!t.IsGenericTypeDefinition && t.GetCustomAttribute<RegisterAttribute> (false) is { } r)
-					registered.GetOrAdd (r.Name, _ => []).Add (t);
+				if (!t.IsGenericTypeDefinition && t.GetCustomAttribute<RegisterAttribute> (false) is { } r) {
+					var list = registered.GetOrAdd (r.Name, _ => []);
+					lock (list) list.Add (t);
+				}
 				if (typeof (JavaObject).IsAssignableFrom (t))
 					foreach (var c in t.GetCustomAttributes<JavaClassAttribute> (false))
 						standIns [c.Name] = t;
