@@ -145,9 +145,9 @@ public sealed class InternalMagClient : JavaObject
 			return;
 		}
 		try {
-			authorization = NewAuthorization (JsonSerializer.Deserialize<Dictionary<string, JsonElement>> (stored));
+			authorization = NewAuthorization (JsonSerializer.Deserialize<Dictionary<string, JsonElement>> (stored) ?? throw new JsonException ("null"));
 			SetState ("AUTHENTICATED", reason);
-		} catch (Exception e) when (e is JsonException or KeyNotFoundException or InvalidOperationException or NullReferenceException) {
+		} catch (Exception e) when (e is JsonException or KeyNotFoundException or InvalidOperationException) {
 			SetState ("CORRUPT", "the stored authorization cannot be read");
 		}
 	}

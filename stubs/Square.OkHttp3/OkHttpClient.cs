@@ -18,7 +18,8 @@ public class OkHttpClient : Java.Lang.Object
         settings = builder.Copy();
         var handler = new SocketsHttpHandler
         {
-            ConnectTimeout = settings.Connect,
+            // 0 means no timeout, as in OkHttp.
+            ConnectTimeout = settings.Connect > TimeSpan.Zero ? settings.Connect : Timeout.InfiniteTimeSpan,
             AutomaticDecompression = DecompressionMethods.GZip,
             UseCookies = false,
         };
