@@ -60,7 +60,7 @@ namespace IO.Lorvovo.Ehicscanner
             // FinishCreateInstance then runs the "()V" constructor, so the handle must be set
             // before that call.
             Java.Interop.JniObjectReference _ = _members.InstanceMethods.StartCreateInstance("()V", ((Java.Lang.Object)(object)this).GetType(), null);
-            ((Java.Lang.Object)(object)this).SetHandle(_.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(_.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 

@@ -44,7 +44,7 @@ namespace IO.Lorvovo.Imagefilters {
 		internal CustomBinarizationFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CustomBinarizationFilter ()
+		public unsafe CustomBinarizationFilter ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means this peer is already bound to a Java object, so creating

@@ -52,7 +52,7 @@ namespace IO.Lorvovo.Imagefilters
         internal GrayscaleFilter (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [RegisterAttribute (".ctor", "()V", "")]
-        public GrayscaleFilter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe GrayscaleFilter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When the runtime builds this wrapper around a Java filter that already exists, the
             // handle is already set at this point. Returning here keeps a second Java object from

@@ -52,7 +52,7 @@ namespace IO.Lorvovo.Imagefilters
         internal LegacyFilter (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [RegisterAttribute (".ctor", "()V", "")]
-        public LegacyFilter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe LegacyFilter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When the runtime wraps an existing Java filter, the handle is already set here.
             // Returning early avoids building a second Java object.

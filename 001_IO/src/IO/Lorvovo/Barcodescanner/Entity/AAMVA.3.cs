@@ -36,7 +36,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                 {
                 }
 
-                [global::System.Runtime.CompilerServices.RegisterAttribute (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
+                [global::Android.Runtime.Register (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
                 [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1801:ReviewUnusedParameters", MessageId="barcodescanner_CompanionConstructorMarker", Justification="Required to match Java API exactly.")]
                 [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:RemoveUnusedParameters", MessageId="barcodescanner_CompanionConstructorMarker", Justification="Required to match Java API exactly.")]
                 [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1801:ReviewUnusedParameters", MessageId="kotlin_CompanionConstructorMarker", Justification="Required to match Java API exactly.")]
@@ -124,7 +124,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
             /// </summary>
             static readonly JniPeerMembers _members = new XAPeerMembers ("io/lorvovo/barcodescanner/entity/AAMVA$DLID", typeof (AAMVA.DLID));
 
-                public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? MiddleNameTruncation {
+                public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? MiddleNameTruncation {
                     [Register ("getMiddleNameTruncation", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         // The key has the form "javaName.signature" and must agree with the
@@ -148,7 +148,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// read a field repeatedly get a fresh lookup every time rather than a
                         /// cached value.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? NameSuffix {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? NameSuffix {
                     [Register ("getNameSuffix", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getNameSuffix.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -157,7 +157,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? NonResidentIndicator {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? NonResidentIndicator {
                     [Register ("getNonResidentIndicator", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getNonResidentIndicator.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -170,7 +170,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// The value arrives as a text field, not as an integer. No numeric parsing
                         /// or range check happens at this layer.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? NumberOfDuplicates {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? NumberOfDuplicates {
                     [Register ("getNumberOfDuplicates", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getNumberOfDuplicates.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -183,7 +183,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// OrganDonor and OrganDonorIndicator are separate Java getters and are
                         /// read independently. This binding neither combines nor reconciles them.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? OrganDonor {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? OrganDonor {
                     [Register ("getOrganDonor", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getOrganDonor.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -192,7 +192,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? OrganDonorIndicator {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? OrganDonorIndicator {
                     [Register ("getOrganDonorIndicator", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getOrganDonorIndicator.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -205,7 +205,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// The value is exposed as text with no date parsing here, so its format is
                         /// whatever the Java side supplies.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PermitExpirationDate {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PermitExpirationDate {
                     [Register ("getPermitExpirationDate", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getPermitExpirationDate.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -214,7 +214,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PermitIdentifier {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PermitIdentifier {
                     [Register ("getPermitIdentifier", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getPermitIdentifier.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -223,7 +223,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PhysicalDescriptionEyeColor {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PhysicalDescriptionEyeColor {
                     [Register ("getPhysicalDescriptionEyeColor", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getPhysicalDescriptionEyeColor.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -232,7 +232,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PhysicalDescriptionHeight {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PhysicalDescriptionHeight {
                     [Register ("getPhysicalDescriptionHeight", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getPhysicalDescriptionHeight.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -241,7 +241,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PhysicalDescriptionSex {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PhysicalDescriptionSex {
                     [Register ("getPhysicalDescriptionSex", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getPhysicalDescriptionSex.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -254,7 +254,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// The value is returned as text. Interpreting it as a range is left to the
                         /// caller.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PhysicalDescriptionWeightRange {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PhysicalDescriptionWeightRange {
                     [Register ("getPhysicalDescriptionWeightRange", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getPhysicalDescriptionWeightRange.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -263,7 +263,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PlaceOfBirth {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? PlaceOfBirth {
                     [Register ("getPlaceOfBirth", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getPlaceOfBirth.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -272,7 +272,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RaceEthnicity {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RaceEthnicity {
                     [Register ("getRaceEthnicity", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getRaceEthnicity.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -285,7 +285,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// The value comes back as a wrapper object exactly as Java returns it.
                         /// This binding does no masking or formatting.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? SocialSecurityNumber {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? SocialSecurityNumber {
                     [Register ("getSocialSecurityNumber", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getSocialSecurityNumber.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -294,7 +294,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? StandardEndorsementCode {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? StandardEndorsementCode {
                     [Register ("getStandardEndorsementCode", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getStandardEndorsementCode.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -303,7 +303,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? StandardRestrictionCode {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? StandardRestrictionCode {
                     [Register ("getStandardRestrictionCode", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getStandardRestrictionCode.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -312,7 +312,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? StandardVehicleClassification {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? StandardVehicleClassification {
                     [Register ("getStandardVehicleClassification", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getStandardVehicleClassification.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -326,7 +326,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// as this one with Under19Until and Under21Until requires the caller to
                         /// parse each one.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? Under18Until {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? Under18Until {
                     [Register ("getUnder18Until", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getUnder18Until.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -335,7 +335,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? Under19Until {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? Under19Until {
                     [Register ("getUnder19Until", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getUnder19Until.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -344,7 +344,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? Under21Until {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? Under21Until {
                     [Register ("getUnder21Until", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getUnder21Until.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -353,7 +353,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? UniqueCustomerIdentifier {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? UniqueCustomerIdentifier {
                     [Register ("getUniqueCustomerIdentifier", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getUniqueCustomerIdentifier.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -362,7 +362,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? VeteranIndicator {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? VeteranIndicator {
                     [Register ("getVeteranIndicator", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getVeteranIndicator.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -376,7 +376,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// conversion happens here, so either one may be null while the other is
                         /// set.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? WeightKilograms {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? WeightKilograms {
                     [Register ("getWeightKilograms", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getWeightKilograms.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -389,7 +389,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
                         /// This is independent of WeightKilograms. Neither property is derived from
                         /// the other in this binding.
                         /// </summary>
-                        public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? WeightPounds {
+                        public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? WeightPounds {
                     [Register ("getWeightPounds", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")]
                     get {
                         const string __id = "getWeightPounds.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";

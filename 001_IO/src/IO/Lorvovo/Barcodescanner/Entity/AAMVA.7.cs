@@ -335,6 +335,8 @@ public sealed partial class AAMVA : global::IO.Lorvovo.Genericdocument.Entity.Ge
     	/// </summary>
     	internal RegistrationData (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+    	static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("io/lorvovo/barcodescanner/entity/AAMVA$RegistrationData", typeof (RegistrationData));
+
     	[global::Android.Runtime.Register (".ctor", "(Lio/lorvovo/genericdocument/entity/GenericDocument;)V", "")]
     	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:UseThrowHelper", Justification = "https://github.com/dotnet/android-libraries/issues/1335")]
     	public unsafe RegistrationData (global::IO.Lorvovo.Genericdocument.Entity.GenericDocument? document) : base (((global::System.IntPtr) 0), JniHandleOwnership.DoNotTransfer)

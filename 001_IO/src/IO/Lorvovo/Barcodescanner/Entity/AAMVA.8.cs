@@ -6,6 +6,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity;
 
 public sealed partial class AAMVA : global::IO.Lorvovo.Genericdocument.Entity.GenericDocumentWrapper {
 
+	[global::Android.Runtime.Register ("io/lorvovo/barcodescanner/entity/AAMVA$TitleData", DoNotGenerateAcw=true)]
 	public sealed partial class TitleData : global::IO.Lorvovo.Genericdocument.Entity.GenericDocumentWrapper {
 		/// <summary>
 		/// Binds this managed type to the Java class named in the string. Nested Java classes use
@@ -13,6 +14,22 @@ public sealed partial class AAMVA : global::IO.Lorvovo.Genericdocument.Entity.Ge
 		/// _members.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/lorvovo/barcodescanner/entity/AAMVA$TitleData", typeof (global::IO.Lorvovo.Barcodescanner.Entity.AAMVA.TitleData));
+
+		internal static new nint class_ref => _members.JniPeerType.PeerReference.Handle;
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override nint ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+		internal TitleData (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register ("io/lorvovo/barcodescanner/entity/AAMVA$TitleData$Companion", DoNotGenerateAcw=true)]
 		public sealed partial class Companion : global::Java.Lang.Object {

@@ -7,6 +7,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity
 	public sealed partial class AAMVA : global::IO.Lorvovo.Genericdocument.Entity.GenericDocumentWrapper
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.DLID']"
+		[global::Android.Runtime.Register ("io/lorvovo/barcodescanner/entity/AAMVA$DLID", DoNotGenerateAcw=true)]
 		public partial class DLID : global::IO.Lorvovo.Genericdocument.Entity.GenericDocumentWrapper
 		{
 			/// <summary>

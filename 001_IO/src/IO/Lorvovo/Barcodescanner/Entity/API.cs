@@ -4,6 +4,7 @@ using Android.Views;
 using IO.Lorvovo.Barcodescanner.Entity;
 using IO.Lorvovo.Genericdocument;
 using IO.Lorvovo.Genericdocument.Entity;
+using Java.Interop;
 using Java.Lang;
 namespace IO.Lorvovo.Barcodescanner.Entity {
     // Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA']"

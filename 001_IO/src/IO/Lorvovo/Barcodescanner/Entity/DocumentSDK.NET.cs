@@ -439,7 +439,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			{
 				// The handle is already set when the runtime builds this peer for an object
 				// created on the Java side. Going on from here would create a second Java object.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 					return;
 
 				try {
@@ -527,7 +527,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 				{
 					// This guard skips creation when the runtime has already attached a Java
 					// object to the peer.
-					if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+					if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 						return;
 
 					try {
@@ -612,7 +612,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			{
 				// A handle that is already set means the Java side created this peer, so no new
 				// Java object is made.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 					return;
 
 				try {
@@ -692,7 +692,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 						(global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 				{
 					// An existing handle means the peer is already bound, so creation is skipped.
-					if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+					if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 						return;
 
 					try {
@@ -770,7 +770,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 					(global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				// A handle set by Java-side activation means no second Java object should be made.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 					return;
 
 				try {

@@ -19,7 +19,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='CarrierNameRegistrant']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? CarrierNameRegistrant {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? CarrierNameRegistrant {
 				// The name and signature in this attribute must match the Java getter exactly. The
 				// signature declares a TextFieldWrapper return and no parameters.
 				[Register ("getCarrierNameRegistrant", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
@@ -37,7 +37,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='City']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? City {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? City {
 				// Same call pattern as CarrierNameRegistrant. The name, signature and id string
 				// must change together.
 				[Register ("getCity", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
@@ -48,7 +48,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='GrossVehicleWeight']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? GrossVehicleWeight {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? GrossVehicleWeight {
 				// Same call pattern. Each read crosses JNI and may return a different managed
 				// wrapper for the same Java object.
 				[Register ("getGrossVehicleWeight", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
@@ -59,7 +59,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='Jurisdiction']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? Jurisdiction {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? Jurisdiction {
 				// Same call pattern. A null result means the Java getter returned null.
 				[Register ("getJurisdiction", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getJurisdiction.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -69,7 +69,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='ModelYear']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? ModelYear {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? ModelYear {
 				// Same call pattern. The value comes back as a text field wrapper, not as a
 				// number.
 				[Register ("getModelYear", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
@@ -80,7 +80,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='NumberOfSeats']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? NumberOfSeats {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? NumberOfSeats {
 				// Same call pattern. The value comes back as a text field wrapper, not as a
 				// number.
 				[Register ("getNumberOfSeats", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
@@ -91,7 +91,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='RegistrationDecalNumber']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationDecalNumber {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationDecalNumber {
 				// Same call pattern as the other getters in this class.
 				[Register ("getRegistrationDecalNumber", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getRegistrationDecalNumber.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -101,7 +101,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='RegistrationEnforcementDate']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationEnforcementDate {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationEnforcementDate {
 				// Same call pattern. The date comes back as a text field wrapper; no date parsing
 				// happens here.
 				[Register ("getRegistrationEnforcementDate", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
@@ -112,7 +112,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='RegistrationExpirationDate']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationExpirationDate {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationExpirationDate {
 				// Same call pattern. The date comes back as a text field wrapper, unparsed.
 				[Register ("getRegistrationExpirationDate", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getRegistrationExpirationDate.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -122,7 +122,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='RegistrationIssueDate']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationIssueDate {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationIssueDate {
 				// Same call pattern. The date comes back as a text field wrapper, unparsed.
 				[Register ("getRegistrationIssueDate", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getRegistrationIssueDate.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -132,7 +132,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='RegistrationPlateNumber']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationPlateNumber {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationPlateNumber {
 				// Same call pattern as the other getters in this class.
 				[Register ("getRegistrationPlateNumber", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getRegistrationPlateNumber.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -142,7 +142,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='RegistrationYear']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationYear {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? RegistrationYear {
 				// Same call pattern. The value comes back as a text field wrapper, not as a
 				// number.
 				[Register ("getRegistrationYear", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
@@ -153,7 +153,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='TypeOfVehicle']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? TypeOfVehicle {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? TypeOfVehicle {
 				// Same call pattern as the other getters in this class.
 				[Register ("getTypeOfVehicle", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getTypeOfVehicle.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -163,7 +163,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='UnitNumber']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? UnitNumber {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? UnitNumber {
 				// Same call pattern as the other getters in this class.
 				[Register ("getUnitNumber", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getUnitNumber.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -173,7 +173,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='VehicleIdentificationNumber']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? VehicleIdentificationNumber {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? VehicleIdentificationNumber {
 				// Same call pattern as the other getters in this class.
 				[Register ("getVehicleIdentificationNumber", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getVehicleIdentificationNumber.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -183,7 +183,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='VehicleMake']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? VehicleMake {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? VehicleMake {
 				// Same call pattern as the other getters in this class.
 				[Register ("getVehicleMake", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {
 					const string __id = "getVehicleMake.()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;";
@@ -193,7 +193,7 @@ namespace IO.Lorvovo.Barcodescanner.Entity {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.barcodescanner.entity']/class[@name='AAMVA.RegistrantAndVehicleData']/field[@name='ZipCode']"
-			public global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? ZipCode {
+			public unsafe global::IO.Lorvovo.Genericdocument.Entity.TextFieldWrapper? ZipCode {
 				// Same call pattern. The value is text, so leading zeros are not lost to numeric
 				// conversion.
 				[Register ("getZipCode", "()Lio/lorvovo/genericdocument/entity/TextFieldWrapper;", "")] get {

@@ -120,13 +120,13 @@ namespace IO.Lorvovo.Sdk.Persistence
                 _members.InstanceMethods.FinishCreateInstance("(II)V", this, __args);
             }
 
-            public int Height
+            public unsafe int Height
             {
                 [global::Android.Runtime.Register("getHeight", "()I", "")]
                 get { return _members.InstanceMethods.InvokeNonvirtualInt32Method("getHeight.()I", this, null); }
             }
 
-            public int Width
+            public unsafe int Width
             {
                 [global::Android.Runtime.Register("getWidth", "()I", "")]
                 get { return _members.InstanceMethods.InvokeNonvirtualInt32Method("getWidth.()I", this, null); }

@@ -50,7 +50,7 @@ namespace IO.Lorvovo.Sdk.UI
 		/// The managed list is marshalled to a java.util.List of AspectRatio peers at call time.
 		/// </summary>
 		[global::Android.Runtime.Register("setRequiredAspectRatios", "(Ljava/util/List;)V", "GetSetRequiredAspectRatios_Ljava_util_List_Handler:IO.Lorvovo.Sdk.UI.IFinderViewControllerInvoker, DocumentSDK.NET.Droid")]
-		void SetRequiredAspectRatios(global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.AspectRatio> requiredAspectRatios);
+		void SetRequiredAspectRatios(global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> requiredAspectRatios);
 
 		/// <summary>
 		/// Same boxed, nullable Integer shape as SetFinderInset.

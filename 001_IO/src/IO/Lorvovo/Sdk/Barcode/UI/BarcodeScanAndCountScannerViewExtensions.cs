@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Views;
 using IO.Lorvovo.Sdk.Barcode.Entity;
-using IO.Lorvovo.Sdk.Licensing;
-using IO.Lorvovo.Sdk.Licensing.Error;
 
 namespace IO.Lorvovo.Sdk.Barcode.UI
 {

@@ -14,12 +14,11 @@ public sealed partial class BarcodeScannerActivity : global::IO.Lorvovo.Sdk.Ui_v
 	public sealed class BarcodeScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.Ui_v2.Common.Activity.ILorvovoActivityResult, global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Common.BaseBarcodeScannerActivity.IInternalResult, global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Common.BaseBarcodeScannerActivity.IAutoCancellableResult {
 
 		/// <summary>
-		/// This is a typed convenience over Result. The cast expects the returned object to be a
-		/// BarcodeScanningResult or null; any other type throws InvalidCastException.
+		/// This is a typed convenience over Result: the BarcodeScannerResult, or null.
 		/// </summary>
-		public global::IO.Lorvovo.Sdk.Barcode.Entity.BarcodeScanningResult? GetResult ()
+		public global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration.BarcodeScannerResult? GetResult ()
 		{
-			return (global::IO.Lorvovo.Sdk.Barcode.Entity.BarcodeScanningResult?) (object?) Result;
+			return Component2 ();
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;

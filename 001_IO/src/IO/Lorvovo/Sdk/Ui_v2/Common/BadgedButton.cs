@@ -58,7 +58,7 @@ namespace IO.Lorvovo.Sdk.Ui_v2.Common {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.lorvovo.sdk.ui_v2.common']/class[@name='BadgedButton']/constructor[@name='BadgedButton' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BadgedButton ()
+		public unsafe BadgedButton ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle here means the Java side already made the object and is only

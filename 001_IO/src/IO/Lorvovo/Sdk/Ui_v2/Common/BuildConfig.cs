@@ -40,7 +40,7 @@ namespace IO.Lorvovo.Sdk.Ui_v2.Common {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.lorvovo.sdk.ui_v2.common']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BuildConfig ()
+		public unsafe BuildConfig ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a Java instance already exists, so none is created here.

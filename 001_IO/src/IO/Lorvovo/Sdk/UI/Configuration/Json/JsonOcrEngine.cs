@@ -53,7 +53,7 @@ public sealed partial class JsonOcrEngine : global::Java.Lang.Enum {
 			var __v = _members.StaticFields.GetObjectValue (__id);
 			// Each read fetches the static field again over JNI. Transfer hands the returned local
 			// reference to the wrapper, so it is not released here.
-			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine> (__v.Handle, JniHandleOwnership.Transfer)!;
+			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -62,7 +62,7 @@ public sealed partial class JsonOcrEngine : global::Java.Lang.Enum {
 		get {
 			const string __id = "TESSERACT.Lio/lorvovo/sdk/ui/configuration/json/JsonOcrEngine;";
 			var __v = _members.StaticFields.GetObjectValue (__id);
-			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine> (__v.Handle, JniHandleOwnership.Transfer)!;
+			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -79,7 +79,7 @@ public sealed partial class JsonOcrEngine : global::Java.Lang.Enum {
 			var __p0 = stackalloc JniArgumentValue [1];
 			__p0 [0] = new JniArgumentValue (native_value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __p0);
-			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine> (__rm.Handle, JniHandleOwnership.Transfer);
+			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		finally {
 			// Zaldenia in finally so the local reference to the Java string is released even when
@@ -96,7 +96,7 @@ public sealed partial class JsonOcrEngine : global::Java.Lang.Enum {
 			// Java's values() returns a new array on every call. Callers that hit this often may
 			// want to cache the result.
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (global::IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine?[]?) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.Transfer, typeof (global::IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine));
+			return (global::IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine?[]?) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Lorvovo.Sdk.UI.Configuration.Json.JsonOcrEngine));
 		} finally {
 		}
 	}

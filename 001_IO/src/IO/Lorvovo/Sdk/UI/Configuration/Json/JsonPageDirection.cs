@@ -46,7 +46,7 @@ public sealed partial class JsonPageDirection : global::Java.Lang.Enum {
 		get {
 			const string __id = "AUTO.Lio/lorvovo/sdk/ui/configuration/json/JsonPageDirection;";
 			var __v = _members.StaticFields.GetObjectValue (__id);
-			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection> (__v.Handle, JniHandleOwnership.Transfer)!;
+			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -59,7 +59,7 @@ public sealed partial class JsonPageDirection : global::Java.Lang.Enum {
 		get {
 			const string __id = "LANDSCAPE.Lio/lorvovo/sdk/ui/configuration/json/JsonPageDirection;";
 			var __v = _members.StaticFields.GetObjectValue (__id);
-			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection> (__v.Handle, JniHandleOwnership.Transfer)!;
+			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -68,7 +68,7 @@ public sealed partial class JsonPageDirection : global::Java.Lang.Enum {
 		get {
 			const string __id = "PORTRAIT.Lio/lorvovo/sdk/ui/configuration/json/JsonPageDirection;";
 			var __v = _members.StaticFields.GetObjectValue (__id);
-			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection> (__v.Handle, JniHandleOwnership.Transfer)!;
+			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -85,7 +85,7 @@ public sealed partial class JsonPageDirection : global::Java.Lang.Enum {
 			var __p0 = stackalloc JniArgumentValue [1];
 			__p0 [0] = new JniArgumentValue (native_value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __p0);
-			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection> (__rm.Handle, JniHandleOwnership.Transfer);
+			return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		finally {
 			// Runs on both success and failure, so the string's local reference never outlives
@@ -102,7 +102,7 @@ public sealed partial class JsonPageDirection : global::Java.Lang.Enum {
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 			// GetArray copies the Java array into a managed array. Transfer releases the Java
 			// array's reference after the copy.
-			return (global::IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection?[]?) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.Transfer, typeof (global::IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection));
+			return (global::IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection?[]?) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Lorvovo.Sdk.UI.Configuration.Json.JsonPageDirection));
 		} finally {
 		}
 	}

@@ -69,7 +69,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
-		protected override IO.Lorvovo.Sdk.UI.View.Base.ITerminateCondition TerminateCondition {
+		protected override unsafe IO.Lorvovo.Sdk.UI.View.Base.ITerminateCondition TerminateCondition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity']/method[@name='getTerminateCondition' and count(parameter)=0]"
 			[Register ("getTerminateCondition", "()Lio/lorvovo/sdk/ui/view/base/TerminateCondition;", "")]
 			get {
@@ -116,7 +116,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity']/method[@name='initDependencies' and count(parameter)=0]"
 		[Register ("initDependencies", "()V", "")]
-		protected override void InitDependencies ()
+		protected override unsafe void InitDependencies ()
 		{
 			const string __id = "initDependencies.()V";
 			// Forwards to the Java implementation. No arguments, so there is no buffer and nothing
@@ -206,7 +206,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 				}
 			}
 
-			public bool IsLicenseInvalid {
+			public unsafe bool IsLicenseInvalid {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='isLicenseInvalid' and count(parameter)=0]"
 				[Register ("isLicenseInvalid", "()Z", "")]
 				get {
@@ -221,7 +221,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 			/// Typed as the base Java object, although the Java getter returns a recognition
 			/// result. Component2 gives the same type-specific wrapper.
 			/// </summary>
-			public global::Java.Lang.Object? Result {
+			public unsafe global::Java.Lang.Object? Result {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='getResult' and count(parameter)=0]"
 				[Register ("getResult", "()Lio/lorvovo/ehicscanner/model/EhicRecognitionResult;", "")]
 				get {
@@ -232,7 +232,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 				}
 			}
 
-			public int ResultCode {
+			public unsafe int ResultCode {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='getResultCode' and count(parameter)=0]"
 				[Register ("getResultCode", "()I", "")]
 				get {
@@ -243,7 +243,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 				}
 			}
 
-			public bool ResultOk {
+			public unsafe bool ResultOk {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='getResultOk' and count(parameter)=0]"
 				[Register ("getResultOk", "()Z", "")]
 				get {
@@ -253,7 +253,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 				}
 			}
 
-			public bool SdkIsNotInitialized {
+			public unsafe bool SdkIsNotInitialized {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='getSdkIsNotInitialized' and count(parameter)=0]"
 				[Register ("getSdkIsNotInitialized", "()Z", "")]
 				get {
@@ -265,7 +265,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='component1' and count(parameter)=0]"
 			[Register ("component1", "()I", "")]
-			public int Component1 ()
+			public unsafe int Component1 ()
 			{
 				const string __id = "component1.()I";
 				// Nonvirtual call, so the Java implementation of this class runs directly.
@@ -276,7 +276,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='component2' and count(parameter)=0]"
 			[Register ("component2", "()Lio/lorvovo/ehicscanner/model/EhicRecognitionResult;", "")]
-			public global::IO.Lorvovo.Ehicscanner.Model.EhicRecognitionResult? Component2 ()
+			public unsafe global::IO.Lorvovo.Ehicscanner.Model.EhicRecognitionResult? Component2 ()
 			{
 				const string __id = "component2.()Lio/lorvovo/ehicscanner/model/EhicRecognitionResult;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
@@ -286,7 +286,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='component3' and count(parameter)=0]"
 			[Register ("component3", "()Z", "")]
-			public bool Component3 ()
+			public unsafe bool Component3 ()
 			{
 				const string __id = "component3.()Z";
 				// Both this and Component4 return booleans. Only position tells them apart.
@@ -296,7 +296,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic']/class[@name='HealthInsuranceCardScannerActivity.Result']/method[@name='component4' and count(parameter)=0]"
 			[Register ("component4", "()Z", "")]
-			public bool Component4 ()
+			public unsafe bool Component4 ()
 			{
 				const string __id = "component4.()Z";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);

@@ -25,7 +25,7 @@ namespace IO.Lorvovo.Sdk.Ui_v2.Barcode.Common {
 		{
 		}
 
-		protected override IO.Lorvovo.Sdk.Ui_v2.Common.Activity.ITerminateCondition TerminateCondition {
+		protected override unsafe IO.Lorvovo.Sdk.Ui_v2.Common.Activity.ITerminateCondition TerminateCondition {
 			// Calls the Java getter through JNI and wraps the returned local reference;
 			// TransferLocalRef hands its ownership to the wrapper, so it is not released here.
 			[global::Android.Runtime.Register ("getTerminateCondition", "()Lio/lorvovo/sdk/ui_v2/common/activity/TerminateCondition;", "GetGetTerminateConditionHandler")]

@@ -132,7 +132,7 @@ namespace IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration {
 				}
 			}
 
-			public global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration.BadgeStyle? Completed {
+			public unsafe global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration.BadgeStyle? Completed {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui_v2.barcode.configuration']/class[@name='FindAndPickBadgeConfiguration']/method[@name='getCompleted' and count(parameter)=0]"
 				[global::Android.Runtime.Register ("getCompleted", "()Lio/lorvovo/sdk/ui_v2/barcode/configuration/BadgeStyle;", "")]
 				get {
@@ -157,7 +157,7 @@ namespace IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration {
 				}
 			}
 
-			public global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration.BadgeStyle? PartiallyScanned {
+			public unsafe global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration.BadgeStyle? PartiallyScanned {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui_v2.barcode.configuration']/class[@name='FindAndPickBadgeConfiguration']/method[@name='getPartiallyScanned' and count(parameter)=0]"
 				[global::Android.Runtime.Register ("getPartiallyScanned", "()Lio/lorvovo/sdk/ui_v2/barcode/configuration/BadgeStyle;", "")]
 				get {
@@ -177,7 +177,7 @@ namespace IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration {
 				}
 			}
 
-			public global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration.BadgeStyle? Rejected {
+			public unsafe global::IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration.BadgeStyle? Rejected {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui_v2.barcode.configuration']/class[@name='FindAndPickBadgeConfiguration']/method[@name='getRejected' and count(parameter)=0]"
 				[global::Android.Runtime.Register ("getRejected", "()Lio/lorvovo/sdk/ui_v2/barcode/configuration/BadgeStyle;", "")]
 				get {

@@ -36,7 +36,7 @@ namespace IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.ui_v2.barcode.configuration']/class[@name='ManualCountEditDialog']/field[@name='CREATOR']"
-		[global::Android.Runtime.RegisterField ("CREATOR")]
+		[global::Android.Runtime.Register ("CREATOR")]
 		public static global::Android.OS.IParcelableCreator? Creator {
 			get {
 				// CREATOR is read from the Java static field on every access and wrapped with

@@ -1,0 +1,32 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.Barcode.Entity;
+
+[Register("io/lorvovo/sdk/barcode/entity/Gs1Handling", DoNotGenerateAcw = true)]
+public sealed partial class Gs1Handling : Java.Lang.Enum
+{
+	internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	public override JniPeerMembers JniPeerMembers => _members;
+
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	protected override Type ThresholdType => _members.ManagedPeerType;
+
+	private static readonly JniPeerMembers _members = new XAPeerMembers("io/lorvovo/sdk/barcode/entity/Gs1Handling", typeof(Gs1Handling));
+
+	internal Gs1Handling(IntPtr javaReference, JniHandleOwnership transfer)
+		: base(javaReference, transfer)
+	{
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.Persistence;
+
+public partial class PageStorageProcessor
+{
+	[Register("io/lorvovo/sdk/persistence/PageStorageProcessor$Configuration", DoNotGenerateAcw = true)]
+	public partial class Configuration : Java.Lang.Object
+	{
+		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		private static readonly JniPeerMembers _members = new XAPeerMembers("io/lorvovo/sdk/persistence/PageStorageProcessor$Configuration", typeof(Configuration));
+
+		protected Configuration(IntPtr javaReference, JniHandleOwnership transfer)
+			: base(javaReference, transfer)
+		{
+		}
+	}
+}
