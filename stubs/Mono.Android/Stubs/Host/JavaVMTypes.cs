@@ -40,8 +40,10 @@ namespace Stubs.Host
 			Type [] types;
 			try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray (); }
 			foreach (var t in types) {
-				if (!t.IsGenericTypeDefinition && t.GetCustomAttribute<RegisterAttribute> (false) is { } r)
-					registered.GetOrAdd (r.Name, _ => []).Add (t);
+				if (!t.IsGenericTypeDefinition && t.GetCustomAttribute<RegisterAttribute> (false) is { } r) {
+					var list = registered.GetOrAdd (r.Name, _ => []);
+					lock (list) list.Add (t);
+				}
 				if (typeof (JavaObject).IsAssignableFrom (t))
 					foreach (var c in t.GetCustomAttributes<JavaClassAttribute> (false))
 						standIns [c.Name] = t;
@@ -209,7 +211,7 @@ namespace Stubs.Host
 			case Array a: {
 				var et = a.GetType ().GetElementType ();
 				var d = Descriptor (et);
-				if (d.Length == 1) return New ("[" + d, et == typeof (byte) ? (sbyte []) (Array) ((byte []) a).Clone () : a.Clone ());
+				if (d.Length == 1) return New ("[" + d, a.Clone ());
 				return New ("[" + d, a.Cast<object> ().Select (FromManaged).ToArray ());
 			}
 			case IDictionary d: {
@@ -247,10 +249,11 @@ namespace Stubs.Host
 		{
 			if (t == typeof (void)) return null;
 			if (v == null) return t.IsValueType ? Activator.CreateInstance (t) : null;
-			if (t == typeof (object) || t.IsInstanceOfType (v) && v is not JavaObject { Value: not null } || t == typeof (JavaObject)) return v;
+			if (t == typeof (object) || t.IsInstanceOfType (v)) return v;
+			if (t == typeof (JavaObject) && v is not JavaObject) return FromManaged (v);
 			var jo = v as JavaObject;
 			var value = jo != null ? jo.Value : v;
-			if (value != null && t.IsInstanceOfType (value) && !(value is Array && t.IsArray)) return value;
+			if (value != null && t.IsInstanceOfType (value) && !(value is Array && t.IsArray && !t.GetElementType ().IsPrimitive)) return value;
 			if (t.IsEnum) return Enum.ToObject (t, System.Convert.ToInt64 (value));
 			if (t.IsPrimitive) return System.Convert.ChangeType (value is sbyte sb && t == typeof (byte) ? (byte) sb : value, t);
 			if (t == typeof (string)) return jo?.toString () ?? System.Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture);
@@ -258,7 +261,7 @@ namespace Stubs.Host
 			if (t.IsArray && value is IEnumerable arr) {
 				var items = arr.Cast<object> ().ToArray ();
 				var a = Array.CreateInstance (t.GetElementType (), items.Length);
-				for (int i = 0; i < items.Length; i++) a.SetValue (ToManaged (items [i] is sbyte s && t.GetElementType () == typeof (byte) ? (byte) s : items [i], t.GetElementType ()), i);
+				for (int i = 0; i < items.Length; i++) a.SetValue (ToManaged (items [i], t.GetElementType ()), i);
 				return a;
 			}
 			if (t.IsGenericType && value is IDictionary dict) {
@@ -282,7 +285,7 @@ namespace Stubs.Host
 			var a = (Array) dest.Value;
 			for (int i = 0; i < Math.Min (src.Length, a.Length); i++) {
 				var x = src.GetValue (i);
-				a.SetValue (a is sbyte [] && x is byte b ? (sbyte) b : a.GetType ().GetElementType () == typeof (object) ? FromManaged (x) : x, i);
+				a.SetValue (a.GetType ().GetElementType () == typeof (object) ? FromManaged (x) : System.Convert.ChangeType (x, a.GetType ().GetElementType ()), i);
 			}
 		}
 
