@@ -4,6 +4,5 @@ Stubs.Host.AndroidHost.Start();
 Console.WriteLine($"Android host started: {Android.App.Application.Context.PackageName}, SDK {(int) Android.OS.Build.VERSION.SdkInt}");
 ZaldeniaCoreExample.Run();
 MagExample.Run();
-ZaldeniaCoreExample.Run();
 ZaldeniaLottieExample.Run();
 return 0;
