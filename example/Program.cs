@@ -3,4 +3,5 @@
 Stubs.Host.AndroidHost.Start();
 Console.WriteLine($"Android host started: {Android.App.Application.Context.PackageName}, SDK {(int) Android.OS.Build.VERSION.SdkInt}");
 MagExample.Run();
+ExifCoilExample.Run();
 return 0;

@@ -14,14 +14,14 @@ public sealed class DiskCacheBuilder : JavaObject
 	long maxSize = 250L * 1024 * 1024;
 
 	[JavaMember ("directory", "(Ljava/io/File;)Lcoil/disk/DiskCache$Builder;")]
-	public DiskCacheBuilder directoryFile (JavaObject directory) { this.directory = directory.Call<string> ("getPath", "()Ljava/lang/String;"); return this; }
+	public DiskCacheBuilder directoryFile (Java.IO.File directory) { this.directory = directory.Path; return this; }
 
 	[JavaMember ("directory", "(Lokio/Path;)Lcoil/disk/DiskCache$Builder;")]
 	public DiskCacheBuilder directoryPath (JavaObject directory) { this.directory = directory.toString (); return this; }
 
 	public DiskCacheBuilder maxSizeBytes (long size) { maxSize = size; return this; }
 
-	public JavaObject build () => new DiskCacheObject (directory ?? throw Jvm.Throwable ("java/lang/IllegalStateException", "directory == null"), maxSize);
+	public JavaObject build () => new DiskCacheObject (directory ?? throw JavaVM.Throwable ("java/lang/IllegalStateException", "directory == null"), maxSize);
 }
 
 [JavaClass ("coil/disk/RealDiskCache", Implements = ["coil/disk/DiskCache"])]
@@ -43,7 +43,7 @@ public sealed class DiskCacheObject : JavaObject
 
 	static string Hash (string key) => Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (key))).ToLowerInvariant ();
 	internal string FileOf (string entry, int index) => Path.Combine (directory, entry + "." + index);
-	internal static JavaObject PathObject (string path) => (JavaObject) Jvm.CallStatic ("okio/Path", "get", "(Ljava/lang/String;)Lokio/Path;", path);
+	internal static JavaObject PathObject (string path) => (JavaObject) JavaVM.CallStatic ("okio/Path", "get", "(Ljava/lang/String;)Lokio/Path;", path);
 
 	public JavaObject getDirectory () => PathObject (directory);
 	public long getMaxSize () => maxSize;

@@ -1,6 +1,7 @@
 // Stand-in for Coil's request side (coil/request/ImageRequest$Builder, the ImageView and size targets it makes, CoilUtils,
 // the ImageView extensions of coil/-SingletonExtensions, DebugLogger): a builder collects the options and build() makes an
 // ImageRequest that hands them back; images themselves are loaded by Coil's ImageLoader, which is not part of this binding.
+using Android.Util;
 using Stubs.Host;
 
 namespace Stubs.Coil;
@@ -25,12 +26,12 @@ public sealed class ImageRequestBuilder : JavaObject
 		options ["context"] = context;
 	}
 
-	static JavaObject Enum (string cls, string name) => (JavaObject) Jvm.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", name);
+	static JavaObject Enum (string cls, string name) => (JavaObject) JavaVM.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", name);
 
-	static JavaObject Pixels (int px) => Jvm.NewData ("coil/size/Dimension$Pixels", "(I)V", [px], Jvm.ManagedType ("coil/size/Dimension$Pixels"));
+	static JavaObject Pixels (int px) => JavaVM.NewData ("coil/size/Dimension$Pixels", "(I)V", [px], JavaVM.ManagedType ("coil/size/Dimension$Pixels"));
 
 	static JavaObject SizeOf (object width, object height)
-		=> Jvm.NewData ("coil/size/Size", "(Lcoil/size/Dimension;Lcoil/size/Dimension;)V", [width, height], Jvm.ManagedType ("coil/size/Size"));
+		=> JavaVM.NewData ("coil/size/Size", "(Lcoil/size/Dimension;Lcoil/size/Dimension;)V", [width, height], JavaVM.ManagedType ("coil/size/Size"));
 
 	/// <summary>Each builder call stores its option under the name of the request's getter and hands the builder back.</summary>
 	protected override bool TryData (string name, string signature, object [] args, out object result)
@@ -58,11 +59,11 @@ public sealed class ImageRequestBuilder : JavaObject
 			options ["sizeResolver"] = args [0];
 			break;
 		case ("transformations", "([Lcoil/transform/Transformation;)" + Builder):
-			options ["transformations"] = Jvm.FromManaged (((object []) ((JavaObject) args [0]).Value).ToList ());
+			options ["transformations"] = JavaVM.FromManaged (((object []) ((JavaObject) args [0]).Value).ToList ());
 			break;
 		default:
 			if (args.Length != 1)
-				throw Jvm.Throwable ("java/lang/UnsupportedOperationException", $"ImageRequest.Builder.{name}{signature} is not part of this stand-in");
+				throw JavaVM.Throwable ("java/lang/UnsupportedOperationException", $"ImageRequest.Builder.{name}{signature} is not part of this stand-in");
 			options [name] = args [0];
 			break;
 		}
@@ -72,7 +73,7 @@ public sealed class ImageRequestBuilder : JavaObject
 	public ImageRequestObject build ()
 	{
 		var request = new ImageRequestObject ();
-		request.Fields ["transformations"] = Jvm.FromManaged (new List<object> ());
+		request.Fields ["transformations"] = JavaVM.FromManaged (new List<object> ());
 		request.Fields ["precision"] = Enum ("coil/size/Precision", options.ContainsKey ("sizeResolver") ? "EXACT" : "AUTOMATIC");
 		request.Fields ["scale"] = Enum ("coil/size/Scale", "FIT");
 		foreach (var policy in new [] { "memoryCachePolicy", "diskCachePolicy", "networkCachePolicy" })
@@ -119,14 +120,12 @@ public sealed class CoilUtilsStandIn : JavaObject
 	public static JavaObject result (JavaObject view) => null;
 
 	/// <summary>An OkHttp cache in the app's cache directory, folder "image_cache", sized 2% of the disk (10 MB to 250 MB).</summary>
-	public static JavaObject createDefaultCache (JavaObject context)
+	public static Square.OkHttp3.Cache createDefaultCache (Android.Content.Context context)
 	{
-		var cacheDir = context.Call<JavaObject> ("getCacheDir", "()Ljava/io/File;");
-		var dir = Jvm.NewData ("java/io/File", "(Ljava/io/File;Ljava/lang/String;)V", [cacheDir, Jvm.FromManaged ("image_cache")], Jvm.ManagedType ("java/io/File"));
-		string path = dir.Call<string> ("getPath", "()Ljava/lang/String;");
-		Directory.CreateDirectory (path);
-		long size = Math.Clamp ((long) (new DriveInfo (path).AvailableFreeSpace * 0.02), 10L * 1024 * 1024, 250L * 1024 * 1024);
-		return Jvm.NewData ("okhttp3/Cache", "(Ljava/io/File;J)V", [dir, size], Jvm.ManagedType ("okhttp3/Cache"));
+		var dir = new Java.IO.File (Path.Combine (context.CacheDir.Path, "image_cache"));
+		Directory.CreateDirectory (dir.Path);
+		long size = Math.Clamp ((long) (new DriveInfo (dir.AbsolutePath).AvailableFreeSpace * 0.02), 10L * 1024 * 1024, 250L * 1024 * 1024);
+		return new Square.OkHttp3.Cache (dir, size);
 	}
 }
 
@@ -139,25 +138,25 @@ public sealed class SingletonExtensions : JavaObject
 	public static JavaObject getMetadata (JavaObject imageView) => CoilUtilsStandIn.result (imageView);
 }
 
-/// <summary>Writes Coil's log lines at or above its level to android.util.Log.</summary>
+/// <summary>Writes Coil's log lines at or above its level to android.util.Log, with the stack trace of a throwable.</summary>
 [JavaClass ("coil/util/DebugLogger", Implements = ["coil/util/Logger"])]
 public sealed class DebugLogger : JavaObject
 {
-	public DebugLogger () : this (3) { }
+	int level;
+
+	public DebugLogger () : this ((int) LogPriority.Debug) { }
 	public DebugLogger (int level) => this.level = level;
 
-	int level;
 	public int getLevel () => level;
 	public void setLevel (int value) => level = value;
 
-	public void log (string tag, int priority, string message, JavaObject throwable)
+	public void log (string tag, int priority, string message, Java.Lang.Throwable throwable)
 	{
 		if (priority < level)
 			return;
 		if (message != null)
-			Jvm.CallStatic ("android/util/Log", "println", "(ILjava/lang/String;Ljava/lang/String;)I", priority, tag, message);
+			Log.Println ((LogPriority) priority, tag, message);
 		if (throwable != null)
-			Jvm.CallStatic ("android/util/Log", "println", "(ILjava/lang/String;Ljava/lang/String;)I", priority, tag,
-				Jvm.CallStatic ("android/util/Log", "getStackTraceString", "(Ljava/lang/Throwable;)Ljava/lang/String;", throwable));
+			Log.Println ((LogPriority) priority, tag, Log.GetStackTraceString (throwable));
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Java classes of com.android.mms.exif (ExifInterface, ExifTag, Rational): the tags of an image kept in
 // an ExifData, read from and written into JPEG files, streams and byte arrays through SixLabors.ImageSharp.
+using Android.Runtime;
 using Stubs.Host;
 using static Stubs.Exif.ExifData;
 
@@ -86,22 +87,24 @@ public sealed class ExifInterfaceStandIn : JavaObject
 	public void readExif (byte [] jpeg)
 	{
 		if (!IsJpeg (jpeg))
-			throw Jvm.Throwable ("com/android/mms/exif/ExifInvalidFormatException", "Invalid JPEG format");
+			throw JavaVM.Throwable ("com/android/mms/exif/ExifInvalidFormatException", "Invalid JPEG format");
 		data = Read (jpeg);
 	}
 
 	[JavaMember ("readExif", "(Ljava/io/InputStream;)V")]
-	public void readExif (Stream inStream) => readExif (ReadAll (inStream));
+	public void readExif (JavaObject inStream) => readExif (ReadAll (inStream));
 
 	[JavaMember ("readExif", "(Ljava/lang/String;)V")]
 	public void readExif (string inFileName) => readExif (File.ReadAllBytes (inFileName));
 
-	static byte [] ReadAll (Stream s)
+	static byte [] ReadAll (JavaObject inStream)
 	{
 		var ms = new MemoryStream ();
-		s.CopyTo (ms);
+		InputStreamInvoker.FromJniHandle (inStream.Handle, JniHandleOwnership.DoNotTransfer).CopyTo (ms);
 		return ms.ToArray ();
 	}
+
+	static Stream Output (JavaObject outStream) => OutputStreamInvoker.FromJniHandle (outStream.Handle, JniHandleOwnership.DoNotTransfer);
 
 	// ---- tags ----
 
@@ -261,19 +264,19 @@ public sealed class ExifInterfaceStandIn : JavaObject
 
 	// ---- writing ----
 
-	static byte [] Jpeg (byte [] jpeg) => IsJpeg (jpeg) ? jpeg : throw Jvm.Throwable ("java/io/IOException", "Not a valid jpeg image, cannot write exif");
+	static byte [] Jpeg (byte [] jpeg) => IsJpeg (jpeg) ? jpeg : throw JavaVM.Throwable ("java/io/IOException", "Not a valid jpeg image, cannot write exif");
 
 	[JavaMember ("writeExif", "([BLjava/lang/String;)V")]
 	public void writeExif (byte [] jpeg, string exifOutFileName) => File.WriteAllBytes (exifOutFileName, data.WriteInto (Jpeg (jpeg)));
 
 	[JavaMember ("writeExif", "([BLjava/io/OutputStream;)V")]
-	public void writeExif (byte [] jpeg, Stream exifOutStream) => exifOutStream.Write (data.WriteInto (Jpeg (jpeg)));
+	public void writeExif (byte [] jpeg, JavaObject exifOutStream) => Output (exifOutStream).Write (data.WriteInto (Jpeg (jpeg)));
 
 	[JavaMember ("writeExif", "(Ljava/io/InputStream;Ljava/io/OutputStream;)V")]
-	public void writeExif (Stream jpegStream, Stream exifOutStream) => writeExif (ReadAll (jpegStream), exifOutStream);
+	public void writeExif (JavaObject jpegStream, JavaObject exifOutStream) => writeExif (ReadAll (jpegStream), exifOutStream);
 
 	[JavaMember ("writeExif", "(Ljava/io/InputStream;Ljava/lang/String;)V")]
-	public void writeExif (Stream jpegStream, string exifOutFileName) => writeExif (ReadAll (jpegStream), exifOutFileName);
+	public void writeExif (JavaObject jpegStream, string exifOutFileName) => writeExif (ReadAll (jpegStream), exifOutFileName);
 
 	[JavaMember ("writeExif", "(Ljava/lang/String;Ljava/lang/String;)V")]
 	public void writeExif (string jpegFileName, string exifOutFileName) => writeExif (File.ReadAllBytes (jpegFileName), exifOutFileName);

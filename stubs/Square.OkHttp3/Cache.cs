@@ -9,6 +9,10 @@ public sealed class Cache : Java.Lang.Object
 {
     internal Cache(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
+    [Register(".ctor", "(Ljava/io/File;J)V", "")]
+    public Cache(Java.IO.File directory, long maxSize)
+        : base(JavaVM.NewData("okhttp3/Cache", "(Ljava/io/File;J)V", [JavaVM.Box(directory), maxSize], typeof(Cache)).Handle, JniHandleOwnership.DoNotTransfer) { }
+
     public Java.IO.File Directory() => JavaVM.Obj(Handle).Get<Java.IO.File>("directory");
 
     public long MaxSize() => JavaVM.Obj(Handle).Get<long>("maxSize");

@@ -1,0 +1,128 @@
+using Android.Widget;
+using Coil;
+using Coil.Disk;
+using Coil.Request;
+using Coil.Size;
+using Coil.Target;
+using Coil.Transform;
+using Coil.Util;
+using Java.Interop;
+using Xunit;
+
+namespace Enterprise.Tests.ExifCoil;
+
+public class CoilTests
+{
+    public CoilTests() => ExifTests.HostStart();
+
+    static Android.Content.Context Context => Android.App.Application.Context;
+
+    sealed class Listener : Java.Lang.Object, ImageRequest.IListener
+    {
+        public readonly List<string> Calls = new();
+        public void OnCancel(ImageRequest request) => Calls.Add("cancel");
+        public void OnError(ImageRequest request, ErrorResult result) => Calls.Add("error " + result.Throwable.Message);
+        public void OnStart(ImageRequest request) => Calls.Add("start");
+        public void OnSuccess(ImageRequest request, SuccessResult result) => Calls.Add("success");
+    }
+
+    sealed class Grayscale : Java.Lang.Object, ITransformation
+    {
+        public string CacheKey => "grayscale";
+        public Java.Lang.Object Transform(Android.Graphics.Bitmap input, Coil.Size.Size size, Kotlin.Coroutines.IContinuation p2) => input;
+    }
+
+    [Fact]
+    public void ARequestBuiltFromAContextHandsBackItsOptions()
+    {
+        var view = new ImageView(Context);
+        var listener = new Listener();
+        var request = new ImageRequest.Builder(Context)
+            .Data(new Java.Lang.String("https://images.example/cat.png"))
+            .Target(view)
+            .Listener(listener)
+            .Size(120, 80)
+            .Transformations(new Grayscale())
+            .MemoryCachePolicy(CachePolicy.Disabled)
+            .DiskCachePolicy(CachePolicy.ReadOnly)
+            .Build();
+
+        Assert.Equal("https://images.example/cat.png", request.Data.ToString());
+        Assert.Same(view, request.Target.JavaCast<IViewTarget>().View);
+        Assert.Equal("DISABLED", request.MemoryCachePolicy.Name());
+        Assert.Equal("READ_ONLY", request.DiskCachePolicy.Name());
+        Assert.Equal("ENABLED", request.NetworkCachePolicy.Name());
+        Assert.Equal("grayscale", Assert.Single(request.Transformations).CacheKey);
+        var size = request.SizeResolver.Size(null).JavaCast<Coil.Size.Size>();
+        Assert.Equal(120, size.Width.JavaCast<Dimension.Pixels>().Px);
+        Assert.Equal(80, size.Height.JavaCast<Dimension.Pixels>().Px);
+
+        request.Listener.OnStart(request);
+        request.Listener.OnError(request, new ErrorResult(null, request, new Java.Lang.Throwable("offline")));
+        Assert.Equal(new[] { "start", "error offline" }, listener.Calls);
+        Assert.Equal("READ_ONLY", request.NewBuilder().Build().DiskCachePolicy.Name());
+    }
+
+    [Fact]
+    public void TheDiskCacheKeepsCommittedEntriesInFiles()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), $"coil-{Guid.NewGuid():N}");
+        IDiskCache cache = new IDiskCache.Builder().Directory(new Java.IO.File(dir)).MaxSizeBytes(64).Build()!;
+
+        var editor = cache.Edit("https://images.example/cat.png")!;
+        File.WriteAllBytes(editor.Data!.ToString(), new byte[] { 1, 2, 3 });
+        File.WriteAllText(editor.Metadata!.ToString(), "image/png");
+        editor.Commit();
+        var aborted = cache.Edit("https://images.example/dog.png")!;
+        File.WriteAllBytes(aborted.Data!.ToString(), new byte[] { 9 });
+        aborted.Abort();
+
+        Assert.Null(cache.Get("https://images.example/dog.png"));
+        using (var snapshot = cache.Get("https://images.example/cat.png")!) {
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(snapshot.Data!.ToString()));
+            Assert.Equal("image/png", File.ReadAllText(snapshot.Metadata!.ToString()));
+        }
+        Assert.Equal(12, cache.Size);
+        Assert.True(cache.Remove("https://images.example/cat.png"));
+        Assert.Null(cache.Get("https://images.example/cat.png"));
+
+        foreach (var key in new[] { "a", "b", "c" }) {
+            var e = cache.Edit(key)!;
+            File.WriteAllBytes(e.Data!.ToString(), new byte[30]);
+            e.Commit();
+        }
+        Assert.Null(cache.Get("a"));
+        Assert.NotNull(cache.Get("c"));
+        cache.Clear();
+        Assert.Null(cache.Get("c"));
+        Assert.Empty(Directory.GetFiles(dir));
+    }
+
+    [Fact]
+    public void CoilUtilsAndTheImageViewExtensionsWorkOnAFreshView()
+    {
+        var view = new ImageView(Context);
+        Assert.Null(CoilUtils.Result(view));
+        Assert.Null(_SingletonExtensions.GetResult(view));
+        CoilUtils.Dispose(view);
+        _SingletonExtensions.Dispose(view);
+
+        var cache = CoilUtils.CreateDefaultCache(Context);
+        Assert.True(Directory.Exists(Path.Combine(Context.CacheDir!.Path, "image_cache")));
+        Assert.Equal(Path.Combine(Context.CacheDir!.Path, "image_cache"), cache.Directory().Path);
+        Assert.InRange(cache.MaxSize(), 10L * 1024 * 1024, 250L * 1024 * 1024);
+    }
+
+    [Fact]
+    public void DebugLoggerWritesLinesAtItsLevelToTheLog()
+    {
+        var logger = new DebugLogger((int)Android.Util.LogPriority.Info);
+        logger.Log("CoilTest", (int)Android.Util.LogPriority.Debug, "below the level", null!);
+        logger.Log("CoilTest", (int)Android.Util.LogPriority.Warn, "image failed", new Java.Lang.Throwable("offline"));
+        Assert.Contains("W/CoilTest: image failed", Stubs.Host.Logcat.Lines);
+        Assert.Contains(Stubs.Host.Logcat.Lines, line => line.StartsWith("W/CoilTest: ") && line.Contains("offline"));
+        Assert.DoesNotContain("D/CoilTest: below the level", Stubs.Host.Logcat.Lines);
+        logger.Level = (int)Android.Util.LogPriority.Verbose;
+        Assert.Equal((int)Android.Util.LogPriority.Verbose, logger.Level);
+    }
+}

@@ -1,0 +1,84 @@
+using Com.Android.Mms.Exif;
+using SixLabors.ImageSharp;
+using SixLabors.ImageSharp.PixelFormats;
+using Xunit;
+
+namespace Enterprise.Tests.ExifCoil;
+
+public class ExifTests
+{
+    static readonly int DateTime = ExifInterface.DefineTag(IIfdId.TypeIfd0, 0x0132);
+    static readonly int GpsLatitude = ExifInterface.DefineTag(IIfdId.TypeIfdGps, 0x0002);
+    static readonly int GpsLatitudeRef = ExifInterface.DefineTag(IIfdId.TypeIfdGps, 0x0001);
+
+    public ExifTests() => HostStart();
+
+    internal static void HostStart() => Stubs.Host.AndroidHost.Start();
+
+    internal static byte[] Jpeg(int width, int height)
+    {
+        using var image = new Image<Rgb24>(width, height, new Rgb24(200, 40, 40));
+        var stream = new MemoryStream();
+        image.SaveAsJpeg(stream);
+        return stream.ToArray();
+    }
+
+    [Fact]
+    public void TagsAndThumbnailAreWrittenIntoAJpegAndReadBack()
+    {
+        byte[] jpeg = Jpeg(64, 48), thumbnail = Jpeg(8, 6);
+        string path = Path.Combine(Path.GetTempPath(), $"exif-{Guid.NewGuid():N}.jpg");
+        var exif = new ExifInterface();
+        exif.ReadExif(jpeg);
+        Assert.Null(exif.AllTags);
+
+        Assert.True(exif.SetTagValue(ExifInterface.TagSoftware, "Enterprise"));
+        exif.SetTag(exif.BuildTag(ExifInterface.TagXResolution, new Com.Android.Mms.Exif.Rational(72, 1))!);
+        exif.SetTags(new List<ExifTag> { exif.BuildTag(ExifInterface.TagWhiteBalance, new Java.Lang.Integer(1))! });
+        Assert.True(exif.AddGpsTags(-33.5, 151.25));
+        Assert.True(exif.AddDateTimeStampTag(DateTime, 1_700_000_000_000, Java.Util.TimeZone.GetTimeZone("UTC")));
+        Assert.True(exif.SetCompressedThumbnail(thumbnail));
+        exif.WriteExif(jpeg, path);
+
+        var back = new ExifInterface();
+        using (var stream = File.OpenRead(path))
+            back.ReadExif(stream);
+        Assert.Equal("Enterprise", back.GetTagStringValue(ExifInterface.TagSoftware));
+        Assert.Equal(72, back.GetTagRationalValue(ExifInterface.TagXResolution)!.Numerator);
+        Assert.Equal(1, back.GetTagIntValue(ExifInterface.TagWhiteBalance)!.IntValue());
+        Assert.Equal(1L, back.GetTagLongValue(ExifInterface.TagWhiteBalance)!.LongValue());
+        Assert.Equal("2023:11:14 22:13:20", back.GetTagStringValue(DateTime));
+        Assert.Equal("S", back.GetTagStringValue(GpsLatitudeRef));
+        Assert.Equal(-33.5, ExifInterface.ConvertLatOrLongToDouble(back.GetTagRationalValues(GpsLatitude), "S"), 6);
+        Assert.Equal(4, back.GetTagsForIfdId(IIfdId.TypeIfdGps)!.Count);
+        Assert.True(back.HasThumbnail);
+        Assert.Equal(thumbnail, back.GetThumbnail());
+
+        Assert.True(back.RewriteExif(path, new List<ExifTag> { back.BuildTag(ExifInterface.TagSoftware, "Rewritten")! }));
+        back.DeleteTag(ExifInterface.TagSoftware);
+        Assert.Null(back.GetTagStringValue(ExifInterface.TagSoftware));
+        var rewritten = new ExifInterface();
+        rewritten.ReadExif(path);
+        Assert.Equal("Rewritten", rewritten.GetTagStringValue(ExifInterface.TagSoftware));
+        Assert.Equal(72, rewritten.GetTagRationalValue(ExifInterface.TagXResolution)!.Numerator);
+        using var decoded = Image.Load(File.ReadAllBytes(path));
+        Assert.Equal(64, decoded.Width);
+        File.Delete(path);
+    }
+
+    [Fact]
+    public void AJpegWithoutExifHasNoTagsAndOtherDataIsRejected()
+    {
+        var exif = new ExifInterface();
+        exif.ReadExif(Jpeg(16, 16));
+        Assert.Null(exif.AllTags);
+        Assert.Null(exif.GetTagIntValue(ExifInterface.TagWhiteBalance));
+        Assert.False(exif.HasThumbnail);
+        Assert.Null(exif.BuildTag(ExifInterface.TagXResolution, "not a rational"));
+        Assert.False(exif.SetTagValue(ExifInterface.TagSoftware, new Java.Lang.Integer(3)));
+
+        byte[] png = System.Text.Encoding.ASCII.GetBytes("\u0089PNG not a jpeg");
+        Assert.Throws<ExifInvalidFormatException>(() => exif.ReadExif(png));
+        Assert.Throws<Java.IO.IOException>(() => exif.WriteExif(png, Path.Combine(Path.GetTempPath(), "never.jpg")));
+    }
+}
