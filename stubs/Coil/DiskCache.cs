@@ -60,9 +60,11 @@ public sealed class DiskCacheObject : JavaObject
 		return new SnapshotObject (this, entry);
 	}
 
-	public JavaObject edit (string key)
+	public JavaObject edit (string key) => Edit (Hash (key));
+
+	/// <summary>One editor per entry at a time: a second edit of an entry being written gets null.</summary>
+	internal EditorObject Edit (string entry)
 	{
-		var entry = Hash (key);
 		lock (this)
 			return editing.Add (entry) ? new EditorObject (this, entry) : null;
 	}
@@ -148,6 +150,6 @@ public sealed class SnapshotObject : JavaObject
 	public JavaObject closeAndEdit ()
 	{
 		close ();
-		return new EditorObject (cache, entry);
+		return cache.Edit (entry);
 	}
 }

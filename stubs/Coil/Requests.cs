@@ -1,7 +1,9 @@
 // Stand-in for Coil's request side (coil/request/ImageRequest$Builder, the ImageView and size targets it makes, CoilUtils,
 // the ImageView extensions of coil/-SingletonExtensions, DebugLogger): a builder collects the options and build() makes an
 // ImageRequest that hands them back; images themselves are loaded by Coil's ImageLoader, which is not part of this binding.
+using Android.Graphics.Drawables;
 using Android.Util;
+using Android.Widget;
 using Stubs.Host;
 
 namespace Stubs.Coil;
@@ -41,7 +43,7 @@ public sealed class ImageRequestBuilder : JavaObject
 			return base.TryData (name, signature, args, out result);
 		switch (name, signature) {
 		case ("target", "(Landroid/widget/ImageView;)" + Builder):
-			options ["target"] = new ImageViewTarget ((JavaObject) args [0]);
+			options ["target"] = new ImageViewTarget (JavaVM.ToManaged (args [0], typeof (ImageView)) as ImageView);
 			break;
 		case ("size", "(I)" + Builder):
 			options ["sizeResolver"] = new SizeResolver (SizeOf (Pixels ((int) args [0]), Pixels ((int) args [0])));
@@ -102,13 +104,12 @@ public sealed class SizeResolver (JavaObject resolved) : JavaObject
 }
 
 [JavaClass ("coil/target/ImageViewTarget", Implements = ["coil/target/ViewTarget", "coil/target/Target"])]
-public sealed class ImageViewTarget (JavaObject view) : JavaObject
+public sealed class ImageViewTarget (ImageView view) : JavaObject
 {
-	public JavaObject getView () => view;
-	public void onStart (JavaObject placeholder) => Show (placeholder);
-	public void onError (JavaObject error) => Show (error);
-	public void onSuccess (JavaObject result) => Show (result);
-	void Show (JavaObject drawable) => view.Call ("setImageDrawable", "(Landroid/graphics/drawable/Drawable;)V", drawable);
+	public ImageView getView () => view;
+	public void onStart (Drawable placeholder) => view.SetImageDrawable (placeholder);
+	public void onError (Drawable error) => view.SetImageDrawable (error);
+	public void onSuccess (Drawable result) => view.SetImageDrawable (result);
 }
 
 /// <summary>Coil records a view's result when its ImageLoader has run a request into it; no loader runs here, so a view has none.</summary>

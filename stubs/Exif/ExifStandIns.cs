@@ -1,6 +1,10 @@
 // Stand-in for the Java classes of com.android.mms.exif (ExifInterface, ExifTag, Rational): the tags of an image kept in
 // an ExifData, read from and written into JPEG files, streams and byte arrays through SixLabors.ImageSharp.
+using Android.Graphics;
 using Android.Runtime;
+using SixLabors.ImageSharp;
+using SixLabors.ImageSharp.Formats.Jpeg;
+using SixLabors.ImageSharp.PixelFormats;
 using Stubs.Host;
 using static Stubs.Exif.ExifData;
 
@@ -253,6 +257,11 @@ public sealed class ExifInterfaceStandIn : JavaObject
 	public bool isThumbnailCompressed () => data.Thumbnail != null;
 	public void removeCompressedThumbnail () => data.Thumbnail = null;
 
+	public Bitmap? getThumbnailBitmap () => data.Thumbnail == null ? null : Decode (data.Thumbnail);
+
+	[JavaMember ("setCompressedThumbnail", "(Landroid/graphics/Bitmap;)Z")]
+	public bool setCompressedThumbnail (Bitmap thumb) => setCompressedThumbnail (Compress (thumb));
+
 	[JavaMember ("setCompressedThumbnail", "([B)Z")]
 	public bool setCompressedThumbnail (byte [] thumb)
 	{
@@ -262,7 +271,38 @@ public sealed class ExifInterfaceStandIn : JavaObject
 		return true;
 	}
 
+	// ---- bitmaps: JPEG encoding and decoding through ImageSharp ----
+
+	static byte [] Compress (Bitmap bitmap)
+	{
+		using var image = new Image<Rgba32> (bitmap.Width, bitmap.Height);
+		for (int i = 0; i < bitmap.Pixels.Length; i++) {
+			int c = bitmap.Pixels [i];
+			image [i % bitmap.Width, i / bitmap.Width] = new Rgba32 ((byte) (c >> 16), (byte) (c >> 8), (byte) c, (byte) (c >>> 24));
+		}
+		var jpeg = new MemoryStream ();
+		image.SaveAsJpeg (jpeg, new JpegEncoder { Quality = 90 });
+		return jpeg.ToArray ();
+	}
+
+	static Bitmap Decode (byte [] jpeg)
+	{
+		using var image = Image.Load<Rgba32> (jpeg);
+		var bitmap = Bitmap.CreateBitmap (image.Width, image.Height, Bitmap.Config.Argb8888);
+		for (int i = 0; i < bitmap.Pixels.Length; i++) {
+			var p = image [i % image.Width, i / image.Width];
+			bitmap.Pixels [i] = p.A << 24 | p.R << 16 | p.G << 8 | p.B;
+		}
+		return bitmap;
+	}
+
 	// ---- writing ----
+
+	[JavaMember ("writeExif", "(Landroid/graphics/Bitmap;Ljava/lang/String;)V")]
+	public void writeExif (Bitmap bitmap, string exifOutFileName) => writeExif (Compress (bitmap), exifOutFileName);
+
+	[JavaMember ("writeExif", "(Landroid/graphics/Bitmap;Ljava/io/OutputStream;)V")]
+	public void writeExif (Bitmap bitmap, JavaObject exifOutStream) => writeExif (Compress (bitmap), exifOutStream);
 
 	static byte [] Jpeg (byte [] jpeg) => IsJpeg (jpeg) ? jpeg : throw JavaVM.Throwable ("java/io/IOException", "Not a valid jpeg image, cannot write exif");
 

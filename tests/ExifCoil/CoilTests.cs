@@ -48,7 +48,11 @@ public class CoilTests
             .Build();
 
         Assert.Equal("https://images.example/cat.png", request.Data.ToString());
-        Assert.Same(view, request.Target.JavaCast<IViewTarget>().View);
+        var target = request.Target.JavaCast<IViewTarget>();
+        Assert.Same(view, target.View);
+        var drawable = new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.Red);
+        target.OnSuccess(drawable);
+        Assert.Same(drawable, view.Drawable);
         Assert.Equal("DISABLED", request.MemoryCachePolicy.Name());
         Assert.Equal("READ_ONLY", request.DiskCachePolicy.Name());
         Assert.Equal("ENABLED", request.NetworkCachePolicy.Name());

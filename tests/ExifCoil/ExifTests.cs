@@ -26,7 +26,9 @@ public class ExifTests
     [Fact]
     public void TagsAndThumbnailAreWrittenIntoAJpegAndReadBack()
     {
-        byte[] jpeg = Jpeg(64, 48), thumbnail = Jpeg(8, 6);
+        byte[] jpeg = Jpeg(64, 48);
+        var thumbnail = Android.Graphics.Bitmap.CreateBitmap(8, 6, Android.Graphics.Bitmap.Config.Argb8888);
+        Array.Fill(thumbnail.Pixels, unchecked((int)0xFFFF0000));
         string path = Path.Combine(Path.GetTempPath(), $"exif-{Guid.NewGuid():N}.jpg");
         var exif = new ExifInterface();
         exif.ReadExif(jpeg);
@@ -51,16 +53,24 @@ public class ExifTests
         Assert.Equal("S", back.GetTagStringValue(GpsLatitudeRef));
         Assert.Equal(-33.5, ExifInterface.ConvertLatOrLongToDouble(back.GetTagRationalValues(GpsLatitude), "S"), 6);
         Assert.Equal(4, back.GetTagsForIfdId(IIfdId.TypeIfdGps)!.Count);
-        Assert.True(back.HasThumbnail);
-        Assert.Equal(thumbnail, back.GetThumbnail());
+        Assert.True(back.HasThumbnail && back.IsThumbnailCompressed);
+        Assert.Equal(new byte[] { 0xFF, 0xD8 }, back.GetThumbnailBytes()![..2]);
+        Assert.Equal((8, 6), (back.ThumbnailBitmap!.Width, back.ThumbnailBitmap.Height));
+        Assert.InRange((back.ThumbnailBitmap.GetPixel(4, 3) >> 16) & 0xFF, 200, 255);
 
         Assert.True(back.RewriteExif(path, new List<ExifTag> { back.BuildTag(ExifInterface.TagSoftware, "Rewritten")! }));
-        back.DeleteTag(ExifInterface.TagSoftware);
-        Assert.Null(back.GetTagStringValue(ExifInterface.TagSoftware));
         var rewritten = new ExifInterface();
         rewritten.ReadExif(path);
         Assert.Equal("Rewritten", rewritten.GetTagStringValue(ExifInterface.TagSoftware));
         Assert.Equal(72, rewritten.GetTagRationalValue(ExifInterface.TagXResolution)!.Numerator);
+
+        back.DeleteTag(ExifInterface.TagSoftware);
+        back.RemoveCompressedThumbnail();
+        back.ForceRewriteExif(path);
+        rewritten.ReadExif(path);
+        Assert.Null(rewritten.GetTagStringValue(ExifInterface.TagSoftware));
+        Assert.False(rewritten.HasThumbnail);
+        Assert.Equal(1, rewritten.GetTagIntValue(ExifInterface.TagWhiteBalance)!.IntValue());
         using var decoded = Image.Load(File.ReadAllBytes(path));
         Assert.Equal(64, decoded.Width);
         File.Delete(path);
