@@ -6,6 +6,10 @@ using Java.Interop;
 
 namespace IO.Lorvovo.Sap;
 
+/// <summary>
+/// The SDK's licence manager. The SDK's features ask it for the licence; when the licence does not
+/// allow a feature, it reports that to the licence-error handler set here.
+/// </summary>
 [Register("io/lorvovo/sap/SapManager", DoNotGenerateAcw = true)]
 public partial class SapManager : Java.Lang.Object
 {
@@ -28,5 +32,20 @@ public partial class SapManager : Java.Lang.Object
 	protected SapManager(IntPtr javaReference, JniHandleOwnership transfer)
 		: base(javaReference, transfer)
 	{
+	}
+
+	[Register("setLicenseErrorHandler", "(Lio/lorvovo/sap/IIxroDexLicenseErrorHandler;)V", "")]
+	public unsafe void SetLicenseErrorHandler(IIxroDexLicenseErrorHandler? handler)
+	{
+		try
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(handler == null ? IntPtr.Zero : handler.Handle);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod("setLicenseErrorHandler.(Lio/lorvovo/sap/IIxroDexLicenseErrorHandler;)V", this, __args);
+		}
+		finally
+		{
+			GC.KeepAlive(handler);
+		}
 	}
 }

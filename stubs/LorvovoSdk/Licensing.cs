@@ -1,0 +1,57 @@
+// Stand-in for the scanning SDK's licence manager (io/lorvovo/sap/SapManager) and its DI module's providers of licensed
+// features (io/lorvovo/sdk/di/IxroDexModule). There is no licence key: every licensed feature is refused, reported to the
+// licence-error handler through the SDK's own path, and gives no result.
+using Stubs.Host;
+
+namespace Stubs.LorvovoSdk
+{
+	[JavaClass ("io/lorvovo/sap/SapManager")]
+	public class SapManager : JavaObject
+	{
+		JavaObject licenseErrorHandler;
+
+		public void setLicenseErrorHandler (JavaObject handler) => licenseErrorHandler = handler;
+
+		/// <summary>The licence check of a feature: no key is installed, so the licence is invalid and the handler hears of it.</summary>
+		public bool checkFeature (string feature)
+		{
+			licenseErrorHandler?.Call ("handleLicenceStatusError", "(Lio/lorvovo/sap/Status;Lio/lorvovo/sap/SdkFeature;Ljava/lang/String;)V",
+				Plain ("io/lorvovo/sap/Status"), Plain ("io/lorvovo/sap/SdkFeature"), $"License invalid: no license key is installed, {feature} is not available");
+			return false;
+		}
+
+		/// <summary>What a licensed feature would reach past the check: the native engine, which this stand-in does not have.</summary>
+		internal static Exception NoEngine () => JavaVM.Throwable ("java/lang/UnsupportedOperationException", "the native recognition engine is not part of this stand-in");
+
+		static JavaObject Plain (string cls) => JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
+	}
+
+	[JavaClass ("io/lorvovo/sdk/di/IxroDexModule")]
+	public class IxroDexModule : JavaObject
+	{
+		public JavaObject providesSapManager (JavaObject application) => new SapManager ();
+		public JavaObject lorvovoBarcodeDetector (SapManager sapManager) => new BarcodeDetector (sapManager);
+		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);
+	}
+
+	/// <summary>The barcode detector: detection is licensed, so every detectFrom* call is refused and returns no result.</summary>
+	[JavaClass ("io/lorvovo/sdk/barcode/LorvovoBarcodeDetector")]
+	public class BarcodeDetector (SapManager sapManager) : JavaObject
+	{
+		JavaObject Detect () => sapManager.checkFeature ("barcode detection") ? throw SapManager.NoEngine () : null;
+
+		[JavaMember ("detectFromBitmap")] public JavaObject DetectFromBitmap (JavaObject bitmap, int frameOrientation) => Detect ();
+		[JavaMember ("detectFromJpeg")] public JavaObject DetectFromJpeg (byte [] jpeg, int frameOrientation) => Detect ();
+		[JavaMember ("detectFromNv21")] public JavaObject DetectFromNv21 (byte [] nv21, int width, int height, int frameOrientation) => Detect ();
+		[JavaMember ("detectFromNv21")] public JavaObject DetectFromNv21 (byte [] nv21, int width, int height, int frameOrientation, JavaObject finderRect) => Detect ();
+		[JavaMember ("detectFromNv21")] public JavaObject DetectFromNv21 (byte [] nv21, int width, int height, int frameOrientation, JavaObject finderRect, bool isLive) => Detect ();
+		[JavaMember ("detectFromRgba")] public JavaObject DetectFromRgba (byte [] rgba, int width, int height, int frameOrientation) => Detect ();
+	}
+
+	/// <summary>The parser of barcode texts into documents: licensed, so it is refused and returns no document.</summary>
+	[JavaClass ("io/lorvovo/sdk/barcode/document/BarcodeDocumentParser")]
+	public class BarcodeDocumentParser (SapManager sapManager) : JavaObject
+	{
+		public JavaObject parseDocument (string input) => sapManager.checkFeature ("barcode document parsing") ? throw SapManager.NoEngine () : null;
+	}
+}

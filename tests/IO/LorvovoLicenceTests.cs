@@ -1,0 +1,34 @@
+using IO.Lorvovo.Sap;
+using IO.Lorvovo.Sdk.DI;
+using Xunit;
+
+namespace Enterprise.Tests.IO;
+
+/// <summary>The scanning SDK's licensed jobs: with no licence key they are refused through the SDK's own paths.</summary>
+public class LorvovoLicenceTests
+{
+	public LorvovoLicenceTests () => Stubs.Host.AndroidHost.Start ();
+
+	sealed class LicenceErrors : Java.Lang.Object, IIxroDexLicenseErrorHandler
+	{
+		public List<string> Messages { get; } = [];
+		public void HandleLicenceStatusError (Status status, SdkFeature feature, string message) => Messages.Add (message);
+	}
+
+	[Fact]
+	public void BarcodeDetectionAndParsingReportTheInvalidLicenceAndGiveNoResult ()
+	{
+		var module = new IxroDexModule ();
+		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
+		var errors = new LicenceErrors ();
+		sapManager.SetLicenseErrorHandler (errors);
+
+		var detector = module.LorvovoBarcodeDetector (sapManager);
+		Assert.Null (detector.DetectFromBitmap (Android.Graphics.Bitmap.CreateBitmap (16, 16, Android.Graphics.Bitmap.Config.Argb8888), 0));
+		Assert.Null (detector.DetectFromNv21 (new byte [16 * 16 * 3 / 2], 16, 16, 90));
+		Assert.Null (module.LorvovoBarcodeDocumentParser (sapManager).ParseDocument ("@\nANSI 636000090002DL"));
+
+		Assert.Equal (3, errors.Messages.Count);
+		Assert.All (errors.Messages, m => Assert.Contains ("License invalid", m));
+	}
+}
