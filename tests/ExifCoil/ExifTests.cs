@@ -49,6 +49,8 @@ public class ExifTests
         Assert.Equal(72, back.GetTagRationalValue(ExifInterface.TagXResolution)!.Numerator);
         Assert.Equal(1, back.GetTagIntValue(ExifInterface.TagWhiteBalance)!.IntValue());
         Assert.Equal(1L, back.GetTagLongValue(ExifInterface.TagWhiteBalance)!.LongValue());
+        Assert.Equal(new[] { 1 }, back.GetTagIntValues(ExifInterface.TagWhiteBalance));
+        Assert.Equal("Enterprise", back.GetTagValue(ExifInterface.TagSoftware)!.ToString());
         Assert.Equal("2023:11:14 22:13:20", back.GetTagStringValue(DateTime));
         Assert.Equal("S", back.GetTagStringValue(GpsLatitudeRef));
         Assert.Equal(-33.5, ExifInterface.ConvertLatOrLongToDouble(back.GetTagRationalValues(GpsLatitude), "S"), 6);
