@@ -5,4 +5,5 @@ Console.WriteLine($"Android host started: {Android.App.Application.Context.Packa
 ZaldeniaCoreExample.Run();
 MagExample.Run();
 ExifCoilExample.Run();
+ZaldeniaCoreExample.Run();
 return 0;
