@@ -1,5 +1,7 @@
 using IO.Lorvovo.Sap;
 using IO.Lorvovo.Sdk.DI;
+using IO.Lorvovo.Sdk.Ui_v2.Barcode;
+using IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration;
 using Xunit;
 
 namespace Enterprise.Tests.IO;
@@ -30,5 +32,18 @@ public class LorvovoLicenceTests
 
 		Assert.Equal (3, errors.Messages.Count);
 		Assert.All (errors.Messages, m => Assert.Contains ("License invalid", m));
+	}
+
+	[Fact]
+	public async Task TheV2ScannerStartedWithAConfigurationFinishesSayingTheLicenceIsInvalid ()
+	{
+		var intent = BarcodeScannerActivity.NewIntent (Android.App.Application.Context, new BarcodeScannerConfiguration ());
+		var (resultCode, data) = await Stubs.Host.AndroidHost.StartActivityForResult (intent);
+
+		var result = BarcodeScannerActivity.ExtractResult ((int) resultCode, data);
+		Assert.True (result.IsLicenseInvalid);
+		Assert.False (result.ResultOk);
+		Assert.False (result.SdkIsNotInitialized);
+		Assert.Null (result.GetResult ());
 	}
 }
