@@ -6,4 +6,5 @@ ZaldeniaCoreExample.Run();
 MagExample.Run();
 ZaldeniaCoreExample.Run();
 ExifCoilExample.Run();
+IOExample.Run();
 return 0;
