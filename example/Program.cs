@@ -6,4 +6,5 @@ ZaldeniaCoreExample.Run();
 MagExample.Run();
 ExifCoilExample.Run();
 ZaldeniaCoreExample.Run();
+IOExample.Run();
 return 0;
