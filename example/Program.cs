@@ -5,4 +5,6 @@ Console.WriteLine($"Android host started: {Android.App.Application.Context.Packa
 ZaldeniaCoreExample.Run();
 MagExample.Run();
 ZaldeniaLottieExample.Run();
+ExifCoilExample.Run();
+IOExample.Run();
 return 0;
