@@ -54,8 +54,17 @@ namespace Stubs.Host
 
 		static void Loop ()
 		{
+			// As on Android, an await on the main thread comes back to it.
+			SynchronizationContext.SetSynchronizationContext (new MainThreadContext ());
 			foreach (var action in queue.GetConsumingEnumerable ())
 				try { action (); } catch (Exception e) { Console.Error.WriteLine ($"Uncaught exception on the main thread: {e}"); }
+		}
+
+		sealed class MainThreadContext : SynchronizationContext
+		{
+			public override void Post (SendOrPostCallback d, object state) => AndroidHost.Post (() => d (state));
+			public override void Send (SendOrPostCallback d, object state) => RunOnMainThread (() => d (state));
+			public override SynchronizationContext CreateCopy () => this;
 		}
 
 		/// <summary>Queues an action on the main thread (the looper).</summary>
