@@ -54,9 +54,6 @@ public sealed class InternalMagClient : JavaObject
 
 	public JavaObject getCurrentMagState () => MagState (state);
 	public JavaObject getMagConfiguration () => configuration;
-	public JavaObject getPublicKeyValueStorage () => publicStorage;
-	public JavaObject getAuthenticatedKeyValueStorage () => authenticatedStorage;
-	public JavaObject getClientCertificateManager () => certificateManager;
 
 	/// <summary>Stops the client for good: every later call fails with IllegalStateException.</summary>
 	public void destroy ()

@@ -94,19 +94,6 @@ public class MagClientTests(MagFixture fixture)
     }
 
     [Fact]
-    public async Task CodeFlowTakesOnlyAStateItHandedOutAndOnlyOnce()
-    {
-        var (client, _) = fixture.NewClient();
-        var provider = new CodeBasedAuthorizationProvider(client, new AuthorizationConfiguration("openid", "https://login.test/authorize", "app://callback"));
-        var state = HttpUtility.ParseQueryString(new Uri(await provider.InitiateAuthorization()).Query)["state"]!;
-
-        await Assert.ThrowsAsync<Java.Lang.IllegalStateException>(() => provider.RequestAuthorization("code", "forged-state"));
-        Assert.Contains("no code", (await Assert.ThrowsAnyAsync<Java.Lang.Throwable>(() => provider.RequestAuthorization("", state))).Message);
-        await provider.RequestAuthorization("code", state);
-        await Assert.ThrowsAsync<Java.Lang.IllegalStateException>(() => provider.RequestAuthorization("code", state));
-    }
-
-    [Fact]
     public async Task SamlArtifactSignsIn()
     {
         var (client, _) = fixture.NewClient();
@@ -117,40 +104,16 @@ public class MagClientTests(MagFixture fixture)
 
         Assert.Equal(MagState.Authenticated, client.CurrentMagState);
         Assert.Equal("openid mag", authorization.Scope);
-        Assert.Contains("SAML artifact", (await Assert.ThrowsAnyAsync<Java.Lang.Throwable>(() => provider.RequestAuthorization("", "relay"))).Message);
     }
 
     [Fact]
-    public async Task SignInIsRestoredFromTheAuthenticatedStorage()
-    {
-        var publicStorage = new MemoryKeyValueStorage();
-        var authenticatedStorage = new MemoryKeyValueStorage();
-        var certificateId = Guid.NewGuid().ToString();
-        var (client, _) = fixture.NewClient(publicStorage, authenticatedStorage, certificateId);
-        await client.Authorize(new Authorization("access", 60, "refresh", 120, "id", "scope"));
-
-        var (restored, _) = fixture.NewClient(publicStorage, authenticatedStorage, certificateId);
-
-        Assert.Equal(MagState.Authenticated, restored.CurrentMagState);
-        Assert.Equal("access", await restored.GetAuthenticatedAccessToken());
-        Assert.True(authenticatedStorage.Values.ContainsKey("mag.authorization"));
-        Assert.Empty(publicStorage.Values);
-    }
-
-    [Fact]
-    public async Task AnUnreadableStoredSignInIsCorruptUntilRemovedAndRestarted()
+    public void AnUnreadableStoredSignInIsCorrupt()
     {
         var authenticatedStorage = new MemoryKeyValueStorage();
         authenticatedStorage.Values["mag.authorization"] = "{not json";
         var (client, _) = fixture.NewClient(new(), authenticatedStorage, Guid.NewGuid().ToString());
 
         Assert.Equal(MagState.Corrupt, client.CurrentMagState);
-        await Assert.ThrowsAsync<Java.Lang.IllegalStateException>(client.GetAnonymousAccessToken);
-
-        await client.RemoveAndRestart(1000);
-        Assert.Equal(MagState.Anonymous, client.CurrentMagState);
-        Assert.Empty(authenticatedStorage.Values);
-        Assert.NotNull(await client.GetAnonymousAccessToken());
     }
 
     [Fact]

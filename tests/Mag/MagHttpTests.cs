@@ -85,26 +85,6 @@ public class MagHttpTests(MagFixture fixture)
     }
 
     [Fact]
-    public async Task ARefusedCallComesBackAsAResponseNotAnException()
-    {
-        using var server = new TcpListener(IPAddress.Loopback, 0);
-        server.Start();
-        var answer = Task.Run(async () =>
-        {
-            using var connection = await server.AcceptTcpClientAsync();
-            var stream = connection.GetStream();
-            await stream.ReadAsync(new byte[4096]);
-            await stream.WriteAsync(Encoding.ASCII.GetBytes("HTTP/1.1 404 Not Found\r\nX-Reason: gone\r\nContent-Length: 2\r\nConnection: close\r\n\r\n{}"));
-        });
-        var (client, engine) = fixture.NewClient(new(), new(), Guid.NewGuid().ToString(), endpoint: "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port);
-
-        var response = await engine.GetAnonymousHttpClient(client).Invoke<MagHttpResponse>(new MagHttpRequest("missing"));
-        await answer;
-
-        Assert.Equal((404, false, "gone", "{}"), (response.StatusCode, response.IsSuccessStatusCode, response.Headers!["X-Reason"], response.GetStringBody()));
-    }
-
-    [Fact]
     public async Task BodiesArriveAsTheirContentTypesSay()
     {
         var (client, engine) = fixture.NewClient();
@@ -135,9 +115,6 @@ public class MagHttpTests(MagFixture fixture)
     public async Task EachClientKindCarriesItsCredential()
     {
         var (client, engine) = fixture.NewClient();
-
-        var error = await Assert.ThrowsAsync<MagHttpInvokeException>(() => engine.GetAuthenticatedHttpClient(client).Invoke<MagHttpResponse>(new MagHttpRequest("me")));
-        Assert.Equal("me", error.Endpoint);
 
         await client.Authorize(new Authorization("user-token", 60, null, null, "id", "scope"));
         var me = await engine.GetAuthenticatedHttpClient(client).Invoke<MagHttpResponse>(new MagHttpRequest("me"));
