@@ -41,8 +41,7 @@ public class LottieView : FrameLayout
     #region Properties
 
     /// <summary>
-    /// Multiplies the stopwatch-derived time, including the start offset, so a rate of 2 from
-    /// progress 0.5 starts at twice the offset.
+    /// Multiplies the stopwatch-derived time; the start offset is not scaled.
     /// </summary>
     public double PlaybackRate { get; set; } = 1;
     
@@ -493,7 +492,7 @@ public class LottieView : FrameLayout
 
             // With rate 1, 1.2 seconds elapsed and a start of 0.5 seconds, the frame time is 1.7
             // seconds.
-            var currentTime = TimeSpan.FromSeconds((_stopwatch.Elapsed + playState.GetFromProgressUsingDuration(_animation.Duration)).TotalSeconds * PlaybackRate);
+            var currentTime = playState.GetFromProgressUsingDuration(_animation.Duration) + TimeSpan.FromSeconds(_stopwatch.Elapsed.TotalSeconds * PlaybackRate);
 
             if (currentTime > playState.GetToProgressUsingDuration(_animation.Duration))
             {

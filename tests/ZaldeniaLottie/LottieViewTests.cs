@@ -82,11 +82,13 @@ public class LottieViewTests
         WaitUntil(() => !view.IsPlaying);
         Assert.InRange(RedWidth(Frame(view), 25), 30, 45);
 
-        // Four times the rate plays the whole second in a quarter of it.
+        // Four times the rate starts the second half at its start and plays it in an eighth of a second.
+        OnMain(() => { view.PlaybackRate = 4; view.Play(0.5, 1d, false); view.Pause(); });
+        Assert.InRange(RedWidth(Frame(view), 25), 30, 32);
         var clock = Stopwatch.StartNew();
-        OnMain(() => { view.PlaybackRate = 4; view.Play(0d, 1d, false); });
+        OnMain(view.Resume);
         WaitUntil(() => !view.IsPlaying);
-        Assert.True(clock.Elapsed < TimeSpan.FromSeconds(0.8), $"played for {clock.Elapsed}");
+        Assert.True(clock.Elapsed < TimeSpan.FromSeconds(0.4), $"played for {clock.Elapsed}");
     }
 
     [Fact]
