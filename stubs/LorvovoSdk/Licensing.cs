@@ -23,7 +23,8 @@ namespace Stubs.LorvovoSdk
 		/// <summary>What a licensed feature would reach past the check: the native engine, which this stand-in does not have.</summary>
 		internal static Exception NoEngine () => JavaVM.Throwable ("java/lang/UnsupportedOperationException", "the native recognition engine is not part of this stand-in");
 
-		static JavaObject Plain (string cls) => JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
+		/// <summary>A plain object of a bound class, made with its ()V constructor.</summary>
+		internal static JavaObject Plain (string cls) => JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
 	}
 
 	[JavaClass ("io/lorvovo/sdk/di/IxroDexModule")]
@@ -32,6 +33,14 @@ namespace Stubs.LorvovoSdk
 		public JavaObject providesSapManager (JavaObject application) => new SapManager ();
 		public JavaObject lorvovoBarcodeDetector (SapManager sapManager) => new BarcodeDetector (sapManager);
 		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);
+		public JavaObject providesContourDetector () => SapManager.Plain ("io/lorvovo/sdk/core/contourdetector/ContourDetector");
+
+		public JavaObject providesPageStorageProcessor (JavaObject contourDetector, JavaObject pageStorage, JavaObject pageStorageSettings, JavaObject imageFileIOProcessor)
+		{
+			var processor = SapManager.Plain ("io/lorvovo/sdk/persistence/PageStorageProcessor");
+			processor.Fields ["pageStorage"] = pageStorage;
+			return processor;
+		}
 	}
 
 	/// <summary>The barcode detector: detection is licensed, so every detectFrom* call is refused and returns no result.</summary>

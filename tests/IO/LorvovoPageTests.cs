@@ -1,0 +1,42 @@
+using Android.Graphics;
+using IO.Lorvovo.Sdk.DI;
+using IO.Lorvovo.Sdk.Persistence;
+using Xunit;
+
+namespace Enterprise.Tests.IO;
+
+/// <summary>The scanning SDK's page storage: pages kept as real image files under the app's folder.</summary>
+public class LorvovoPageTests
+{
+	public LorvovoPageTests () => Stubs.Host.AndroidHost.Start ();
+
+	sealed class FolderPageStorage (string folder) : PageStorageBase (new PageStorageSettings ())
+	{
+		public override Java.IO.File PagesDirectory => new (folder);
+	}
+
+	[Fact]
+	public void PagesAreStoredReadBackAndRemovedAsFilesUnderTheFolder ()
+	{
+		var folder = Path.Combine (Path.GetTempPath (), "lorvovo-pages-" + Guid.NewGuid ());
+		var pageStorage = new FolderPageStorage (folder);
+		var module = new IxroDexModule ();
+		var storage = new PageFileStorage (module.ProvidesPageStorageProcessor (module.ProvidesContourDetector (), pageStorage, new PageStorageSettings (), null), pageStorage, null);
+
+		var image = Bitmap.CreateBitmap (600, 300, Bitmap.Config.Argb8888);
+		image.SetPixel (10, 20, Color.Red.ToArgb ());
+		var id = storage.Add (image);
+
+		var original = storage.GetImage (id, PageFileStorage.PageFileType.Original, null);
+		Assert.Equal ((600, 300), (original.Width, original.Height));
+		Assert.Equal (Color.Red.ToArgb (), original.GetPixel (10, 20));
+		var preview = storage.GetPreviewImage (id, PageFileStorage.PageFileType.Original, null);
+		Assert.Equal ((256, 128), (preview.Width, preview.Height));
+		Assert.Equal ([id], storage.StoredPages);
+		Assert.True (File.Exists (Path.Combine (folder, id, "original.png")));
+
+		Assert.True (storage.Remove (id));
+		Assert.False (Directory.Exists (Path.Combine (folder, id)));
+		Assert.False (storage.Remove (id));
+	}
+}
