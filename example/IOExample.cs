@@ -6,8 +6,8 @@ using IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration;
 using JObject = Java.Lang.Object;
 
 /// <summary>
-/// The scanning SDK's main jobs through its binding: a scanned document read as a typed barcode document, and the v2
-/// barcode scanner started with a configuration and its result read. There is no licence key, so the scanner finishes
+/// The scanning SDK's main jobs through its binding: a scanned document read as a typed barcode document, a scanner
+/// configuration turned to JSON, and the v2 barcode scanner started with it and its result read. There is no licence key, so the scanner finishes
 /// saying that the licence is invalid.
 /// </summary>
 internal static class IOExample
@@ -33,7 +33,13 @@ internal static class IOExample
 		var sepa = (SEPA) BarcodeDocumentLibrary.Instance.Wrap (document);
 		Console.WriteLine ($"io: {document.GetType ().Name} document with {document.Fields.Count} fields; amount field: {sepa.Amount.Field.GetType ().Name}, purpose: {sepa.Purpose?.ToString () ?? "none"}");
 
-		var intent = BarcodeScannerActivity.NewIntent (Android.App.Application.Context, new BarcodeScannerConfiguration ());
+		var useCase = BarcodeUseCase.SingleScanningMode ();
+		useCase.ConfirmationSheetEnabled = true;
+		Console.WriteLine ($"io: single scanning use case as JSON: {useCase.ToJson ()}");
+		Console.WriteLine ($"io: grayscale filter as JSON: {new IO.Lorvovo.Imagefilters.GrayscaleFilter ().ToJson ()}");
+
+		var configuration = new BarcodeScannerConfiguration { UseCase = useCase };
+		var intent = BarcodeScannerActivity.NewIntent (Android.App.Application.Context, configuration);
 		var (resultCode, data) = Stubs.Host.AndroidHost.StartActivityForResult (intent).GetAwaiter ().GetResult ();
 		var result = BarcodeScannerActivity.ExtractResult ((int) resultCode, data);
 		Console.WriteLine ($"io: barcode scanner finished with {resultCode}, ok: {result.ResultOk}, licence invalid: {result.IsLicenseInvalid}");

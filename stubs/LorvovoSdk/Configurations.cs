@@ -1,0 +1,161 @@
+// Stand-in for the scanning SDK's configuration and filter data classes (io/lorvovo/sdk/ui_v2/..., io/lorvovo/imagefilters):
+// Kotlin data classes that also read themselves from a JSON map or JSONObject and write themselves back with toJson().
+// The fields are those of the binding's primary constructor; the ()V constructor gives each its plain default.
+using System.Collections;
+using System.Reflection;
+using Android.Runtime;
+using Stubs.Host;
+
+namespace Stubs.LorvovoSdk
+{
+	[JavaClass ("io/lorvovo/imagefilters/ParametricFilter")]
+	[JavaClass ("io/lorvovo/imagefilters/LegacyFilter")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/FinderStyle")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/ArOverlayPolygonConfiguration")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BadgeStyle")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeInfoMapping")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeItemConfiguration")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeItemErrorState")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/FindAndPickBadgeConfiguration")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/ManualCountEditDialog")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/SheetContent")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/SwipeToDelete")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/ActionBarConfiguration")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/AspectRatio")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/BadgedButton")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/ButtonConfiguration")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/CameraPermissionScreen")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/ForegroundStyle")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/LorvovoAlertDialog")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/Palette")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/RoundButton")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/common/StyledText")]
+	public class JsonData : JavaObject
+	{
+		const string Map = "(Ljava/util/Map;)V", Json = "(Lorg/json/JSONObject;)V";
+		bool filled;
+
+		/// <summary>The parameter names and JNI types of the binding's primary constructor (the registered one with the most parameters).</summary>
+		static (string [] names, List<string> types) Primary (string cls)
+		{
+			var ctor = JavaVM.ManagedType (cls)?.GetConstructors (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+				.Select (c => (c, r: c.GetCustomAttribute<RegisterAttribute> ()))
+				.Where (x => x.r is { Name: ".ctor" } && x.r.Signature is not (Map or Json) && !x.r.Signature.Contains ("DefaultConstructorMarker"))
+				.MaxBy (x => x.c.GetParameters ().Length);
+			return ctor?.c == null ? ([], []) : (ctor.Value.c.GetParameters ().Select (p => p.Name).ToArray (), Params (ctor.Value.r.Signature));
+		}
+
+		static List<string> Params (string sig)
+		{
+			var l = new List<string> ();
+			for (int i = 1; sig [i] != ')';) {
+				int s = i;
+				while (sig [i] == '[') i++;
+				i = sig [i] == 'L' ? sig.IndexOf (';', i) + 1 : i + 1;
+				l.Add (sig [s..i]);
+			}
+			return l;
+		}
+
+		/// <summary>Made from a JSON map or JSONObject, or with ()V: the fields are filled the first time they are needed.</summary>
+		void Fill ()
+		{
+			if (filled) return;
+			filled = true;
+			var (names, types) = Primary (ClassName);
+			var source = Args.Count == 1 && types.FirstOrDefault () is not "Ljava/util/Map;" && Args [0] is JavaJson or JavaObject { Value: IDictionary } ? Args [0] : null;
+			if (source == null && Args.Count > 0) return;
+			Fields.Clear ();
+			for (int i = 0; i < names.Length; i++)
+				Fields [names [i]] = source != null && Entry (source, names [i]) is { } v ? FromJson (v, types [i]) : Default (types [i]);
+		}
+
+		internal static object Entry (object source, string key)
+			=> source is JavaJson j ? j.opt (key) : Sdk.Entry (source, key);
+
+		static object Default (string type) => type switch {
+			"Z" => false, "I" => 0, "J" => 0L, "F" => 0f, "D" => 0d,
+			_ when type [0] == 'L' && JavaVM.ManagedType (type [1..^1]) is { IsAbstract: false } t && t.GetConstructors ().Any (c => c.GetCustomAttribute<RegisterAttribute> ()?.Signature == "()V")
+				=> JavaVM.NewData (type [1..^1], "()V", [], t),
+			_ => null,
+		};
+
+		/// <summary>A JSON value as the constructor parameter of JNI type wants it; a nested object names its class by "_type" where the type is abstract.</summary>
+		static object FromJson (object v, string type)
+		{
+			var value = (v as JavaObject)?.Value;
+			switch (type) {
+			case "Z": return System.Convert.ToBoolean (value);
+			case "I": return System.Convert.ToInt32 (value);
+			case "J": return System.Convert.ToInt64 (value);
+			case "F": return System.Convert.ToSingle (value);
+			case "D": return System.Convert.ToDouble (value);
+			case "Ljava/lang/String;": case "Ljava/lang/Object;": return v;
+			}
+			if (type [0] != 'L' || value is string or ValueType || v is not (JavaJson or JavaObject { Value: IDictionary })) return v;
+			var cls = type [1..^1];
+			if (Entry (v, "_type") is JavaObject { Value: string kind } && JavaVM.ManagedType (cls) is { IsAbstract: true })
+				cls = cls [..(cls.LastIndexOf ('/') + 1)] + kind;
+			return JavaVM.NewData (cls, v is JavaJson ? Json : Map, [v], JavaVM.ManagedType (cls));
+		}
+
+		protected override bool TryData (string name, string signature, object [] args, out object result)
+		{
+			Fill ();
+			if (name.StartsWith ("component") && int.TryParse (name [9..], out var n) && Primary (ClassName).names is { } names && n <= names.Length) {
+				result = Fields [names [n - 1]];
+				return true;
+			}
+			return base.TryData (name, signature, args, out result);
+		}
+
+		public string get_type () => ClassName [(ClassName.LastIndexOfAny (['/', '$']) + 1)..];
+
+		public JavaJson toJson ()
+		{
+			Fill ();
+			var json = new JavaJson ();
+			if (JavaVM.ManagedType (ClassName)?.GetMethod ("Get_type") != null) json.put ("_type", get_type ());
+			foreach (var (key, value) in Fields)
+				if (ToJson (value) is { } v) json.put (key, v);
+			return json;
+		}
+
+		static object ToJson (object value) => value switch {
+			JsonData d => d.toJson (),
+			JavaObject { EnumName: { } e } => e,
+			JavaObject { Value: IList l } => l.Cast<object> ().Select (ToJson).ToList (),
+			JavaObject { Value: null } => null,
+			_ => value,
+		};
+
+		public int describeContents () => 0;
+	}
+
+	/// <summary>The use cases: each with its defaults, or the one a JSON map names by "_type".</summary>
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeUseCase")]
+	public class BarcodeUseCase : JsonData
+	{
+		const string Package = "io/lorvovo/sdk/ui_v2/barcode/configuration/";
+		static JavaObject Of (string kind) => JavaVM.NewData (Package + kind, "()V", [], JavaVM.ManagedType (Package + kind));
+		public static JavaObject singleScanningMode () => Of ("SingleScanningMode");
+		public static JavaObject multipleScanningMode () => Of ("MultipleScanningMode");
+		public static JavaObject findAndPickScanningMode () => Of ("FindAndPickScanningMode");
+
+		public static JavaObject invoke (JavaObject source)
+		{
+			var kind = Sdk.Entry (source, "_type")?.ToString ()
+				?? throw JavaVM.Throwable ("java/lang/IllegalArgumentException", "the map names no _type");
+			return JavaVM.NewData (Package + kind, "(Ljava/util/Map;)V", [source], JavaVM.ManagedType (Package + kind));
+		}
+	}
+
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeUseCase$Companion")]
+	public class BarcodeUseCaseCompanion : JavaObject
+	{
+		public JavaObject singleScanningMode () => BarcodeUseCase.singleScanningMode ();
+		public JavaObject multipleScanningMode () => BarcodeUseCase.multipleScanningMode ();
+		public JavaObject findAndPickScanningMode () => BarcodeUseCase.findAndPickScanningMode ();
+		public JavaObject invoke (JavaObject source) => BarcodeUseCase.invoke (source);
+	}
+}

@@ -1,0 +1,36 @@
+using Android.Runtime;
+using IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration;
+using IO.Lorvovo.Sdk.Ui_v2.Common;
+using Xunit;
+using JObject = Java.Lang.Object;
+
+namespace Enterprise.Tests.IO;
+
+/// <summary>The v2 barcode scanner's configuration: data classes built, read back, copied, and to and from JSON.</summary>
+public class LorvovoConfigurationTests
+{
+	public LorvovoConfigurationTests () => Stubs.Host.AndroidHost.Start ();
+
+	[Fact]
+	public void UseCasesAreBuiltCopiedAndRoundTripThroughJson ()
+	{
+		var single = BarcodeUseCase.SingleScanningMode ();
+		Assert.False (single.ConfirmationSheetEnabled);
+		single.ConfirmationSheetEnabled = true;
+		single.BarcodeTitle = new StyledText (true, "Scanned", null, false);
+
+		var json = single.ToJson ();
+		Assert.Equal ("SingleScanningMode", json.GetString ("_type"));
+		var back = new SingleScanningMode (json);
+		Assert.True (back.ConfirmationSheetEnabled);
+		Assert.False (back.BarcodeImageVisible);
+		Assert.Equal ("Scanned", back.BarcodeTitle.Text);
+
+		var copy = back.Copy (false, true, null, null, null, back.BarcodeTitle, null, null, null, null, null);
+		Assert.True (copy.BarcodeImageVisible);
+		Assert.Equal ("Scanned", copy.Component6 ().Text);
+
+		var map = new JavaDictionary<string, JObject> { { "_type", new Java.Lang.String ("MultipleScanningMode") } };
+		Assert.IsType<MultipleScanningMode> (BarcodeUseCase.Invoke (map));
+	}
+}
