@@ -129,7 +129,7 @@ namespace Stubs.LorvovoSdk.Ui_v2
 		static bool Json (object value, out object json)
 		{
 			json = value switch {
-				Configuration c => c.toJson (),
+				JavaObject o when o.GetType ().GetMethod ("toJson", Type.EmptyTypes) is { } toJson && toJson.ReturnType == typeof (JavaJson) => toJson.Invoke (o, null),
 				JavaObject { Ordinal: >= 0 } e => e.EnumName,
 				JavaObject { Value: IList l } => l.Cast<object> ().Select (x => Json (x, out var j) ? j : null).ToList (),
 				JavaObject { Value: not null } or ValueType => value,
