@@ -7,7 +7,7 @@ using Java.Interop;
 namespace IO.Lorvovo.Sdk.Docdetection.UI;
 
 [Register("io/lorvovo/sdk/docdetection/ui/IDocumentScannerViewCallback", "", "IO.Lorvovo.Sdk.Docdetection.UI.IDocumentScannerViewCallbackInvoker")]
-public partial interface IDocumentScannerViewCallback : IJavaObject, IJavaPeerable
+public partial interface IDocumentScannerViewCallback : IO.Lorvovo.Sdk.UI.ICameraViewCallback, IJavaObject, IJavaPeerable
 {
 }
 
@@ -36,5 +36,22 @@ internal partial class IDocumentScannerViewCallbackInvoker : Java.Lang.Object, I
 	public IDocumentScannerViewCallbackInvoker(IntPtr javaReference, JniHandleOwnership transfer)
 		: base(javaReference, transfer)
 	{
+	}
+
+	public unsafe void OnCameraOpen()
+		=> _members.InstanceMethods.InvokeAbstractVoidMethod("onCameraOpen.()V", this, null);
+
+	public unsafe void OnPictureTaken(byte[]? image, IO.Lorvovo.Sdk.Camera.CaptureInfo? captureInfo)
+	{
+		IntPtr native_image = JNIEnv.NewArray(image);
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+			__args[0] = new JniArgumentValue(native_image);
+			__args[1] = new JniArgumentValue(captureInfo == null ? IntPtr.Zero : captureInfo.Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod("onPictureTaken.([BLio/lorvovo/sdk/camera/CaptureInfo;)V", this, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef(native_image);
+			GC.KeepAlive(captureInfo);
+		}
 	}
 }
