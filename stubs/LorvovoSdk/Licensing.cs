@@ -20,6 +20,9 @@ namespace Stubs.LorvovoSdk
 			return false;
 		}
 
+		/// <summary>The error a licensed view reports: with no licence key there always is one.</summary>
+		internal static JavaObject LicenseError () => JavaVM.Box (JavaVM.Throwable ("io/lorvovo/sdk/SdkLicenseError", "License invalid: no license key is installed"));
+
 		/// <summary>What a licensed feature would reach past the check: the native engine, which this stand-in does not have.</summary>
 		internal static Exception NoEngine () => JavaVM.Throwable ("java/lang/UnsupportedOperationException", "the native recognition engine is not part of this stand-in");
 

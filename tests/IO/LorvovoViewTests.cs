@@ -1,0 +1,39 @@
+using IO.Lorvovo.Sdk.Barcode.UI;
+using IO.Lorvovo.Sdk.DI;
+using Xunit;
+
+namespace Enterprise.Tests.IO;
+
+/// <summary>The live scanner views: .NET delegates and Action tuples reach the view as Java callbacks, and its callbacks reach them.</summary>
+public class LorvovoViewTests
+{
+	public LorvovoViewTests () => Stubs.Host.AndroidHost.Start ();
+
+	static global::IO.Lorvovo.Sdk.Barcode.ILorvovoBarcodeDetector Detector ()
+	{
+		var module = new IxroDexModule ();
+		return module.LorvovoBarcodeDetector (module.ProvidesSapManager (Stubs.Host.AndroidHost.Application));
+	}
+
+	[Fact]
+	public async Task ScannerViewCallbacksReachTheDelegatesWithTheLicenceError ()
+	{
+		var context = Android.App.Application.Context;
+		var opened = new TaskCompletionSource ();
+		var handled = new TaskCompletionSource<(bool hasResult, string error)> ();
+		new BarcodeScannerView (context).InitDetectionBehavior (Detector (),
+			(result, error) => { handled.TrySetResult ((result != null, error?.Message)); return true; },
+			(OnCameraOpen: () => opened.TrySetResult (), OnPictureTaken: null, OnSelectionOverlayBarcodeClicked: null));
+		await opened.Task.WaitAsync (TimeSpan.FromSeconds (5));
+		var (hasResult, message) = await handled.Task.WaitAsync (TimeSpan.FromSeconds (5));
+		Assert.False (hasResult);
+		Assert.Contains ("License invalid", message);
+
+		var licenceError = new TaskCompletionSource ();
+		var countOpened = false;
+		new BarcodeScanAndCountView (context).InitDetectionBehavior (Detector (),
+			(OnCameraOpen: () => countOpened = true, OnLicenseError: () => licenceError.TrySetResult (), OnScanAndCountFinished: null, OnScanAndCountStarted: null));
+		await licenceError.Task.WaitAsync (TimeSpan.FromSeconds (5));
+		Assert.True (countOpened);
+	}
+}
