@@ -1,4 +1,7 @@
 using IO.Lorvovo.Sdk.Barcode.UI;
+using IO.Lorvovo.Sdk.Camera;
+using IO.Lorvovo.Sdk.Contourdetector;
+using IO.Lorvovo.Sdk.Docdetection.UI;
 using IO.Lorvovo.Sdk.DI;
 using Xunit;
 
@@ -35,5 +38,25 @@ public class LorvovoViewTests
 			(OnCameraOpen: () => countOpened = true, OnLicenseError: () => licenceError.TrySetResult (), OnScanAndCountFinished: null, OnScanAndCountStarted: null));
 		await licenceError.Task.WaitAsync (TimeSpan.FromSeconds (5));
 		Assert.True (countOpened);
+	}
+
+	sealed class DocumentCallbacks : Java.Lang.Object, ContourDetectorFrameHandler.IResultHandler, IDocumentScannerViewCallback
+	{
+		public TaskCompletionSource CameraOpened { get; } = new ();
+		public TaskCompletionSource<FrameHandlerResult> Results { get; } = new ();
+		public bool Handle (FrameHandlerResult result) => Results.TrySetResult (result);
+		public void OnCameraOpen () => CameraOpened.TrySetResult ();
+		public void OnPictureTaken (byte [] image, CaptureInfo captureInfo) { }
+	}
+
+	[Fact]
+	public async Task DocumentScannerViewOpensTheCameraAndHandsFramesToTheResultHandler ()
+	{
+		var view = new DocumentScannerView (Android.App.Application.Context, null);
+		var callbacks = new DocumentCallbacks ();
+		view.InitCamera (null);
+		view.InitDetectionBehavior (new IxroDexModule ().ProvidesContourDetector (), callbacks, callbacks);
+		await callbacks.CameraOpened.Task.WaitAsync (TimeSpan.FromSeconds (5));
+		Assert.NotNull (await callbacks.Results.Task.WaitAsync (TimeSpan.FromSeconds (5)));
 	}
 }

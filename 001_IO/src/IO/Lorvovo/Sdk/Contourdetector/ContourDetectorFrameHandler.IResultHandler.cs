@@ -11,6 +11,11 @@ public partial class ContourDetectorFrameHandler
 	[Register("io/lorvovo/sdk/contourdetector/ContourDetectorFrameHandler$ResultHandler", "", "IO.Lorvovo.Sdk.Contourdetector.ContourDetectorFrameHandler/IResultHandlerInvoker")]
 	public partial interface IResultHandler : IJavaObject, IJavaPeerable
 	{
+		/// <summary>
+		/// Receives the contour detection result of a camera frame.
+		/// </summary>
+		[Register("handle", "(Lio/lorvovo/sdk/camera/FrameHandlerResult;)Z", "GetHandle_Lio_lorvovo_sdk_camera_FrameHandlerResult_Handler:IO.Lorvovo.Sdk.Contourdetector.ContourDetectorFrameHandler/IResultHandlerInvoker, DocumentSDK.NET.Droid")]
+		bool Handle(global::IO.Lorvovo.Sdk.Camera.FrameHandlerResult? result);
 	}
 
 	/// <summary>
@@ -38,6 +43,20 @@ public partial class ContourDetectorFrameHandler
 		public IResultHandlerInvoker(IntPtr javaReference, JniHandleOwnership transfer)
 			: base(javaReference, transfer)
 		{
+		}
+
+		public unsafe bool Handle(global::IO.Lorvovo.Sdk.Camera.FrameHandlerResult? result)
+		{
+			try
+			{
+				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+				__args[0] = new JniArgumentValue(result == null ? IntPtr.Zero : result.Handle);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod("handle.(Lio/lorvovo/sdk/camera/FrameHandlerResult;)Z", this, __args);
+			}
+			finally
+			{
+				GC.KeepAlive(result);
+			}
 		}
 	}
 }

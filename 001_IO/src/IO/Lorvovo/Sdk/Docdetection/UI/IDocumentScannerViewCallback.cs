@@ -1,40 +1,12 @@
-using System;
-using System.ComponentModel;
-using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.Docdetection.UI;
 
-[Register("io/lorvovo/sdk/docdetection/ui/IDocumentScannerViewCallback", "", "IO.Lorvovo.Sdk.Docdetection.UI.IDocumentScannerViewCallbackInvoker")]
-public partial interface IDocumentScannerViewCallback : IJavaObject, IJavaPeerable
-{
-}
-
 /// <summary>
-/// Wraps a Java object that implements IDocumentScannerViewCallback.
+/// The document scanner view's camera callback (camera opened, picture taken).
 /// </summary>
-[Register("io/lorvovo/sdk/docdetection/ui/IDocumentScannerViewCallback", DoNotGenerateAcw = true)]
-internal partial class IDocumentScannerViewCallbackInvoker : Java.Lang.Object, IDocumentScannerViewCallback
+[Register("io/lorvovo/sdk/docdetection/ui/IDocumentScannerViewCallback", "", "")]
+public partial interface IDocumentScannerViewCallback : global::IO.Lorvovo.Sdk.UI.ICameraViewCallback, IJavaObject, IJavaPeerable
 {
-	internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	public override JniPeerMembers JniPeerMembers => _members;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	protected override Type ThresholdType => _members.ManagedPeerType;
-
-	private static readonly JniPeerMembers _members = new XAPeerMembers("io/lorvovo/sdk/docdetection/ui/IDocumentScannerViewCallback", typeof(IDocumentScannerViewCallbackInvoker));
-
-	public IDocumentScannerViewCallbackInvoker(IntPtr javaReference, JniHandleOwnership transfer)
-		: base(javaReference, transfer)
-	{
-	}
 }
