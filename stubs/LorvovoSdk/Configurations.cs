@@ -8,7 +8,6 @@ using Stubs.Host;
 
 namespace Stubs.LorvovoSdk
 {
-	[JavaClass ("io/lorvovo/imagefilters/ParametricFilter")]
 	[JavaClass ("io/lorvovo/imagefilters/LegacyFilter")]
 	[JavaClass ("io/lorvovo/sdk/ui_v2/common/FinderStyle")]
 	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/ArOverlayPolygonConfiguration")]
@@ -137,17 +136,10 @@ namespace Stubs.LorvovoSdk
 	public class BarcodeUseCase : JsonData
 	{
 		const string Package = "io/lorvovo/sdk/ui_v2/barcode/configuration/";
-		static JavaObject Of (string kind) => JavaVM.NewData (Package + kind, "()V", [], JavaVM.ManagedType (Package + kind));
-		public static JavaObject singleScanningMode () => Of ("SingleScanningMode");
-		public static JavaObject multipleScanningMode () => Of ("MultipleScanningMode");
-		public static JavaObject findAndPickScanningMode () => Of ("FindAndPickScanningMode");
-
-		public static JavaObject invoke (JavaObject source)
-		{
-			var kind = Sdk.Entry (source, "_type")?.ToString ()
-				?? throw JavaVM.Throwable ("java/lang/IllegalArgumentException", "the map names no _type");
-			return JavaVM.NewData (Package + kind, "(Ljava/util/Map;)V", [source], JavaVM.ManagedType (Package + kind));
-		}
+		public static JavaObject singleScanningMode () => ParametricFilter.Of (Package, "SingleScanningMode");
+		public static JavaObject multipleScanningMode () => ParametricFilter.Of (Package, "MultipleScanningMode");
+		public static JavaObject findAndPickScanningMode () => ParametricFilter.Of (Package, "FindAndPickScanningMode");
+		public static JavaObject invoke (JavaObject source) => ParametricFilter.OfType (Package, source);
 	}
 
 	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeUseCase$Companion")]
@@ -157,5 +149,49 @@ namespace Stubs.LorvovoSdk
 		public JavaObject multipleScanningMode () => BarcodeUseCase.multipleScanningMode ();
 		public JavaObject findAndPickScanningMode () => BarcodeUseCase.findAndPickScanningMode ();
 		public JavaObject invoke (JavaObject source) => BarcodeUseCase.invoke (source);
+	}
+
+	/// <summary>The image filters: each kind with its defaults, or the one a JSON map names by "_type".</summary>
+	[JavaClass ("io/lorvovo/imagefilters/ParametricFilter")]
+	public class ParametricFilter : JsonData
+	{
+		const string Package = "io/lorvovo/imagefilters/";
+		internal static JavaObject Of (string package, string kind) => JavaVM.NewData (package + kind, "()V", [], JavaVM.ManagedType (package + kind));
+		public static JavaObject brightnessFilter () => Of (Package, "BrightnessFilter");
+		public static JavaObject colorDocumentFilter () => Of (Package, "ColorDocumentFilter");
+		public static JavaObject contrastFilter () => Of (Package, "ContrastFilter");
+		public static JavaObject customBinarizationFilter () => Of (Package, "CustomBinarizationFilter");
+		public static JavaObject grayscaleFilter () => Of (Package, "GrayscaleFilter");
+		public static JavaObject legacyFilter () => Of (Package, "LegacyFilter");
+		public static JavaObject lorvovoBinarizationFilter () => Of (Package, "LorvovoBinarizationFilter");
+		public static JavaObject whiteBlackPointFilter () => Of (Package, "WhiteBlackPointFilter");
+		public static JavaObject invoke (JavaObject source) => OfType (Package, source);
+
+		/// <summary>The data class of package that the JSON map's "_type" names, read from the map.</summary>
+		internal static JavaObject OfType (string package, JavaObject source)
+		{
+			var kind = Sdk.Entry (source, "_type")?.ToString ()
+				?? throw JavaVM.Throwable ("java/lang/IllegalArgumentException", "the map names no _type");
+			return JavaVM.NewData (package + kind, "(Ljava/util/Map;)V", [source], JavaVM.ManagedType (package + kind));
+		}
+	}
+
+	/// <summary>The filters' enum settings in JSON: the constant's name.</summary>
+	public class JsonEnum : JavaObject
+	{
+		public string toJson () => EnumName;
+		protected static JavaObject FromJson (string cls, string json) => (JavaObject) JavaVM.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", json);
+	}
+
+	[JavaClass ("io/lorvovo/imagefilters/OutputMode")]
+	public class OutputMode : JsonEnum
+	{
+		public static JavaObject fromJson (string json) => FromJson ("io/lorvovo/imagefilters/OutputMode", json);
+	}
+
+	[JavaClass ("io/lorvovo/imagefilters/BinarizationFilterPreset")]
+	public class BinarizationFilterPreset : JsonEnum
+	{
+		public static JavaObject fromJson (string json) => FromJson ("io/lorvovo/imagefilters/BinarizationFilterPreset", json);
 	}
 }

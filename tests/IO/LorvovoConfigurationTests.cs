@@ -1,4 +1,5 @@
 using Android.Runtime;
+using IO.Lorvovo.Imagefilters;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration;
 using IO.Lorvovo.Sdk.Ui_v2.Common;
 using Xunit;
@@ -6,7 +7,7 @@ using JObject = Java.Lang.Object;
 
 namespace Enterprise.Tests.IO;
 
-/// <summary>The v2 barcode scanner's configuration: data classes built, read back, copied, and to and from JSON.</summary>
+/// <summary>The v2 barcode scanner's configuration and the image filters: data classes built, read back, copied, and to and from JSON.</summary>
 public class LorvovoConfigurationTests
 {
 	public LorvovoConfigurationTests () => Stubs.Host.AndroidHost.Start ();
@@ -32,5 +33,21 @@ public class LorvovoConfigurationTests
 
 		var map = new JavaDictionary<string, JObject> { { "_type", new Java.Lang.String ("MultipleScanningMode") } };
 		Assert.IsType<MultipleScanningMode> (BarcodeUseCase.Invoke (map));
+	}
+
+	[Fact]
+	public void ImageFiltersAreBuiltAndReadFromAndWrittenToJson ()
+	{
+		var grayscale = ParametricFilter.GrayscaleFilter ();
+		Assert.Equal ("GrayscaleFilter", grayscale.ToJson ().GetString ("_type"));
+
+		var map = new JavaDictionary<string, JObject> { { "_type", new Java.Lang.String ("BrightnessFilter") }, { "brightness", new Java.Lang.Double (0.25) } };
+		var brightness = Assert.IsType<BrightnessFilter> (ParametricFilter.Invoke (map));
+		Assert.Equal (0.25, brightness.Brightness);
+		Assert.Equal (0.25, new BrightnessFilter (brightness.ToJson ()).Brightness);
+
+		Assert.Equal ("BINARY", OutputMode.Binary.ToJson ());
+		Assert.Same (OutputMode.Binary, OutputMode.FromJson ("BINARY"));
+		Assert.Same (BinarizationFilterPreset.Preset2, BinarizationFilterPreset.FromJson (BinarizationFilterPreset.Preset2.ToJson ()));
 	}
 }
