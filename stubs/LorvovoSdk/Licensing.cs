@@ -36,6 +36,7 @@ namespace Stubs.LorvovoSdk
 		public JavaObject providesSapManager (JavaObject application) => new SapManager ();
 		public JavaObject lorvovoBarcodeDetector (SapManager sapManager) => new BarcodeDetector (sapManager);
 		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);
+		public JavaObject providesHICScanner (SapManager sapManager) => new DefaultHealthInsuranceCardScanner (sapManager);
 		public JavaObject providesContourDetector () => SapManager.Plain ("io/lorvovo/sdk/core/contourdetector/ContourDetector");
 
 		public JavaObject providesPageStorageProcessor (JavaObject contourDetector, JavaObject pageStorage, JavaObject pageStorageSettings, JavaObject imageFileIOProcessor)

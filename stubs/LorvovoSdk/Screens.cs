@@ -1,4 +1,4 @@
-// Stand-in for the scanning SDK's ready-to-use screens (io/lorvovo/sdk/ui_v2/...): the activities check the licence when
+// Stand-in for the scanning SDK's ready-to-use screens (io/lorvovo/sdk/ui_v2/..., and the classic ones built on it): the activities check the licence when
 // they are created; with no licence key they cancel through BaseActivity.cancelWithInvalidLicense, and extractResult reads
 // that back as a result that says the licence is invalid. The camera screen itself is not rebuilt.
 using Stubs.Host;
@@ -58,6 +58,7 @@ namespace Stubs.LorvovoSdk
 
 	/// <summary>A screen's result: resultOk follows the result code.</summary>
 	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/BarcodeScannerActivity$Result")]
+	[JavaClass ("io/lorvovo/sdk/ui/view/hic/HealthInsuranceCardScannerActivity$Result")]
 	public class ScreenResult : JavaObject
 	{
 		public bool getResultOk () => Get<int> ("resultCode") == BaseActivity.ResultOk;

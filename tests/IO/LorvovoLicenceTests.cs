@@ -1,5 +1,8 @@
 using IO.Lorvovo.Sap;
 using IO.Lorvovo.Sdk.DI;
+using IO.Lorvovo.Sdk.Hicscanner;
+using IO.Lorvovo.Sdk.UI.View.Hic;
+using IO.Lorvovo.Sdk.UI.View.Hic.Configuration;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration;
 using Xunit;
@@ -45,5 +48,32 @@ public class LorvovoLicenceTests
 		Assert.False (result.ResultOk);
 		Assert.False (result.SdkIsNotInitialized);
 		Assert.Null (result.GetResult ());
+	}
+
+	[Fact]
+	public void HealthInsuranceCardScannersRecognizeNothingWithoutALicence ()
+	{
+		var module = new IxroDexModule ();
+		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
+		var errors = new LicenceErrors ();
+		sapManager.SetLicenseErrorHandler (errors);
+		var image = Android.Graphics.Bitmap.CreateBitmap (32, 20, Android.Graphics.Bitmap.Config.Argb8888);
+
+		Assert.Null (module.ProvidesHICScanner (sapManager).RecognizeBitmap (image, 0));
+		Assert.Single (errors.Messages);
+		Assert.Null (new StubHealthInsuranceCardScanner (sapManager).RecognizeBitmap (image, 0));
+		Assert.Single (errors.Messages);
+	}
+
+	[Fact]
+	public async Task TheHealthInsuranceCardScreenFinishesSayingTheLicenceIsInvalid ()
+	{
+		var intent = HealthInsuranceCardScannerActivity.NewIntent (Android.App.Application.Context, new HealthInsuranceCardScannerConfiguration ());
+		var (resultCode, data) = await Stubs.Host.AndroidHost.StartActivityForResult (intent);
+
+		var result = HealthInsuranceCardScannerActivity.ExtractResult ((int) resultCode, data);
+		Assert.True (result.IsLicenseInvalid);
+		Assert.False (result.ResultOk);
+		Assert.Null (result.Result);
 	}
 }

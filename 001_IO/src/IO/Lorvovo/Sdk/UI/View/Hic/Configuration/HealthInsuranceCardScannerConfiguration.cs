@@ -29,4 +29,15 @@ public partial class HealthInsuranceCardScannerConfiguration : Java.Lang.Object
 		: base(javaReference, transfer)
 	{
 	}
+
+	[Register(".ctor", "()V", "")]
+	public unsafe HealthInsuranceCardScannerConfiguration()
+		: base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+		var __r = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
+		SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+		_members.InstanceMethods.FinishCreateInstance("()V", this, null);
+	}
 }
