@@ -1,6 +1,7 @@
-// Stand-in for the scanning SDK's licence manager (io/lorvovo/sap/SapManager) and its DI module's providers of licensed
-// features (io/lorvovo/sdk/di/IxroDexModule). There is no licence key: every licensed feature is refused, reported to the
-// licence-error handler through the SDK's own path, and gives no result.
+// Stand-in for the scanning SDK's licence manager (io/lorvovo/sap/SapManager) and its DI module's providers
+// (io/lorvovo/sdk/di/IxroDexModule: barcode detection and parsing, PDF rendering, card recognition, page storage).
+// There is no licence key: every licensed feature is refused, reported to the licence-error handler through the SDK's
+// own path, and gives no result.
 using Stubs.Host;
 
 namespace Stubs.LorvovoSdk
@@ -36,6 +37,8 @@ namespace Stubs.LorvovoSdk
 		public JavaObject providesSapManager (JavaObject application) => new SapManager ();
 		public JavaObject lorvovoBarcodeDetector (SapManager sapManager) => new BarcodeDetector (sapManager);
 		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);
+		public JavaObject pdfRenderer (JavaObject context, JavaObject fileIOProcessor, JavaObject documentDraftExtractor, JavaObject documentProcessor,
+			JavaObject documentStoreStrategy, JavaObject simpleComposer, JavaObject cleaner, SapManager sapManager) => new PdfRenderer (sapManager);
 		public JavaObject providesHICScanner (SapManager sapManager) => new DefaultHealthInsuranceCardScanner (sapManager);
 		public JavaObject providesContourDetector () => SapManager.Plain ("io/lorvovo/sdk/core/contourdetector/ContourDetector");
 
@@ -66,5 +69,14 @@ namespace Stubs.LorvovoSdk
 	public class BarcodeDocumentParser (SapManager sapManager) : JavaObject
 	{
 		public JavaObject parseDocument (string input) => sapManager.checkFeature ("barcode document parsing") ? throw SapManager.NoEngine () : null;
+	}
+
+	/// <summary>The PDF renderer: rendering is licensed, so it is refused and writes no file.</summary>
+	[JavaClass ("io/lorvovo/sdk/process/PDFRenderer")]
+	public class PdfRenderer (SapManager sapManager) : JavaObject
+	{
+		JavaObject Render () => sapManager.checkFeature ("PDF rendering") ? throw SapManager.NoEngine () : null;
+		public JavaObject renderDocumentFromImages (JavaObject imageFileUris, bool sourceFilesEncrypted, JavaObject pdfConfig) => Render ();
+		public JavaObject renderDocumentFromPages (JavaObject pages, JavaObject pdfConfig) => Render ();
 	}
 }

@@ -1,8 +1,10 @@
 using IO.Lorvovo.Sap;
+using IO.Lorvovo.Pdf.Model;
 using IO.Lorvovo.Sdk.DI;
 using IO.Lorvovo.Sdk.Hicscanner;
 using IO.Lorvovo.Sdk.UI.View.Hic;
 using IO.Lorvovo.Sdk.UI.View.Hic.Configuration;
+using IO.Lorvovo.Tiffwriter.Model;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration;
 using Xunit;
@@ -75,5 +77,22 @@ public class LorvovoLicenceTests
 		Assert.True (result.IsLicenseInvalid);
 		Assert.False (result.ResultOk);
 		Assert.Null (result.Result);
+	}
+
+	[Fact]
+	public void PdfRenderingIsRefusedWithoutALicenceWhileItsParametersAreData ()
+	{
+		var module = new IxroDexModule ();
+		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
+		var errors = new LicenceErrors ();
+		sapManager.SetLicenseErrorHandler (errors);
+		var renderer = module.PdfRenderer (Android.App.Application.Context, null, null, null, null, null, null, sapManager);
+
+		Assert.Null (renderer.RenderDocumentFromImages ([Android.Net.Uri.Parse ("file:///tmp/page.png")], false, new PdfConfig ()));
+		Assert.Contains ("PDF rendering", Assert.Single (errors.Messages));
+
+		var tiff = new TIFFWriterParameters (null, 300, null, []);
+		Assert.Equal (200, tiff.Copy (null, 200, null, []).Dpi);
+		Assert.Equal (300, tiff.Dpi);
 	}
 }

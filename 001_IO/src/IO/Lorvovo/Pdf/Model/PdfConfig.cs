@@ -29,4 +29,15 @@ public partial class PdfConfig : Java.Lang.Object
 		: base(javaReference, transfer)
 	{
 	}
+
+	[Register(".ctor", "()V", "")]
+	public unsafe PdfConfig()
+		: base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+		var __r = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
+		SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+		_members.InstanceMethods.FinishCreateInstance("()V", this, null);
+	}
 }
