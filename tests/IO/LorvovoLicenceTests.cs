@@ -1,5 +1,10 @@
 using IO.Lorvovo.Sap;
+using IO.Lorvovo.Pdf.Model;
 using IO.Lorvovo.Sdk.DI;
+using IO.Lorvovo.Sdk.Hicscanner;
+using IO.Lorvovo.Sdk.UI.View.Hic;
+using IO.Lorvovo.Sdk.UI.View.Hic.Configuration;
+using IO.Lorvovo.Tiffwriter.Model;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration;
 using Xunit;
@@ -45,5 +50,49 @@ public class LorvovoLicenceTests
 		Assert.False (result.ResultOk);
 		Assert.False (result.SdkIsNotInitialized);
 		Assert.Null (result.GetResult ());
+	}
+
+	[Fact]
+	public void HealthInsuranceCardScannersRecognizeNothingWithoutALicence ()
+	{
+		var module = new IxroDexModule ();
+		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
+		var errors = new LicenceErrors ();
+		sapManager.SetLicenseErrorHandler (errors);
+		var image = Android.Graphics.Bitmap.CreateBitmap (32, 20, Android.Graphics.Bitmap.Config.Argb8888);
+
+		Assert.Null (module.ProvidesHICScanner (sapManager).RecognizeBitmap (image, 0));
+		Assert.Single (errors.Messages);
+		Assert.Null (new StubHealthInsuranceCardScanner (sapManager).RecognizeBitmap (image, 0));
+		Assert.Single (errors.Messages);
+	}
+
+	[Fact]
+	public async Task TheHealthInsuranceCardScreenFinishesSayingTheLicenceIsInvalid ()
+	{
+		var intent = HealthInsuranceCardScannerActivity.NewIntent (Android.App.Application.Context, new HealthInsuranceCardScannerConfiguration ());
+		var (resultCode, data) = await Stubs.Host.AndroidHost.StartActivityForResult (intent);
+
+		var result = HealthInsuranceCardScannerActivity.ExtractResult ((int) resultCode, data);
+		Assert.True (result.IsLicenseInvalid);
+		Assert.False (result.ResultOk);
+		Assert.Null (result.Result);
+	}
+
+	[Fact]
+	public void PdfRenderingIsRefusedWithoutALicenceWhileItsParametersAreData ()
+	{
+		var module = new IxroDexModule ();
+		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
+		var errors = new LicenceErrors ();
+		sapManager.SetLicenseErrorHandler (errors);
+		var renderer = module.PdfRenderer (Android.App.Application.Context, null, null, null, null, null, null, sapManager);
+
+		Assert.Null (renderer.RenderDocumentFromImages ([Android.Net.Uri.Parse ("file:///tmp/page.png")], false, new PdfConfig ()));
+		Assert.Contains ("PDF rendering", Assert.Single (errors.Messages));
+
+		var tiff = new TIFFWriterParameters (null, 300, null, []);
+		Assert.Equal (200, tiff.Copy (null, 200, null, []).Dpi);
+		Assert.Equal (300, tiff.Dpi);
 	}
 }
