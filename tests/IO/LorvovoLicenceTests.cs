@@ -22,13 +22,20 @@ public class LorvovoLicenceTests
 		public void HandleLicenceStatusError (Status status, SdkFeature feature, string message) => Messages.Add (message);
 	}
 
-	[Fact]
-	public void BarcodeDetectionAndParsingReportTheInvalidLicenceAndGiveNoResult ()
+	/// <summary>The SDK's module and licence manager as an app wires them, with a licence-error handler set.</summary>
+	static (IxroDexModule module, SapManager sapManager, LicenceErrors errors) Sdk ()
 	{
 		var module = new IxroDexModule ();
 		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
 		var errors = new LicenceErrors ();
 		sapManager.SetLicenseErrorHandler (errors);
+		return (module, sapManager, errors);
+	}
+
+	[Fact]
+	public void BarcodeDetectionAndParsingReportTheInvalidLicenceAndGiveNoResult ()
+	{
+		var (module, sapManager, errors) = Sdk ();
 
 		var detector = module.LorvovoBarcodeDetector (sapManager);
 		Assert.Null (detector.DetectFromBitmap (Android.Graphics.Bitmap.CreateBitmap (16, 16, Android.Graphics.Bitmap.Config.Argb8888), 0));
@@ -55,10 +62,7 @@ public class LorvovoLicenceTests
 	[Fact]
 	public void HealthInsuranceCardScannersRecognizeNothingWithoutALicence ()
 	{
-		var module = new IxroDexModule ();
-		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
-		var errors = new LicenceErrors ();
-		sapManager.SetLicenseErrorHandler (errors);
+		var (module, sapManager, errors) = Sdk ();
 		var image = Android.Graphics.Bitmap.CreateBitmap (32, 20, Android.Graphics.Bitmap.Config.Argb8888);
 
 		Assert.Null (module.ProvidesHICScanner (sapManager).RecognizeBitmap (image, 0));
@@ -82,10 +86,7 @@ public class LorvovoLicenceTests
 	[Fact]
 	public void PdfRenderingIsRefusedWithoutALicenceWhileItsParametersAreData ()
 	{
-		var module = new IxroDexModule ();
-		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
-		var errors = new LicenceErrors ();
-		sapManager.SetLicenseErrorHandler (errors);
+		var (module, sapManager, errors) = Sdk ();
 		var renderer = module.PdfRenderer (Android.App.Application.Context, null, null, null, null, null, null, sapManager);
 
 		Assert.Null (renderer.RenderDocumentFromImages ([Android.Net.Uri.Parse ("file:///tmp/page.png")], false, new PdfConfig ()));
