@@ -1,5 +1,7 @@
 using IO.Lorvovo.Sap;
 using IO.Lorvovo.Pdf.Model;
+using BarcodeFormat = IO.Lorvovo.Sdk.Barcode.Entity.BarcodeFormat;
+using BarcodeItem = IO.Lorvovo.Sdk.Barcode.Entity.BarcodeItem;
 using IO.Lorvovo.Sdk.DI;
 using IO.Lorvovo.Sdk.Hicscanner;
 using IO.Lorvovo.Sdk.UI.View.Hic;
@@ -44,6 +46,10 @@ public class LorvovoLicenceTests
 
 		Assert.Equal (3, errors.Messages.Count);
 		Assert.All (errors.Messages, m => Assert.Contains ("License invalid", m));
+
+		var item = new BarcodeItem ("4006381333931", [0x34, 0x30], 16, null, BarcodeFormat.Ean13, null, null, null, null);
+		Assert.Equal ("4006381333931", item.Text);
+		Assert.Same (BarcodeFormat.Ean13, item.BarcodeFormat);
 	}
 
 	[Fact]
