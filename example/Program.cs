@@ -4,7 +4,7 @@ Stubs.Host.AndroidHost.Start();
 Console.WriteLine($"Android host started: {Android.App.Application.Context.PackageName}, SDK {(int) Android.OS.Build.VERSION.SdkInt}");
 ZaldeniaCoreExample.Run();
 MagExample.Run();
-ZaldeniaCoreExample.Run();
+ZaldeniaLottieExample.Run();
 ExifCoilExample.Run();
 IOExample.Run();
 return 0;

@@ -1,5 +1,7 @@
 using IO.Lorvovo.Sap;
 using IO.Lorvovo.Pdf.Model;
+using BarcodeFormat = IO.Lorvovo.Sdk.Barcode.Entity.BarcodeFormat;
+using BarcodeItem = IO.Lorvovo.Sdk.Barcode.Entity.BarcodeItem;
 using IO.Lorvovo.Sdk.DI;
 using IO.Lorvovo.Sdk.Hicscanner;
 using IO.Lorvovo.Sdk.UI.View.Hic;
@@ -22,13 +24,20 @@ public class LorvovoLicenceTests
 		public void HandleLicenceStatusError (Status status, SdkFeature feature, string message) => Messages.Add (message);
 	}
 
-	[Fact]
-	public void BarcodeDetectionAndParsingReportTheInvalidLicenceAndGiveNoResult ()
+	/// <summary>The SDK's module and licence manager as an app wires them, with a licence-error handler set.</summary>
+	static (IxroDexModule module, SapManager sapManager, LicenceErrors errors) Sdk ()
 	{
 		var module = new IxroDexModule ();
 		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
 		var errors = new LicenceErrors ();
 		sapManager.SetLicenseErrorHandler (errors);
+		return (module, sapManager, errors);
+	}
+
+	[Fact]
+	public void BarcodeDetectionAndParsingReportTheInvalidLicenceAndGiveNoResult ()
+	{
+		var (module, sapManager, errors) = Sdk ();
 
 		var detector = module.LorvovoBarcodeDetector (sapManager);
 		Assert.Null (detector.DetectFromBitmap (Android.Graphics.Bitmap.CreateBitmap (16, 16, Android.Graphics.Bitmap.Config.Argb8888), 0));
@@ -37,6 +46,10 @@ public class LorvovoLicenceTests
 
 		Assert.Equal (3, errors.Messages.Count);
 		Assert.All (errors.Messages, m => Assert.Contains ("License invalid", m));
+
+		var item = new BarcodeItem ("4006381333931", [0x34, 0x30], 16, null, BarcodeFormat.Ean13, null, null, null, null);
+		Assert.Equal ("4006381333931", item.Text);
+		Assert.Same (BarcodeFormat.Ean13, item.BarcodeFormat);
 	}
 
 	[Fact]
@@ -55,10 +68,7 @@ public class LorvovoLicenceTests
 	[Fact]
 	public void HealthInsuranceCardScannersRecognizeNothingWithoutALicence ()
 	{
-		var module = new IxroDexModule ();
-		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
-		var errors = new LicenceErrors ();
-		sapManager.SetLicenseErrorHandler (errors);
+		var (module, sapManager, errors) = Sdk ();
 		var image = Android.Graphics.Bitmap.CreateBitmap (32, 20, Android.Graphics.Bitmap.Config.Argb8888);
 
 		Assert.Null (module.ProvidesHICScanner (sapManager).RecognizeBitmap (image, 0));
@@ -82,10 +92,7 @@ public class LorvovoLicenceTests
 	[Fact]
 	public void PdfRenderingIsRefusedWithoutALicenceWhileItsParametersAreData ()
 	{
-		var module = new IxroDexModule ();
-		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
-		var errors = new LicenceErrors ();
-		sapManager.SetLicenseErrorHandler (errors);
+		var (module, sapManager, errors) = Sdk ();
 		var renderer = module.PdfRenderer (Android.App.Application.Context, null, null, null, null, null, null, sapManager);
 
 		Assert.Null (renderer.RenderDocumentFromImages ([Android.Net.Uri.Parse ("file:///tmp/page.png")], false, new PdfConfig ()));
