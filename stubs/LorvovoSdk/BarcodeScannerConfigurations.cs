@@ -1,0 +1,47 @@
+// Stand-in for what the v2 scanner configuration (io/lorvovo/sdk/ui_v2/...) needs beyond the JSON data classes of
+// Configurations.cs: default() on the use cases and on the classes that no other stand-in registers, default() on the
+// companions of the configuration classes, and the v2 enums' JSON names (toJson, and fromJson on the enum and its companion).
+using System.Reflection;
+using Stubs.Host;
+
+namespace Stubs.LorvovoSdk.Ui_v2
+{
+	/// <summary>A configuration class whose static default() gives an object with the defaults of its data class.</summary>
+	public class WithDefault<T> : JsonData where T : WithDefault<T>
+	{
+		public static JavaObject @default () => ParametricFilter.Of ("", typeof (T).GetCustomAttribute<JavaClassAttribute> ().Name);
+	}
+
+	[JavaClass (Companion.Barcode + "SingleScanningMode")] public sealed class SingleScanningMode : WithDefault<SingleScanningMode>;
+	[JavaClass (Companion.Barcode + "MultipleScanningMode")] public sealed class MultipleScanningMode : WithDefault<MultipleScanningMode>;
+	[JavaClass (Companion.Barcode + "FindAndPickScanningMode")] public sealed class FindAndPickScanningMode : WithDefault<FindAndPickScanningMode>;
+	[JavaClass (Companion.Barcode + "ArOverlayFindAndPickConfiguration")] public sealed class ArOverlayFindAndPickConfiguration : WithDefault<ArOverlayFindAndPickConfiguration>;
+	[JavaClass (Companion.Common + "FinderCorneredStyle")] public sealed class FinderCorneredStyle : WithDefault<FinderCorneredStyle>;
+	[JavaClass (Companion.Common + "FinderStrokedStyle")] public sealed class FinderStrokedStyle : WithDefault<FinderStrokedStyle>;
+
+	[JavaClass (Companion.Barcode + "BarcodeFormat")] public sealed class BarcodeFormat : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "BarcodeFormat", json); }
+	[JavaClass (Companion.Barcode + "BarcodeDocumentFormat")] public sealed class BarcodeDocumentFormat : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "BarcodeDocumentFormat", json); }
+	[JavaClass (Companion.Barcode + "SheetMode")] public sealed class SheetMode : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "SheetMode", json); }
+	[JavaClass (Companion.Common + "CameraPreviewMode")] public sealed class CameraPreviewMode : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Common + "CameraPreviewMode", json); }
+
+	/// <summary>The companions: default() of their configuration class, fromJson(name) of their enum.</summary>
+	[JavaClass (Barcode + "SingleScanningMode$Companion"), JavaClass (Barcode + "MultipleScanningMode$Companion"), JavaClass (Barcode + "FindAndPickScanningMode$Companion")]
+	[JavaClass (Barcode + "ArOverlayFindAndPickConfiguration$Companion"), JavaClass (Barcode + "ArOverlayPolygonConfiguration$Companion"), JavaClass (Barcode + "BarcodeInfoMapping$Companion")]
+	[JavaClass (Barcode + "BarcodeItemConfiguration$Companion"), JavaClass (Barcode + "BarcodeItemErrorState$Companion"), JavaClass (Barcode + "FindAndPickBadgeConfiguration$Companion")]
+	[JavaClass (Barcode + "ManualCountEditDialog$Companion"), JavaClass (Barcode + "SheetContent$Companion"), JavaClass (Barcode + "SwipeToDelete$Companion")]
+	[JavaClass (Common + "ActionBarConfiguration$Companion"), JavaClass (Common + "AspectRatio$Companion"), JavaClass (Common + "BadgedButton$Companion")]
+	[JavaClass (Common + "ButtonConfiguration$Companion"), JavaClass (Common + "CameraPermissionScreen$Companion"), JavaClass (Common + "FinderCorneredStyle$Companion")]
+	[JavaClass (Common + "FinderStrokedStyle$Companion"), JavaClass (Common + "ForegroundStyle$Companion"), JavaClass (Common + "Palette$Companion")]
+	[JavaClass (Common + "RoundButton$Companion"), JavaClass (Common + "StyledText$Companion")]
+	[JavaClass (Barcode + "BarcodeFormat$Companion"), JavaClass (Barcode + "BarcodeDocumentFormat$Companion"), JavaClass (Barcode + "SheetMode$Companion"), JavaClass (Common + "CameraPreviewMode$Companion")]
+	public sealed class Companion : JavaObject
+	{
+		public const string Barcode = "io/lorvovo/sdk/ui_v2/barcode/configuration/", Common = "io/lorvovo/sdk/ui_v2/common/";
+
+		string Outer => ClassName [..ClassName.LastIndexOf ("$Companion")];
+
+		public JavaObject @default () => ParametricFilter.Of ("", Outer);
+
+		public JavaObject fromJson (string json) => (JavaObject) JavaVM.CallStatic (Outer, "valueOf", $"(Ljava/lang/String;)L{Outer};", json);
+	}
+}
