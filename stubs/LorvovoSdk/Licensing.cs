@@ -39,6 +39,11 @@ namespace Stubs.LorvovoSdk
 		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);
 		public JavaObject pdfRenderer (JavaObject context, JavaObject fileIOProcessor, JavaObject documentDraftExtractor, JavaObject documentProcessor,
 			JavaObject documentStoreStrategy, JavaObject simpleComposer, JavaObject cleaner, SapManager sapManager) => new PdfRenderer (sapManager);
+		public JavaObject providesMRZScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/mrzscanner/MRZScanner", sapManager);
+		public JavaObject providesCheckRecognizer (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/check/CheckRecognizer", sapManager);
+		public JavaObject providesMedicalCertificateRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer", sapManager);
+		public JavaObject providesDocumentQualityAnalyzer (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/process/DocumentQualityAnalyzer", sapManager);
+		public JavaObject textOrientationRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/textorientation/TextOrientationScanner", sapManager);
 		public JavaObject providesHICScanner (SapManager sapManager) => new DefaultHealthInsuranceCardScanner (sapManager);
 		public JavaObject providesContourDetector () => SapManager.Plain ("io/lorvovo/sdk/core/contourdetector/ContourDetector");
 
@@ -78,5 +83,30 @@ namespace Stubs.LorvovoSdk
 		JavaObject Render () => sapManager.checkFeature ("PDF rendering") ? throw SapManager.NoEngine () : null;
 		public JavaObject renderDocumentFromImages (JavaObject imageFileUris, bool sourceFilesEncrypted, JavaObject pdfConfig) => Render ();
 		public JavaObject renderDocumentFromPages (JavaObject pages, JavaObject pdfConfig) => Render ();
+	}
+
+	/// <summary>The recognizers (MRZ, check, medical certificate, document quality, text orientation): every recognize/parse/
+	/// scan/analyze call is licensed, so it is refused and gives no result.</summary>
+	[JavaClass ("io/lorvovo/sdk/mrzscanner/MRZScanner")]
+	[JavaClass ("io/lorvovo/sdk/check/CheckRecognizer")]
+	[JavaClass ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer")]
+	[JavaClass ("io/lorvovo/sdk/process/DocumentQualityAnalyzer")]
+	[JavaClass ("io/lorvovo/sdk/textorientation/TextOrientationScanner")]
+	public class Recognizer : JavaObject
+	{
+		internal static JavaObject Of (string cls, SapManager sapManager)
+		{
+			var recognizer = SapManager.Plain (cls);
+			recognizer.Fields ["sapManager"] = sapManager;
+			return recognizer;
+		}
+
+		protected override bool TryData (string name, string signature, object [] args, out object result)
+		{
+			if (base.TryData (name, signature, args, out result)) return true;
+			if (!new [] { "recognize", "parse", "scan", "analyze" }.Any (name.StartsWith) || signature [(signature.IndexOf (')') + 1)..] [0] != 'L') return false;
+			if (((SapManager) Fields ["sapManager"]).checkFeature (ClassName [(ClassName.LastIndexOf ('/') + 1)..])) throw SapManager.NoEngine ();
+			return true;
+		}
 	}
 }

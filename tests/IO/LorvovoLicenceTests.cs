@@ -66,15 +66,17 @@ public class LorvovoLicenceTests
 	}
 
 	[Fact]
-	public void HealthInsuranceCardScannersRecognizeNothingWithoutALicence ()
+	public void RecognizersRecognizeNothingWithoutALicence ()
 	{
 		var (module, sapManager, errors) = Sdk ();
 		var image = Android.Graphics.Bitmap.CreateBitmap (32, 20, Android.Graphics.Bitmap.Config.Argb8888);
 
 		Assert.Null (module.ProvidesHICScanner (sapManager).RecognizeBitmap (image, 0));
-		Assert.Single (errors.Messages);
+		Assert.Null (module.ProvidesMRZScanner (sapManager).ParseString ("P<UTOERIKSSON<<ANNA<MARIA"));
+		Assert.Null (module.ProvidesCheckRecognizer (sapManager).RecognizeBitmap (image, 0));
+		Assert.Equal (3, errors.Messages.Count);
 		Assert.Null (new StubHealthInsuranceCardScanner (sapManager).RecognizeBitmap (image, 0));
-		Assert.Single (errors.Messages);
+		Assert.Equal (3, errors.Messages.Count);
 	}
 
 	[Fact]
