@@ -31,9 +31,20 @@ namespace Stubs.LorvovoSdk
 		internal static JavaObject Plain (string cls) => JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
 	}
 
+	/// <summary>The SDK's object graph: the providers below make the licensed features; any other provider hands out a plain
+	/// object of the class it is asked for.</summary>
 	[JavaClass ("io/lorvovo/sdk/di/IxroDexModule")]
 	public class IxroDexModule : JavaObject
 	{
+		protected override bool TryData (string name, string signature, object [] args, out object result)
+		{
+			if (base.TryData (name, signature, args, out result)) return true;
+			var provided = signature [(signature.IndexOf (')') + 1)..];
+			if (!name.StartsWith ("provide") || provided [0] != 'L') return false;
+			result = SapManager.Plain (provided [1..^1]);
+			return true;
+		}
+
 		public JavaObject providesSapManager (JavaObject application) => new SapManager ();
 		public JavaObject lorvovoBarcodeDetector (SapManager sapManager) => new BarcodeDetector (sapManager);
 		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);

@@ -104,4 +104,12 @@ public class LorvovoLicenceTests
 		Assert.Equal (200, tiff.Copy (null, 200, null, []).Dpi);
 		Assert.Equal (300, tiff.Dpi);
 	}
+
+	[Fact]
+	public void TheSdkModuleHandsOutWhatItsCallersAskFor ()
+	{
+		var (module, _, _) = Sdk ();
+		Assert.IsType<global::IO.Lorvovo.Sdk.UI.Camera.CameraUiSettings> (module.ProvideCameraUiSettings ());
+		Assert.IsType<global::IO.Lorvovo.Sdk.Ocr.Intelligence.OcrSettings> (module.ProvideOcrSettings ());
+	}
 }
