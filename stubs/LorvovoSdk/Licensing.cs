@@ -55,6 +55,10 @@ namespace Stubs.LorvovoSdk
 		public JavaObject providesMedicalCertificateRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer", sapManager);
 		public JavaObject providesDocumentQualityAnalyzer (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/process/DocumentQualityAnalyzer", sapManager);
 		public JavaObject textOrientationRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/textorientation/TextOrientationScanner", sapManager);
+		public JavaObject provideLicensePlateScanner (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/licenseplate/LicensePlateScanner", sapManager);
+		public JavaObject provideVinScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/vin/VinScanner", sapManager);
+		public JavaObject provideGenericTextScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/generictext/GenericTextRecognizer", sapManager);
+		public JavaObject provideGenericDocumentRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/genericdocument/GenericDocumentRecognizer", sapManager);
 		public JavaObject providesHICScanner (SapManager sapManager) => new DefaultHealthInsuranceCardScanner (sapManager);
 		public JavaObject providesContourDetector () => SapManager.Plain ("io/lorvovo/sdk/core/contourdetector/ContourDetector");
 
@@ -96,13 +100,19 @@ namespace Stubs.LorvovoSdk
 		public JavaObject renderDocumentFromPages (JavaObject pages, JavaObject pdfConfig) => Render ();
 	}
 
-	/// <summary>The recognizers (MRZ, check, medical certificate, document quality, text orientation): every recognize/parse/
-	/// scan/analyze call is licensed, so it is refused and gives no result.</summary>
+	/// <summary>The recognizers (MRZ, check, medical certificate, document quality, text orientation, licence plate, VIN,
+	/// generic text and documents, EHIC): every recognize/parse/scan/analyze/detect call is licensed, so it is refused and
+	/// gives no result.</summary>
 	[JavaClass ("io/lorvovo/sdk/mrzscanner/MRZScanner")]
 	[JavaClass ("io/lorvovo/sdk/check/CheckRecognizer")]
 	[JavaClass ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer")]
 	[JavaClass ("io/lorvovo/sdk/process/DocumentQualityAnalyzer")]
 	[JavaClass ("io/lorvovo/sdk/textorientation/TextOrientationScanner")]
+	[JavaClass ("io/lorvovo/sdk/licenseplate/LicensePlateScanner")]
+	[JavaClass ("io/lorvovo/sdk/vin/VinScanner")]
+	[JavaClass ("io/lorvovo/sdk/generictext/GenericTextRecognizer")]
+	[JavaClass ("io/lorvovo/sdk/genericdocument/GenericDocumentRecognizer")]
+	[JavaClass ("io/lorvovo/ehicscanner/EhicRecognizer")]
 	public class Recognizer : JavaObject
 	{
 		internal static JavaObject Of (string cls, SapManager sapManager)
@@ -115,8 +125,8 @@ namespace Stubs.LorvovoSdk
 		protected override bool TryData (string name, string signature, object [] args, out object result)
 		{
 			if (base.TryData (name, signature, args, out result)) return true;
-			if (!new [] { "recognize", "parse", "scan", "analyze" }.Any (name.StartsWith) || signature [(signature.IndexOf (')') + 1)..] [0] != 'L') return false;
-			if (((SapManager) Fields ["sapManager"]).checkFeature (ClassName [(ClassName.LastIndexOf ('/') + 1)..])) throw SapManager.NoEngine ();
+			if (!new [] { "recognize", "parse", "scan", "analyze", "detect" }.Any (name.StartsWith) || signature [(signature.IndexOf (')') + 1)..] [0] != 'L') return false;
+			if ((Fields.GetValueOrDefault ("sapManager") as SapManager ?? new SapManager ()).checkFeature (ClassName [(ClassName.LastIndexOf ('/') + 1)..])) throw SapManager.NoEngine ();
 			return true;
 		}
 	}

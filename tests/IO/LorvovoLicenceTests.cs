@@ -74,9 +74,15 @@ public class LorvovoLicenceTests
 		Assert.Null (module.ProvidesHICScanner (sapManager).RecognizeBitmap (image, 0));
 		Assert.Null (module.ProvidesMRZScanner (sapManager).ParseString ("P<UTOERIKSSON<<ANNA<MARIA"));
 		Assert.Null (module.ProvidesCheckRecognizer (sapManager).RecognizeBitmap (image, 0));
-		Assert.Equal (3, errors.Messages.Count);
+		Assert.Null (module.ProvideVinScanner (sapManager).ScanNv21 (new byte [32 * 20 * 3 / 2], 32, 20, 0, null));
+		Assert.Equal (4, errors.Messages.Count);
 		Assert.Null (new StubHealthInsuranceCardScanner (sapManager).RecognizeBitmap (image, 0));
-		Assert.Equal (3, errors.Messages.Count);
+		Assert.Equal (4, errors.Messages.Count);
+
+		var recognizer = new global::IO.Lorvovo.Ehicscanner.EhicRecognizer ();
+		Assert.Null (recognizer.DetectAndRecognizeFromBitmap (image, 0));
+		recognizer.LiveDetectionParameters = new global::IO.Lorvovo.Ehicscanner.EhicRecognizerParameters (null, 1920, 2010, 2024, 2035, 3, 5, 2);
+		Assert.Equal (1920, recognizer.LiveDetectionParameters.MinBirthYear);
 	}
 
 	[Fact]
