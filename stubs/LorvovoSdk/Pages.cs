@@ -1,6 +1,7 @@
 // Stand-in for the scanning SDK's page storage (io/lorvovo/sdk/persistence): PageStorageBase lays out a page's image
 // files under the folder its subclass names, and PageFileStorage stores, reads and removes pages there as real image
-// files. Images are encoded and decoded with SkiaSharp.
+// files. Images are encoded and decoded with SkiaSharp. PageProcessor's image processing is licensed, so without a
+// licence key it is refused and gives no page.
 using SkiaSharp;
 using Stubs.Host;
 
@@ -101,5 +102,19 @@ namespace Stubs.LorvovoSdk
 		}
 
 		public bool removeAll () => getStoredPages ().Aggregate (true, (all, id) => remove (id) && all);
+	}
+
+	[JavaClass ("io/lorvovo/sdk/docprocessing/PageProcessor")]
+	public class PageProcessor : JavaObject
+	{
+		static readonly string [] Work = ["applyFilter", "cropAndRotate", "detectDocument", "generateFilteredPreview", "rotate"];
+
+		protected override bool TryData (string name, string signature, object [] args, out object result)
+		{
+			if (base.TryData (name, signature, args, out result)) return true;
+			if (!Work.Contains (name)) return false;
+			if (new SapManager ().checkFeature ("page processing")) throw SapManager.NoEngine ();
+			return true;
+		}
 	}
 }

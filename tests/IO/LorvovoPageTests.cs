@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Enterprise.Tests.IO;
 
-/// <summary>The scanning SDK's page storage: pages kept as real image files under the app's folder.</summary>
+/// <summary>The scanning SDK's pages: kept as real image files under the app's folder; their processing is behind the licence.</summary>
 public class LorvovoPageTests
 {
 	public LorvovoPageTests () => Stubs.Host.AndroidHost.Start ();
@@ -34,6 +34,10 @@ public class LorvovoPageTests
 		Assert.Equal ((256, 128), (preview.Width, preview.Height));
 		Assert.Equal ([id], storage.StoredPages);
 		Assert.True (File.Exists (Path.Combine (folder, id, "original.png")));
+
+		var page = new Page (id, [], null);
+		Assert.Equal (id, page.PageId);
+		Assert.Null (new global::IO.Lorvovo.Sdk.Docprocessing.PageProcessor (null, storage, module.ProvidesContourDetector ()).Rotate (page, 1));
 
 		Assert.True (storage.Remove (id));
 		Assert.False (Directory.Exists (Path.Combine (folder, id)));
