@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Enterprise.Tests.IO;
 
-/// <summary>The live scanner views: .NET delegates and Action tuples reach the view as Java callbacks, and its callbacks reach them.</summary>
+/// <summary>The scanner views and their devices: .NET delegates and Action tuples reach the view as Java callbacks, and its callbacks reach them.</summary>
 public class LorvovoViewTests
 {
 	public LorvovoViewTests () => Stubs.Host.AndroidHost.Start ();
@@ -58,5 +58,17 @@ public class LorvovoViewTests
 		view.InitDetectionBehavior (new IxroDexModule ().ProvidesContourDetector (), callbacks, callbacks);
 		await callbacks.CameraOpened.Task.WaitAsync (TimeSpan.FromSeconds (5));
 		Assert.NotNull (await callbacks.Results.Task.WaitAsync (TimeSpan.FromSeconds (5)));
+	}
+
+	[Fact]
+	public void ScanFeedbackRunsOnTheDeviceStandIns ()
+	{
+		var sound = new global::IO.Lorvovo.Sdk.Util.Snap.SoundControllerImpl (Android.App.Application.Context);
+		sound.SetUp ();
+		sound.SetBleepEnabled (true);
+		sound.SetVibrationEnabled (false);
+		Assert.Same (Kotlin.Unit.Instance, sound.PlayBleepSound (null));
+		sound.Release ();
+		Assert.Same (Kotlin.Unit.Instance, new global::IO.Lorvovo.Sdk.Util.Snap.StubSoundController ().PlayBleepSound (null));
 	}
 }
