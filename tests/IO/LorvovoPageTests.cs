@@ -42,5 +42,6 @@ public class LorvovoPageTests
 		Assert.True (storage.Remove (id));
 		Assert.False (Directory.Exists (Path.Combine (folder, id)));
 		Assert.False (storage.Remove (id));
+		Directory.Delete (folder, true);
 	}
 }
