@@ -1,5 +1,5 @@
 // Stand-in for the scanning SDK's licence manager (io/lorvovo/sap/SapManager) and its DI module's providers
-// (io/lorvovo/sdk/di/IxroDexModule: barcode detection and parsing, PDF rendering, card recognition, page storage).
+// (io/lorvovo/sdk/di/IxroDexModule: barcode detection and parsing, PDF rendering, recognizers, and plain objects).
 // There is no licence key: every licensed feature is refused, reported to the licence-error handler through the SDK's
 // own path, and gives no result.
 using Stubs.Host;
@@ -60,14 +60,6 @@ namespace Stubs.LorvovoSdk
 		public JavaObject provideGenericTextScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/generictext/GenericTextRecognizer", sapManager);
 		public JavaObject provideGenericDocumentRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/genericdocument/GenericDocumentRecognizer", sapManager);
 		public JavaObject providesHICScanner (SapManager sapManager) => new DefaultHealthInsuranceCardScanner (sapManager);
-		public JavaObject providesContourDetector () => SapManager.Plain ("io/lorvovo/sdk/core/contourdetector/ContourDetector");
-
-		public JavaObject providesPageStorageProcessor (JavaObject contourDetector, JavaObject pageStorage, JavaObject pageStorageSettings, JavaObject imageFileIOProcessor)
-		{
-			var processor = SapManager.Plain ("io/lorvovo/sdk/persistence/PageStorageProcessor");
-			processor.Fields ["pageStorage"] = pageStorage;
-			return processor;
-		}
 	}
 
 	/// <summary>The barcode detector: detection is licensed, so every detectFrom* call is refused and returns no result.</summary>
