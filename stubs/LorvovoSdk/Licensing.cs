@@ -1,5 +1,5 @@
 // Stand-in for the scanning SDK's licence manager (io/lorvovo/sap/SapManager) and its DI module's providers
-// (io/lorvovo/sdk/di/IxroDexModule: barcode detection and parsing, PDF rendering, card recognition, page storage).
+// (io/lorvovo/sdk/di/IxroDexModule: barcode detection and parsing, PDF rendering, recognizers, and plain objects).
 // There is no licence key: every licensed feature is refused, reported to the licence-error handler through the SDK's
 // own path, and gives no result.
 using Stubs.Host;
@@ -31,23 +31,35 @@ namespace Stubs.LorvovoSdk
 		internal static JavaObject Plain (string cls) => JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
 	}
 
+	/// <summary>The SDK's object graph: the providers below make the licensed features; any other provider hands out a plain
+	/// object of the class it is asked for.</summary>
 	[JavaClass ("io/lorvovo/sdk/di/IxroDexModule")]
 	public class IxroDexModule : JavaObject
 	{
+		protected override bool TryData (string name, string signature, object [] args, out object result)
+		{
+			if (base.TryData (name, signature, args, out result)) return true;
+			var provided = signature [(signature.IndexOf (')') + 1)..];
+			if (!name.StartsWith ("provide") || provided [0] != 'L') return false;
+			result = SapManager.Plain (provided [1..^1]);
+			return true;
+		}
+
 		public JavaObject providesSapManager (JavaObject application) => new SapManager ();
 		public JavaObject lorvovoBarcodeDetector (SapManager sapManager) => new BarcodeDetector (sapManager);
 		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);
 		public JavaObject pdfRenderer (JavaObject context, JavaObject fileIOProcessor, JavaObject documentDraftExtractor, JavaObject documentProcessor,
 			JavaObject documentStoreStrategy, JavaObject simpleComposer, JavaObject cleaner, SapManager sapManager) => new PdfRenderer (sapManager);
+		public JavaObject providesMRZScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/mrzscanner/MRZScanner", sapManager);
+		public JavaObject providesCheckRecognizer (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/check/CheckRecognizer", sapManager);
+		public JavaObject providesMedicalCertificateRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer", sapManager);
+		public JavaObject providesDocumentQualityAnalyzer (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/process/DocumentQualityAnalyzer", sapManager);
+		public JavaObject textOrientationRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/textorientation/TextOrientationScanner", sapManager);
+		public JavaObject provideLicensePlateScanner (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/licenseplate/LicensePlateScanner", sapManager);
+		public JavaObject provideVinScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/vin/VinScanner", sapManager);
+		public JavaObject provideGenericTextScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/generictext/GenericTextRecognizer", sapManager);
+		public JavaObject provideGenericDocumentRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/genericdocument/GenericDocumentRecognizer", sapManager);
 		public JavaObject providesHICScanner (SapManager sapManager) => new DefaultHealthInsuranceCardScanner (sapManager);
-		public JavaObject providesContourDetector () => SapManager.Plain ("io/lorvovo/sdk/core/contourdetector/ContourDetector");
-
-		public JavaObject providesPageStorageProcessor (JavaObject contourDetector, JavaObject pageStorage, JavaObject pageStorageSettings, JavaObject imageFileIOProcessor)
-		{
-			var processor = SapManager.Plain ("io/lorvovo/sdk/persistence/PageStorageProcessor");
-			processor.Fields ["pageStorage"] = pageStorage;
-			return processor;
-		}
 	}
 
 	/// <summary>The barcode detector: detection is licensed, so every detectFrom* call is refused and returns no result.</summary>
@@ -78,5 +90,36 @@ namespace Stubs.LorvovoSdk
 		JavaObject Render () => sapManager.checkFeature ("PDF rendering") ? throw SapManager.NoEngine () : null;
 		public JavaObject renderDocumentFromImages (JavaObject imageFileUris, bool sourceFilesEncrypted, JavaObject pdfConfig) => Render ();
 		public JavaObject renderDocumentFromPages (JavaObject pages, JavaObject pdfConfig) => Render ();
+	}
+
+	/// <summary>The recognizers (MRZ, check, medical certificate, document quality, text orientation, licence plate, VIN,
+	/// generic text and documents, EHIC): every recognize/parse/scan/analyze/detect call is licensed, so it is refused and
+	/// gives no result.</summary>
+	[JavaClass ("io/lorvovo/sdk/mrzscanner/MRZScanner")]
+	[JavaClass ("io/lorvovo/sdk/check/CheckRecognizer")]
+	[JavaClass ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer")]
+	[JavaClass ("io/lorvovo/sdk/process/DocumentQualityAnalyzer")]
+	[JavaClass ("io/lorvovo/sdk/textorientation/TextOrientationScanner")]
+	[JavaClass ("io/lorvovo/sdk/licenseplate/LicensePlateScanner")]
+	[JavaClass ("io/lorvovo/sdk/vin/VinScanner")]
+	[JavaClass ("io/lorvovo/sdk/generictext/GenericTextRecognizer")]
+	[JavaClass ("io/lorvovo/sdk/genericdocument/GenericDocumentRecognizer")]
+	[JavaClass ("io/lorvovo/ehicscanner/EhicRecognizer")]
+	public class Recognizer : JavaObject
+	{
+		internal static JavaObject Of (string cls, SapManager sapManager)
+		{
+			var recognizer = SapManager.Plain (cls);
+			recognizer.Fields ["sapManager"] = sapManager;
+			return recognizer;
+		}
+
+		protected override bool TryData (string name, string signature, object [] args, out object result)
+		{
+			if (base.TryData (name, signature, args, out result)) return true;
+			if (!new [] { "recognize", "parse", "scan", "analyze", "detect" }.Any (name.StartsWith) || signature [(signature.IndexOf (')') + 1)..] [0] != 'L') return false;
+			if ((Fields.GetValueOrDefault ("sapManager") as SapManager ?? new SapManager ()).checkFeature (ClassName [(ClassName.LastIndexOf ('/') + 1)..])) throw SapManager.NoEngine ();
+			return true;
+		}
 	}
 }

@@ -66,15 +66,23 @@ public class LorvovoLicenceTests
 	}
 
 	[Fact]
-	public void HealthInsuranceCardScannersRecognizeNothingWithoutALicence ()
+	public void RecognizersRecognizeNothingWithoutALicence ()
 	{
 		var (module, sapManager, errors) = Sdk ();
 		var image = Android.Graphics.Bitmap.CreateBitmap (32, 20, Android.Graphics.Bitmap.Config.Argb8888);
 
 		Assert.Null (module.ProvidesHICScanner (sapManager).RecognizeBitmap (image, 0));
-		Assert.Single (errors.Messages);
+		Assert.Null (module.ProvidesMRZScanner (sapManager).ParseString ("P<UTOERIKSSON<<ANNA<MARIA"));
+		Assert.Null (module.ProvidesCheckRecognizer (sapManager).RecognizeBitmap (image, 0));
+		Assert.Null (module.ProvideVinScanner (sapManager).ScanNv21 (new byte [32 * 20 * 3 / 2], 32, 20, 0, null));
+		Assert.Equal (4, errors.Messages.Count);
 		Assert.Null (new StubHealthInsuranceCardScanner (sapManager).RecognizeBitmap (image, 0));
-		Assert.Single (errors.Messages);
+		Assert.Equal (4, errors.Messages.Count);
+
+		var recognizer = new global::IO.Lorvovo.Ehicscanner.EhicRecognizer ();
+		Assert.Null (recognizer.DetectAndRecognizeFromBitmap (image, 0));
+		recognizer.LiveDetectionParameters = new global::IO.Lorvovo.Ehicscanner.EhicRecognizerParameters (null, 1920, 2010, 2024, 2035, 3, 5, 2);
+		Assert.Equal (1920, recognizer.LiveDetectionParameters.MinBirthYear);
 	}
 
 	[Fact]
@@ -101,5 +109,13 @@ public class LorvovoLicenceTests
 		var tiff = new TIFFWriterParameters (null, 300, null, []);
 		Assert.Equal (200, tiff.Copy (null, 200, null, []).Dpi);
 		Assert.Equal (300, tiff.Dpi);
+	}
+
+	[Fact]
+	public void TheSdkModuleHandsOutWhatItsCallersAskFor ()
+	{
+		var (module, _, _) = Sdk ();
+		Assert.IsType<global::IO.Lorvovo.Sdk.UI.Camera.CameraUiSettings> (module.ProvideCameraUiSettings ());
+		Assert.IsType<global::IO.Lorvovo.Sdk.Ocr.Intelligence.OcrSettings> (module.ProvideOcrSettings ());
 	}
 }
