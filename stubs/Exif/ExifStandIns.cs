@@ -18,7 +18,6 @@ public sealed class RationalObject : JavaObject
 	public RationalObject (long numerator, long denominator) => (Numerator, Denominator) = (numerator, denominator);
 
 	public long getNumerator () => Numerator;
-	public long getDenominator () => Denominator;
 	public double toDouble () => (double) Numerator / Denominator;
 	public override bool equals (object other) => other is RationalObject r && r.Numerator * Denominator == Numerator * r.Denominator;
 	public override int hashCode () => toDouble ().GetHashCode ();
@@ -31,12 +30,6 @@ public sealed class ExifTagObject : JavaObject
 	internal readonly TagValue Tag;
 
 	internal ExifTagObject (TagValue tag) => Tag = tag;
-
-	public short getTagId () => (short) Tag.Id;
-	public int getIfd () => Tag.Ifd;
-	public short getDataType () => (short) Tag.Type;
-	public int getComponentCount () => Tag.Count;
-	public object getValue () => ExifInterfaceStandIn.ToJava (Tag);
 
 	/// <summary>Takes a Java value that fits the tag's type: a String for ASCII, integers for SHORT/LONG, Rationals, bytes.</summary>
 	public bool setValue (object obj)
