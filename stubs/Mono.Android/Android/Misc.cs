@@ -11,12 +11,10 @@ namespace Android.Net
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public static Uri Parse (string uriString)
 			=> JavaVM.GetObject<Uri> (JavaVM.NewData ("android/net/Uri", "(Ljava/lang/String;)V", [JavaVM.Box (uriString)], null).Handle);
-		public static Uri FromFile (Java.IO.File file) => Parse (new System.Uri (file.AbsolutePath).AbsoluteUri);
 		System.Uri U => new System.Uri (ToString (), UriKind.RelativeOrAbsolute);
 		public string Scheme => U.IsAbsoluteUri ? U.Scheme : null;
 		public string Path => U.IsAbsoluteUri ? System.Uri.UnescapeDataString (U.AbsolutePath) : ToString ();
 		public string Host => U.IsAbsoluteUri ? U.Host : null;
-		public string LastPathSegment => Path?.Split ('/').LastOrDefault (s => s.Length > 0);
 	}
 
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
@@ -51,13 +49,10 @@ namespace Org.Json
 		public JSONObject Put (string name, Java.Lang.Object value) { J.put (name, value); return this; }
 		public bool Has (string name) => J.has (name);
 		public string GetString (string name) => J.getString (name);
-		public string OptString (string name, string fallback = "") => J.has (name) ? J.getString (name) : fallback;
 		public int GetInt (string name) => J.getInt (name);
-		public int OptInt (string name, int fallback = 0) => J.has (name) ? J.getInt (name) : fallback;
 		public long GetLong (string name) => (long) JavaVM.ToManaged (J.get (name), typeof (long));
 		public double GetDouble (string name) => J.getDouble (name);
 		public bool GetBoolean (string name) => J.getBoolean (name);
-		public JSONObject GetJSONObject (string name) => (JSONObject) JavaVM.ToManaged (J.get (name), typeof (JSONObject));
 		public Java.Lang.Object Get (string name) => (Java.Lang.Object) JavaVM.ToManaged (J.get (name), typeof (Java.Lang.Object));
 		public int Length () => J.length ();
 		public override string ToString () => J.toString ();

@@ -35,37 +35,11 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object, IParcelable
 	{
-		public Intent () : base (JavaVM.NewData ("android/content/Intent", "()V", [], typeof (Intent)).Handle, JniHandleOwnership.DoNotTransfer) { }
-		public Intent (string action) : this () => J.action = action;
-		public Intent (Context packageContext, Type type) : this () => J.component = JavaVM.ComponentName (type);
-		public Intent (Context packageContext, Java.Lang.Class cls) : this () => J.component = cls.Name.Replace ('.', '/');
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		JavaIntent J => (JavaIntent) JavaVM.Obj (Handle);
 		/// <summary>The JNI name of the activity class the intent starts.</summary>
 		public string ComponentClassName => J.component;
-		public string Action { get => J.action; set => J.action = value; }
-		public Intent SetAction (string action) { Action = action; return this; }
-		public Bundle Extras => J.extras == null ? null : JavaVM.GetObject<Bundle> (J.extras.Handle);
-		Intent P (string name, object value) { J.putExtra (name, JavaVM.FromManaged (value)); return this; }
-		public Intent PutExtra (string name, string value) => P (name, value);
-		public Intent PutExtra (string name, int value) => P (name, value);
-		public Intent PutExtra (string name, long value) => P (name, value);
-		public Intent PutExtra (string name, bool value) => P (name, value);
-		public Intent PutExtra (string name, double value) => P (name, value);
-		public Intent PutExtra (string name, IParcelable value) => P (name, value);
-		public Intent PutExtra (string name, Java.IO.ISerializable value) => P (name, value);
-		public Intent PutExtra (string name, Bundle value) => P (name, value);
-		public Intent PutExtras (Bundle extras) { foreach (var k in extras.KeySet ()) P (k, extras.Get (k)); return this; }
-		T G<T> (string name, T defaultValue) => J.hasExtra (name) ? (T) JavaVM.ToManaged (J.getExtra (name), typeof (T)) : defaultValue;
-		public bool HasExtra (string name) => J.hasExtra (name);
-		public string GetStringExtra (string name) => G<string> (name, null);
-		public int GetIntExtra (string name, int defaultValue) => G (name, defaultValue);
-		public long GetLongExtra (string name, long defaultValue) => G (name, defaultValue);
-		public bool GetBooleanExtra (string name, bool defaultValue) => G (name, defaultValue);
-		public double GetDoubleExtra (string name, double defaultValue) => G (name, defaultValue);
-		public Java.Lang.Object GetParcelableExtra (string name) => G<Java.Lang.Object> (name, null);
-		public Bundle GetBundleExtra (string name) => G<Bundle> (name, null);
 		public int DescribeContents () => 0;
 		public void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags) => dest.WriteParcelable (this, flags);
 	}
@@ -135,13 +109,9 @@ namespace Stubs.Host
 		public JavaIntent (JavaObject context, JavaObject cls) => component = (string) cls.Value;
 		public JavaIntent (string action) => this.action = action;
 
-		public string getAction () => action;
-		public JavaObject getExtras () => extras;
 		public JavaIntent putExtra (string name, object value) { (extras ??= new JavaBundle ()).Map [JavaVM.Box (name)] = JavaVM.FromManaged (value); return this; }
 		public bool hasExtra (string name) => extras != null && extras.containsKey (name);
 		public object getExtra (string name) => extras?.Map.GetValueOrDefault (JavaVM.Box (name));
-		public string getStringExtra (string name) => (string) JavaVM.ToManaged (getExtra (name), typeof (string));
-		public int getIntExtra (string name, int defaultValue) => hasExtra (name) ? (int) JavaVM.ToManaged (getExtra (name), typeof (int)) : defaultValue;
 		public bool getBooleanExtra (string name, bool defaultValue) => hasExtra (name) ? (bool) JavaVM.ToManaged (getExtra (name), typeof (bool)) : defaultValue;
 		public JavaObject getParcelableExtra (string name) => getExtra (name) as JavaObject;
 	}

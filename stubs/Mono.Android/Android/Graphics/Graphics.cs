@@ -17,10 +17,8 @@ namespace Android.Graphics
 		public byte B => (byte) argb;
 		public int ToArgb () => (int) argb;
 		public static Color Transparent => new Color (0);
-		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color White => new Color (-1);
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));
-		public static Color Argb (int alpha, int red, int green, int blue) => new Color (red, green, blue, alpha);
 		public static Color Rgb (int red, int green, int blue) => new Color (red, green, blue);
 		public bool Equals (Color other) => argb == other.argb;
 		public override bool Equals (object obj) => obj is Color c && Equals (c);
@@ -160,13 +158,5 @@ namespace Android.Graphics.Drawables
 		public ColorDrawable (Color color) => Color = color;
 		protected ColorDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual Color Color { get; set; }
-	}
-
-	[Register ("android/graphics/drawable/BitmapDrawable", DoNotGenerateAcw = true)]
-	public partial class BitmapDrawable : Drawable
-	{
-		public BitmapDrawable (Bitmap bitmap) => Bitmap = bitmap;
-		protected BitmapDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Bitmap Bitmap { get; }
 	}
 }

@@ -63,61 +63,16 @@ namespace Android.OS
 	public sealed partial class Parcel : Java.Lang.Object
 	{
 		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public static Parcel Obtain () => JavaVM.GetObject<Parcel> (JavaVM.NewData ("android/os/Parcel", "()V", [], typeof (Parcel)).Handle);
 		JavaParcel P => (JavaParcel) JavaVM.Obj (Handle);
-		public int DataPosition () => P.position;
-		public void SetDataPosition (int pos) => P.position = pos;
-		public int DataSize () => P.values.Count;
-		public void Recycle () { }
-		public void WriteInt (int val) => P.Write (val);
-		public void WriteLong (long val) => P.Write (val);
-		public void WriteFloat (float val) => P.Write (val);
-		public void WriteDouble (double val) => P.Write (val);
-		public void WriteByte (sbyte val) => P.Write (val);
-		public void WriteString (string val) => P.Write (val);
-		public void WriteByteArray (byte [] b) => P.Write (b);
 		public void WriteParcelable (IParcelable p, [GeneratedEnum] ParcelableWriteFlags parcelableFlags) => P.Write (p);
 		public void WriteBundle (Bundle val) => P.Write (val);
-		public int ReadInt () => P.Read<int> ();
-		public long ReadLong () => P.Read<long> ();
-		public float ReadFloat () => P.Read<float> ();
-		public double ReadDouble () => P.Read<double> ();
-		public sbyte ReadByte () => P.Read<sbyte> ();
-		public string ReadString () => P.Read<string> ();
-		public byte [] CreateByteArray () => P.Read<byte []> ();
-		public Java.Lang.Object ReadParcelable (Java.Lang.ClassLoader loader) => P.Read<Java.Lang.Object> ();
-		public Bundle ReadBundle () => P.Read<Bundle> ();
 	}
 
 	/// <summary>A key-value bundle; its Java object (JavaBundle) maps String keys to Java values.</summary>
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed partial class Bundle : Java.Lang.Object, IParcelable
 	{
-		public Bundle () : base (JavaVM.NewData ("android/os/Bundle", "()V", [], typeof (Bundle)).Handle, JniHandleOwnership.DoNotTransfer) { }
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		JavaBundle J => (JavaBundle) JavaVM.Obj (Handle);
-		T G<T> (string key, T defaultValue) => J.containsKey (key) ? (T) JavaVM.ToManaged (J.Map [JavaVM.Box (key)], typeof (T)) : defaultValue;
-		void P (string key, object value) => J.Map [JavaVM.Box (key)] = JavaVM.FromManaged (value);
-		public bool ContainsKey (string key) => J.containsKey (key);
-		public ICollection<string> KeySet () => J.Map.Keys.Select (k => k.ToString ()).ToList ();
-		public int Size () => J.Map.Count;
-		public void PutString (string key, string value) => P (key, value);
-		public void PutInt (string key, int value) => P (key, value);
-		public void PutLong (string key, long value) => P (key, value);
-		public void PutBoolean (string key, bool value) => P (key, value);
-		public void PutDouble (string key, double value) => P (key, value);
-		public void PutParcelable (string key, IParcelable value) => P (key, value);
-		public void PutBundle (string key, Bundle value) => P (key, value);
-		public void PutSerializable (string key, Java.IO.ISerializable value) => P (key, value);
-		public string GetString (string key) => G<string> (key, null);
-		public string GetString (string key, string defaultValue) => G (key, defaultValue);
-		public int GetInt (string key, int defaultValue = 0) => G (key, defaultValue);
-		public long GetLong (string key, long defaultValue = 0) => G (key, defaultValue);
-		public bool GetBoolean (string key, bool defaultValue = false) => G (key, defaultValue);
-		public double GetDouble (string key, double defaultValue = 0) => G (key, defaultValue);
-		public Java.Lang.Object GetParcelable (string key) => G<Java.Lang.Object> (key, null);
-		public Bundle GetBundle (string key) => G<Bundle> (key, null);
-		public Java.Lang.Object Get (string key) => G<Java.Lang.Object> (key, null);
 		public int DescribeContents () => 0;
 		public void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags) => dest.WriteBundle (this);
 	}
@@ -147,17 +102,7 @@ namespace Stubs.Host
 		internal readonly List<object> values = [];
 		internal int position;
 		internal void Write (object v) => values.Insert (position++, v is ValueType ? v : JavaVM.FromManaged (v));
-		internal T Read<T> () => (T) JavaVM.ToManaged (values [position++], typeof (T));
-		public void writeInt (int v) => Write (v);
-		public void writeLong (long v) => Write (v);
-		public void writeString (string v) => Write (v);
 		public void writeParcelable (JavaObject p, int flags) => Write (p);
-		public int readInt () => Read<int> ();
-		public long readLong () => Read<long> ();
-		public string readString () => Read<string> ();
-		public JavaObject readParcelable (JavaObject loader) => Read<JavaObject> ();
-		public int dataPosition () => position;
-		public void setDataPosition (int p) => position = p;
 	}
 
 	/// <summary>The CREATOR of a Parcelable data class: reads back the object its writeToParcel wrote.</summary>
@@ -174,15 +119,6 @@ namespace Stubs.Host
 	{
 		public JavaBundle () => Value = new Dictionary<object, object> ();
 		internal Dictionary<object, object> Map => (Dictionary<object, object>) Value;
-		object Get (string key) => Map.GetValueOrDefault (JavaVM.Box (key));
-		public void putString (string key, string value) => Map [JavaVM.Box (key)] = JavaVM.FromManaged (value);
-		public void putInt (string key, int value) => Map [JavaVM.Box (key)] = JavaVM.FromManaged (value);
-		public void putBoolean (string key, bool value) => Map [JavaVM.Box (key)] = JavaVM.FromManaged (value);
-		public void putParcelable (string key, JavaObject value) => Map [JavaVM.Box (key)] = value;
-		public string getString (string key) => (string) JavaVM.ToManaged (Get (key), typeof (string));
-		public int getInt (string key) => (int) JavaVM.ToManaged (Get (key), typeof (int));
-		public bool getBoolean (string key) => (bool) JavaVM.ToManaged (Get (key), typeof (bool));
-		public JavaObject getParcelable (string key) => (JavaObject) Get (key);
 		public bool containsKey (string key) => Map.ContainsKey (JavaVM.Box (key));
 	}
 }

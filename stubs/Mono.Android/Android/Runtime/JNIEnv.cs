@@ -8,24 +8,19 @@ namespace Android.Runtime
 	{
 		public static IntPtr Handle => IntPtr.Zero;
 
-		public static IntPtr FindClass (string classname) => JavaVM.ClassHandle (classname.Replace ('.', '/'));
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature);
 		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.ClassHandle (JavaVM.Obj (jobject)?.ClassName ?? throw new ArgumentException ("null object", nameof (jobject)));
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaVM.IsInstanceOf (JavaVM.Obj (obj), JavaVM.ClassNameOf (clazz));
 		public static string GetClassNameFromInstance (IntPtr jobject) => JavaVM.Obj (jobject)?.ClassName;
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : JavaVM.Box (text).Handle;
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => (string) JavaVM.ToManaged (JavaVM.Obj (value), typeof (string));
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		static object Call (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.CallById (jobject, jmethod, parms);
 		static IntPtr H (object javaValue) => JavaVM.HandleOf (javaValue);
@@ -77,6 +72,5 @@ namespace Android.Runtime
 		public static void CopyArray (IntPtr src, byte [] dest) => CopyArray<byte> (src, dest);
 		public static void CopyArray (IntPtr src, int [] dest) => CopyArray<int> (src, dest);
 		public static void CopyArray (IntPtr src, IJavaObject [] dest) => CopyArray<IJavaObject> (src, dest);
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JavaVM.Obj (array_ptr).Value).Length;
 	}
 }

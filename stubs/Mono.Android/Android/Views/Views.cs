@@ -18,19 +18,15 @@ namespace Android.Views
 
 		public Context Context => context ?? Android.App.Application.Context;
 		public virtual Drawable Background { get => background; set => background = value; }
-		public virtual void SetBackgroundColor (Graphics.Color color) => Background = new ColorDrawable (color);
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public IViewParent Parent { get; internal set; }
 		public bool IsAttachedToWindow { get; private set; }
-		public ViewStates Visibility { get; set; }
 		public int Id { get; set; }
 
 		[Register ("onAttachedToWindow", "()V", "GetOnAttachedToWindowHandler")]
 		protected virtual void OnAttachedToWindow () { }
 		[Register ("onDetachedFromWindow", "()V", "GetOnDetachedFromWindowHandler")]
 		protected virtual void OnDetachedFromWindow () { }
-		public virtual void Invalidate () { }
-		public virtual void RequestLayout () { }
 		public bool Post (Action action) { Stubs.Host.AndroidHost.Post (action); return true; }
 
 		/// <summary>Attaches the view (and its children) to the window, calling OnAttachedToWindow on the main thread.</summary>
@@ -49,7 +45,6 @@ namespace Android.Views
 		}
 	}
 
-	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
 	[Register ("android/view/ViewParent", "", "")]
 	public interface IViewParent : IJavaObject { }
@@ -80,7 +75,6 @@ namespace Android.Views
 			view.Parent = null;
 			view.DispatchDetached ();
 		}
-		public virtual void RemoveAllViews () { foreach (var c in children.ToArray ()) RemoveView (c); }
 
 		internal override void DispatchAttached ()
 		{
@@ -98,7 +92,6 @@ namespace Android.Views
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int WrapContent = -2;
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
 			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 			public int Width { get; set; }
@@ -126,7 +119,6 @@ namespace Android.Widget
 		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Drawable Drawable { get; private set; }
 		public virtual void SetImageDrawable (Drawable drawable) => Drawable = drawable;
-		public virtual void SetImageBitmap (Graphics.Bitmap bm) => Drawable = new BitmapDrawable (bm);
 	}
 }
 

@@ -85,13 +85,8 @@ namespace Java.Util.Concurrent
 			=> F (JavaVM.CallStatic (Cls, "supplyAsync", "(Ljava/util/function/Supplier;)Ljava/util/concurrent/CompletableFuture;", supplier));
 		public static CompletableFuture SupplyAsync (ISupplier supplier, IExecutor executor)
 			=> F (JavaVM.CallStatic (Cls, "supplyAsync", "(Ljava/util/function/Supplier;Ljava/util/concurrent/Executor;)Ljava/util/concurrent/CompletableFuture;", supplier, executor));
-		public static CompletableFuture CompletedFuture (Java.Lang.Object value)
-			=> F (JavaVM.CallStatic (Cls, "completedFuture", "(Ljava/lang/Object;)Ljava/util/concurrent/CompletableFuture;", value));
 
 		JavaObject J => JavaVM.Obj (Handle);
-		public bool Complete (Java.Lang.Object value) => J.Call<bool> ("complete", "(Ljava/lang/Object;)Z", value);
-		public bool CompleteExceptionally (Throwable ex) => J.Call<bool> ("completeExceptionally", "(Ljava/lang/Throwable;)Z", ex);
-		public bool IsDone => J.Call<bool> ("isDone", "()Z");
 		public Java.Lang.Object Get () => J.Call<Java.Lang.Object> ("get", "()Ljava/lang/Object;");
 		public Java.Lang.Object Get (long timeout, TimeUnit unit) => J.Call<Java.Lang.Object> ("get", "(JLjava/util/concurrent/TimeUnit;)Ljava/lang/Object;", timeout, unit);
 		public Java.Lang.Object Join () => J.Call<Java.Lang.Object> ("join", "()Ljava/lang/Object;");
