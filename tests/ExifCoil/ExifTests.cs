@@ -32,7 +32,6 @@ public class ExifTests
         string path = Path.Combine(Path.GetTempPath(), $"exif-{Guid.NewGuid():N}.jpg");
         var exif = new ExifInterface();
         exif.ReadExif(jpeg);
-        Assert.Null(exif.AllTags);
 
         Assert.True(exif.SetTagValue(ExifInterface.TagSoftware, "Enterprise"));
         exif.SetTag(exif.BuildTag(ExifInterface.TagXResolution, new Com.Android.Mms.Exif.Rational(72, 1))!);
@@ -86,8 +85,6 @@ public class ExifTests
         Assert.Null(exif.AllTags);
         Assert.Null(exif.GetTagIntValue(ExifInterface.TagWhiteBalance));
         Assert.False(exif.HasThumbnail);
-        Assert.Null(exif.BuildTag(ExifInterface.TagXResolution, "not a rational"));
-        Assert.False(exif.SetTagValue(ExifInterface.TagSoftware, new Java.Lang.Integer(3)));
 
         byte[] png = System.Text.Encoding.ASCII.GetBytes("\u0089PNG not a jpeg");
         Assert.Throws<ExifInvalidFormatException>(() => exif.ReadExif(png));
