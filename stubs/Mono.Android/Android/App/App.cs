@@ -38,7 +38,6 @@ namespace Android.App
 			get => J.intent == null ? null : JavaVM.GetObject<Intent> (J.intent.Handle);
 			set => J.intent = JavaVM.Box (value) as JavaIntent;
 		}
-		public bool IsFinishing => J.finished.Task.IsCompleted;
 		public Views.View ContentView { get; private set; }
 
 		[Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
@@ -82,7 +81,6 @@ namespace Stubs.Host
 		public void setResult (int code) => setResult (code, null);
 		public void setResult (int code, JavaObject data) { resultCode = code; resultData = data; }
 		public void finish () => finished.TrySetResult ((resultCode, resultData));
-		public bool isFinishing () => finished.Task.IsCompleted;
 		public void startActivity (JavaIntent i) => AndroidHost.Launch (JavaVM.GetObject<Android.Content.Intent> (i.Handle), this, -1);
 		public void startActivityForResult (JavaIntent i, int requestCode) => AndroidHost.Launch (JavaVM.GetObject<Android.Content.Intent> (i.Handle), this, requestCode);
 	}

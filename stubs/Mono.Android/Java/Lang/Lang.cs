@@ -91,8 +91,6 @@ namespace Java.Lang
 	{
 		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public string Name => ((string) JavaVM.Obj (Handle).Value).Replace ('/', '.');
-		public string SimpleName => Name.Substring (Name.LastIndexOfAny (['.', '$']) + 1);
-		public static Class ForName (string className) => GetObject<Class> (JavaVM.ClassHandle (className.Replace ('.', '/')), JniHandleOwnership.DoNotTransfer);
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

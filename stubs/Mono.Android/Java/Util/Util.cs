@@ -117,7 +117,6 @@ namespace Java.Util.Concurrent
 		static readonly long [] nanos = [1, 1000, 1000_000, 1000_000_000, 60_000_000_000, 3600_000_000_000, 86400_000_000_000];
 		public long ToNanos (long duration) => duration * nanos [Ordinal ()];
 		public long ToMillis (long duration) => ToNanos (duration) / 1000_000;
-		public long ToSeconds (long duration) => ToNanos (duration) / 1000_000_000;
 	}
 }
 

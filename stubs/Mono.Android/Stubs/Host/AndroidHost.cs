@@ -27,7 +27,6 @@ namespace Stubs.Host
 		public static int VersionCode { get; set; } = 1;
 		/// <summary>Build.VERSION.SdkInt of the stand-in device.</summary>
 		public static int SdkInt { get; set; } = 34;
-		public static bool IsStarted => application != null;
 		public static bool IsMainThread => Thread.CurrentThread == mainThread;
 
 		public static Application Application => application ?? throw new InvalidOperationException ("Stubs.Host.AndroidHost.Start() has not run");
