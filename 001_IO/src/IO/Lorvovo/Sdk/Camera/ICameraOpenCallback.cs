@@ -1,40 +1,10 @@
 using System;
-using System.ComponentModel;
-using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.Camera;
 
-[Register("io/lorvovo/sdk/camera/CameraOpenCallback", "", "IO.Lorvovo.Sdk.Camera.ICameraOpenCallbackInvoker")]
+[Register("io/lorvovo/sdk/camera/CameraOpenCallback", "", "")]
 public partial interface ICameraOpenCallback : IJavaObject, IJavaPeerable
 {
-}
-
-/// <summary>
-/// Wraps a Java object that implements CameraOpenCallback.
-/// </summary>
-[Register("io/lorvovo/sdk/camera/CameraOpenCallback", DoNotGenerateAcw = true)]
-internal partial class ICameraOpenCallbackInvoker : Java.Lang.Object, ICameraOpenCallback
-{
-	internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	public override JniPeerMembers JniPeerMembers => _members;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	protected override Type ThresholdType => _members.ManagedPeerType;
-
-	private static readonly JniPeerMembers _members = new XAPeerMembers("io/lorvovo/sdk/camera/CameraOpenCallback", typeof(ICameraOpenCallbackInvoker));
-
-	public ICameraOpenCallbackInvoker(IntPtr javaReference, JniHandleOwnership transfer)
-		: base(javaReference, transfer)
-	{
-	}
 }

@@ -1,40 +1,10 @@
 using System;
-using System.ComponentModel;
-using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.Barcode.UI;
 
-[Register("io/lorvovo/sdk/barcode/ui/IBarcodeScanCountViewCameraConfiguration", "", "IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScanCountViewCameraConfigurationInvoker")]
+[Register("io/lorvovo/sdk/barcode/ui/IBarcodeScanCountViewCameraConfiguration", "", "")]
 public partial interface IBarcodeScanCountViewCameraConfiguration : IJavaObject, IJavaPeerable
 {
-}
-
-/// <summary>
-/// Wraps a Java object that implements IBarcodeScanCountViewCameraConfiguration.
-/// </summary>
-[Register("io/lorvovo/sdk/barcode/ui/IBarcodeScanCountViewCameraConfiguration", DoNotGenerateAcw = true)]
-internal partial class IBarcodeScanCountViewCameraConfigurationInvoker : Java.Lang.Object, IBarcodeScanCountViewCameraConfiguration
-{
-	internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	public override JniPeerMembers JniPeerMembers => _members;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	protected override Type ThresholdType => _members.ManagedPeerType;
-
-	private static readonly JniPeerMembers _members = new XAPeerMembers("io/lorvovo/sdk/barcode/ui/IBarcodeScanCountViewCameraConfiguration", typeof(IBarcodeScanCountViewCameraConfigurationInvoker));
-
-	public IBarcodeScanCountViewCameraConfigurationInvoker(IntPtr javaReference, JniHandleOwnership transfer)
-		: base(javaReference, transfer)
-	{
-	}
 }

@@ -30,31 +30,3 @@ public abstract partial class CloseReason : Java.Lang.Object
 	{
 	}
 }
-
-/// <summary>
-/// Wraps a Java object whose class derives from CloseReason.
-/// </summary>
-[Register("io/lorvovo/sdk/ui_v2/common/activity/CloseReason", DoNotGenerateAcw = true)]
-internal class CloseReasonInvoker : CloseReason
-{
-	internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	public override JniPeerMembers JniPeerMembers => _members;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	protected override Type ThresholdType => _members.ManagedPeerType;
-
-	private static readonly JniPeerMembers _members = new XAPeerMembers("io/lorvovo/sdk/ui_v2/common/activity/CloseReason", typeof(CloseReasonInvoker));
-
-	public CloseReasonInvoker(IntPtr javaReference, JniHandleOwnership transfer)
-		: base(javaReference, transfer)
-	{
-	}
-}
