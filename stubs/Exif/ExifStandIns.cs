@@ -56,18 +56,7 @@ public sealed class ExifInterfaceStandIn : JavaObject
 {
 	static int Define (int ifd, int id) => ifd << 16 | id & 0xFFFF;
 
-	public static readonly int TAG_SHARPNESS = Define (IfdExif, 0xA40A), TAG_SHUTTER_SPEED_VALUE = Define (IfdExif, 0x9201),
-		TAG_SOFTWARE = Define (Ifd0, 0x0131), TAG_SPATIAL_FREQUENCY_RESPONSE = Define (IfdExif, 0xA20C),
-		TAG_SPECTRAL_SENSITIVITY = Define (IfdExif, 0x8824), TAG_STRIP_BYTE_COUNTS = Define (Ifd0, 0x0117),
-		TAG_STRIP_OFFSETS = Define (Ifd0, 0x0111), TAG_SUBJECT_AREA = Define (IfdExif, 0x9214),
-		TAG_SUBJECT_DISTANCE = Define (IfdExif, 0x9206), TAG_SUBJECT_DISTANCE_RANGE = Define (IfdExif, 0xA40C),
-		TAG_SUBJECT_LOCATION = Define (IfdExif, 0xA214), TAG_SUB_SEC_TIME = Define (IfdExif, 0x9290),
-		TAG_SUB_SEC_TIME_ORIGINAL = Define (IfdExif, 0x9291), TAG_SUB_SEC_TIME_DIGITIZED = Define (IfdExif, 0x9292),
-		TAG_TRANSFER_FUNCTION = Define (Ifd0, 0x012D), TAG_USER_COMMENT = Define (IfdExif, 0x9286),
-		TAG_WHITE_BALANCE = Define (IfdExif, 0xA403), TAG_WHITE_POINT = Define (Ifd0, 0x013E),
-		TAG_X_RESOLUTION = Define (Ifd0, 0x011A), TAG_Y_CB_CR_COEFFICIENTS = Define (Ifd0, 0x0211),
-		TAG_Y_CB_CR_POSITIONING = Define (Ifd0, 0x0213), TAG_Y_CB_CR_SUB_SAMPLING = Define (Ifd0, 0x0212),
-		TAG_Y_RESOLUTION = Define (Ifd0, 0x011B);
+	public static readonly int TAG_SOFTWARE = Define (Ifd0, 0x0131), TAG_WHITE_BALANCE = Define (IfdExif, 0xA403), TAG_X_RESOLUTION = Define (Ifd0, 0x011A);
 	static readonly int [] DateTimeTags = { Define (Ifd0, 0x0132), Define (IfdExif, 0x9003), Define (IfdExif, 0x9004) };
 
 	ExifData data = new ();
@@ -132,7 +121,6 @@ public sealed class ExifInterfaceStandIn : JavaObject
 
 	public List<JavaObject>? getAllTags () => data.Tags.Count == 0 ? null : data.Tags.Select (t => (JavaObject) new ExifTagObject (t)).ToList ();
 	public List<JavaObject>? getTagsForIfdId (int ifdId) => Wrap (data.Tags.Where (t => t.Ifd == ifdId));
-	public List<JavaObject>? getTagsForTagId (short tagId) => Wrap (data.Tags.Where (t => t.Id == (ushort) tagId));
 	static List<JavaObject>? Wrap (IEnumerable<TagValue> tags) => tags.Select (t => (JavaObject) new ExifTagObject (t)).ToList () is { Count: > 0 } l ? l : null;
 
 	public object? buildUninitializedTag (int tagId)
@@ -167,12 +155,6 @@ public sealed class ExifInterfaceStandIn : JavaObject
 			setTag (t);
 	}
 
-	public void setExif (List<object> tags)
-	{
-		clearExif ();
-		setTags (tags);
-	}
-
 	public bool setTagValue (int tagId, object val) => setTagValue (tagId, getTrueIfd (tagId), val);
 
 	public bool setTagValue (int tagId, int ifdId, object val)
@@ -185,16 +167,6 @@ public sealed class ExifInterfaceStandIn : JavaObject
 
 	public void deleteTag (int tagId) => deleteTag (tagId, getTrueIfd (tagId));
 	public void deleteTag (int tagId, int ifdId) => data.Tags.RemoveAll (t => t.Ifd == ifdId && t.Id == (ushort) tagId);
-
-	public void clearExif () => data = new ExifData ();
-
-	public string? getUserComment ()
-	{
-		if (Find (TAG_USER_COMMENT, IfdExif)?.Value is not byte [] b || b.Length < 8)
-			return null;
-		var text = b [0] == 'U' ? System.Text.Encoding.BigEndianUnicode.GetString (b, 8, b.Length - 8) : System.Text.Encoding.ASCII.GetString (b, 8, b.Length - 8);
-		return text.TrimEnd ('\0');
-	}
 
 	// ---- GPS and time stamps ----
 
@@ -214,14 +186,6 @@ public sealed class ExifInterfaceStandIn : JavaObject
 		Put (IfdGps, 0x0002, DegreesMinutesSeconds (latitude));
 		Put (IfdGps, 0x0003, longitude >= 0 ? "E" : "W");
 		Put (IfdGps, 0x0004, DegreesMinutesSeconds (longitude));
-		return true;
-	}
-
-	public bool addGpsDateTimeStampTag (long timestamp)
-	{
-		var utc = DateTimeOffset.FromUnixTimeMilliseconds (timestamp).UtcDateTime;
-		Put (IfdGps, 0x001D, utc.ToString ("yyyy:MM:dd"));
-		Put (IfdGps, 0x0007, new [] { ((long) utc.Hour, 1L), (utc.Minute, 1L), (utc.Second, 1L) });
 		return true;
 	}
 
