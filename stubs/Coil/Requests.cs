@@ -107,8 +107,6 @@ public sealed class SizeResolver (JavaObject resolved) : JavaObject
 public sealed class ImageViewTarget (ImageView view) : JavaObject
 {
 	public ImageView getView () => view;
-	public void onStart (Drawable placeholder) => view.SetImageDrawable (placeholder);
-	public void onError (Drawable error) => view.SetImageDrawable (error);
 	public void onSuccess (Drawable result) => view.SetImageDrawable (result);
 }
 
@@ -134,22 +132,16 @@ public sealed class CoilUtilsStandIn : JavaObject
 public sealed class SingletonExtensions : JavaObject
 {
 	public static void dispose (JavaObject imageView) => CoilUtilsStandIn.dispose (imageView);
-	public static void clear (JavaObject imageView) => CoilUtilsStandIn.dispose (imageView);
 	public static JavaObject getResult (JavaObject imageView) => CoilUtilsStandIn.result (imageView);
-	public static JavaObject getMetadata (JavaObject imageView) => CoilUtilsStandIn.result (imageView);
 }
 
 /// <summary>Writes Coil's log lines at or above its level to android.util.Log, with the stack trace of a throwable.</summary>
 [JavaClass ("coil/util/DebugLogger", Implements = ["coil/util/Logger"])]
 public sealed class DebugLogger : JavaObject
 {
-	int level;
+	readonly int level;
 
-	public DebugLogger () : this ((int) LogPriority.Debug) { }
 	public DebugLogger (int level) => this.level = level;
-
-	public int getLevel () => level;
-	public void setLevel (int value) => level = value;
 
 	public void log (string tag, int priority, string message, Java.Lang.Throwable throwable)
 	{
