@@ -6,44 +6,81 @@ using Stubs.Host;
 
 namespace Stubs.LorvovoSdk
 {
-	static class Camera
+	/// <summary>The stand-in camera of a live view: it opens on the main thread (the view callback hears of it), then hands the
+	/// view one blank NV21 preview frame after another, about ten a second, while the view wants the next one and is alive.</summary>
+	sealed class Camera
 	{
 		public const int Width = 640, Height = 480;
+		readonly JavaObject view;
+		readonly Func<bool> frame;
+		bool closed;
 
-		/// <summary>A preview frame (NV21) of the stand-in camera, as the detector takes it.</summary>
+		Camera (JavaObject view, Func<bool> frame) => (this.view, this.frame) = (view, frame);
+
+		public static Camera Open (JavaObject view, JavaObject callback, Func<bool> frame)
+		{
+			var camera = new Camera (view, frame);
+			AndroidHost.Post (() => {
+				if (camera.closed) return;
+				callback?.Call ("onCameraOpen", "()V");
+				camera.Next ();
+			});
+			return camera;
+		}
+
+		public void Close () => closed = true;
+
+		void Next ()
+		{
+			if (!closed && view.Peer != null && frame ())
+				Task.Delay (100).ContinueWith (_ => AndroidHost.Post (Next), TaskScheduler.Default);
+		}
+
+		/// <summary>A preview frame (NV21) through the detector: null when the licence refuses it.</summary>
 		public static JavaObject Detect (JavaObject detector)
 			=> detector.Call<JavaObject> ("detectFromNv21", "([BIII)Lio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;", new byte [Width * Height * 3 / 2], Width, Height, 0);
 	}
 
+	/// <summary>The classic scanner view: each frame's result, or the licence error, goes to the result handler; the handler
+	/// answering true stops the scanning, false lets it go on.</summary>
 	[JavaClass ("io/lorvovo/sdk/barcode/ui/BarcodeScannerView")]
 	public class BarcodeScannerView : JavaObject
 	{
-		public BarcodeScannerView () { }
-		public BarcodeScannerView (JavaObject context) { }
+		Camera camera;
+
+		internal void InitDetectionBehavior (JavaObject detector, JavaObject resultHandler, JavaObject callback)
+		{
+			camera?.Close ();
+			camera = Camera.Open (this, callback, () => {
+				var result = Camera.Detect (detector);
+				return resultHandler?.Call<bool> ("handleResult", "(Lio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;Lio/lorvovo/sdk/SdkLicenseError;)Z",
+					result, result == null ? SapManager.LicenseError () : null) != true;
+			});
+		}
 	}
 
 	[JavaClass ("io/lorvovo/sdk/barcode/ui/BarcodeScannerViewWrapper")]
 	public class BarcodeScannerViewWrapper : JavaObject
 	{
-		public static void initDetectionBehavior (JavaObject barcodeScannerView, JavaObject barcodeDetector, JavaObject resultHandler, JavaObject scannerViewCallback)
-			=> AndroidHost.Post (() => {
-				scannerViewCallback?.Call ("onCameraOpen", "()V");
-				var result = Camera.Detect (barcodeDetector);
-				resultHandler?.Call ("handleResult", "(Lio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;Lio/lorvovo/sdk/SdkLicenseError;)Z", result, SapManager.LicenseError ());
-			});
+		public static void initDetectionBehavior (BarcodeScannerView barcodeScannerView, JavaObject barcodeDetector, JavaObject resultHandler, JavaObject scannerViewCallback)
+			=> barcodeScannerView.InitDetectionBehavior (barcodeDetector, resultHandler, scannerViewCallback);
 	}
 
+	/// <summary>The scan-and-count view: a detection that the licence refuses ends the scanning with the callback's licence error.</summary>
 	[JavaClass ("io/lorvovo/sdk/barcode/ui/BarcodeScanAndCountView")]
 	public class BarcodeScanAndCountView : JavaObject
 	{
-		public BarcodeScanAndCountView () { }
-		public BarcodeScanAndCountView (JavaObject context) { }
+		Camera camera;
 
 		public void initDetectionBehavior (JavaObject barcodeDetector, JavaObject callback)
-			=> AndroidHost.Post (() => {
-				callback?.Call ("onCameraOpen", "()V");
-				if (Camera.Detect (barcodeDetector) == null) callback?.Call ("onLicenseError", "()V");
+		{
+			camera?.Close ();
+			camera = Camera.Open (this, callback, () => {
+				if (Camera.Detect (barcodeDetector) != null) return true;
+				callback?.Call ("onLicenseError", "()V");
+				return false;
 			});
+		}
 	}
 
 	/// <summary>The classic document scanner: initCamera opens the camera, whose frames reach detection once its behaviour

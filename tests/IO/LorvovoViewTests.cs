@@ -1,3 +1,4 @@
+using IO.Lorvovo.Sap;
 using IO.Lorvovo.Sdk.Barcode.UI;
 using IO.Lorvovo.Sdk.Camera;
 using IO.Lorvovo.Sdk.Contourdetector;
@@ -12,10 +13,18 @@ public class LorvovoViewTests
 {
 	public LorvovoViewTests () => Stubs.Host.AndroidHost.Start ();
 
-	static global::IO.Lorvovo.Sdk.Barcode.ILorvovoBarcodeDetector Detector ()
+	sealed class LicenceErrorCount : Java.Lang.Object, IIxroDexLicenseErrorHandler
+	{
+		public int Count;
+		public void HandleLicenceStatusError (Status status, SdkFeature feature, string message) => Interlocked.Increment (ref Count);
+	}
+
+	static global::IO.Lorvovo.Sdk.Barcode.ILorvovoBarcodeDetector Detector (LicenceErrorCount errors = null)
 	{
 		var module = new IxroDexModule ();
-		return module.LorvovoBarcodeDetector (module.ProvidesSapManager (Stubs.Host.AndroidHost.Application));
+		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
+		sapManager.SetLicenseErrorHandler (errors);
+		return module.LorvovoBarcodeDetector (sapManager);
 	}
 
 	[Fact]
@@ -38,6 +47,22 @@ public class LorvovoViewTests
 			(OnCameraOpen: () => countOpened = true, OnLicenseError: () => licenceError.TrySetResult (), OnScanAndCountFinished: null, OnScanAndCountStarted: null));
 		await licenceError.Task.WaitAsync (TimeSpan.FromSeconds (5));
 		Assert.True (countOpened);
+	}
+
+	[Fact]
+	public async Task AHandlerAnsweringTrueStopsTheScanningAndNoHandlerLetsItGoOn ()
+	{
+		var handled = 0;
+		using var stopping = new BarcodeScannerView (Android.App.Application.Context);
+		stopping.InitDetectionBehavior (Detector (), (_, _) => { Interlocked.Increment (ref handled); return true; }, (null, null, null));
+		var frames = new LicenceErrorCount ();
+		using var goingOn = new BarcodeScannerView (Android.App.Application.Context);
+		goingOn.InitDetectionBehavior (Detector (frames), null, (null, null, null));
+
+		var deadline = DateTime.UtcNow + TimeSpan.FromSeconds (5);
+		while (Volatile.Read (ref frames.Count) < 3 && DateTime.UtcNow < deadline) await Task.Delay (50);
+		Assert.True (frames.Count >= 3, $"{frames.Count} frames went to the detector with no handler");
+		Assert.Equal (1, Volatile.Read (ref handled));
 	}
 
 	sealed class DocumentCallbacks : Java.Lang.Object, ContourDetectorFrameHandler.IResultHandler, IDocumentScannerViewCallback
