@@ -8,27 +8,9 @@ using Stubs.Host;
 
 namespace Stubs.LorvovoSdk
 {
-	[JavaClass ("io/lorvovo/imagefilters/LegacyFilter")]
 	[JavaClass ("io/lorvovo/sdk/ui_v2/common/FinderStyle")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/ArOverlayPolygonConfiguration")]
 	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BadgeStyle")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeInfoMapping")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeItemConfiguration")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeItemErrorState")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/FindAndPickBadgeConfiguration")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/ManualCountEditDialog")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/SheetContent")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/SwipeToDelete")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/ActionBarConfiguration")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/AspectRatio")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/BadgedButton")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/ButtonConfiguration")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/CameraPermissionScreen")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/ForegroundStyle")]
 	[JavaClass ("io/lorvovo/sdk/ui_v2/common/LorvovoAlertDialog")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/Palette")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/RoundButton")]
-	[JavaClass ("io/lorvovo/sdk/ui_v2/common/StyledText")]
 	public class JsonData : JavaObject
 	{
 		const string Map = "(Ljava/util/Map;)V", Json = "(Lorg/json/JSONObject;)V";

@@ -18,7 +18,9 @@ public class LorvovoConfigurationTests
 		var single = BarcodeUseCase.SingleScanningMode ();
 		Assert.False (single.ConfirmationSheetEnabled);
 		single.ConfirmationSheetEnabled = true;
-		single.BarcodeTitle = new StyledText (true, "Scanned", null, false);
+		var title = StyledText.Default ();
+		title.Text = "Scanned";
+		single.BarcodeTitle = title;
 
 		var json = single.ToJson ();
 		Assert.Equal ("SingleScanningMode", json.GetString ("_type"));
@@ -49,5 +51,24 @@ public class LorvovoConfigurationTests
 		Assert.Equal ("BINARY", OutputMode.Binary.ToJson ());
 		Assert.Same (OutputMode.Binary, OutputMode.FromJson ("BINARY"));
 		Assert.Same (BinarizationFilterPreset.Preset2, BinarizationFilterPreset.FromJson (BinarizationFilterPreset.Preset2.ToJson ()));
+	}
+
+	[Fact]
+	public void FormatGroupsSplitTheFormatsAndFormatsReadBackFromTheirJsonNames ()
+	{
+		var all = BarcodeFormat.AllCodes.Select (f => f.Name ()).ToList ();
+		var oneD = BarcodeFormat.OneDFormats.Select (f => f.Name ()).ToList ();
+		var twoD = BarcodeFormat.TwoDFormats.Select (f => f.Name ()).ToList ();
+		var common = BarcodeFormat.CommonCodes.Select (f => f.Name ()).ToList ();
+
+		Assert.Equal (28, all.Count);
+		Assert.Equal (all.OrderBy (n => n), oneD.Concat (twoD).OrderBy (n => n));
+		Assert.Equal (all.Count - 11, common.Count);
+		Assert.Contains ("QR_CODE", common);
+		Assert.DoesNotContain ("MSI_PLESSEY", common);
+		Assert.Equal (twoD, all.Where (twoD.Contains));
+
+		Assert.Equal ("QR_CODE", BarcodeFormat.QrCode.ToJson ());
+		Assert.Same (BarcodeFormat.QrCode, BarcodeFormat.FromJson (BarcodeFormat.QrCode.ToJson ()));
 	}
 }

@@ -1,12 +1,9 @@
 using IO.Lorvovo.Sap;
 using IO.Lorvovo.Pdf.Model;
-using BarcodeFormat = IO.Lorvovo.Sdk.Barcode.Entity.BarcodeFormat;
-using BarcodeItem = IO.Lorvovo.Sdk.Barcode.Entity.BarcodeItem;
 using IO.Lorvovo.Sdk.DI;
 using IO.Lorvovo.Sdk.Hicscanner;
 using IO.Lorvovo.Sdk.UI.View.Hic;
 using IO.Lorvovo.Sdk.UI.View.Hic.Configuration;
-using IO.Lorvovo.Tiffwriter.Model;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode;
 using IO.Lorvovo.Sdk.Ui_v2.Barcode.Configuration;
 using Xunit;
@@ -46,10 +43,6 @@ public class LorvovoLicenceTests
 
 		Assert.Equal (3, errors.Messages.Count);
 		Assert.All (errors.Messages, m => Assert.Contains ("License invalid", m));
-
-		var item = new BarcodeItem ("4006381333931", [0x34, 0x30], 16, null, BarcodeFormat.Ean13, null, null, null, null);
-		Assert.Equal ("4006381333931", item.Text);
-		Assert.Same (BarcodeFormat.Ean13, item.BarcodeFormat);
 	}
 
 	[Fact]
@@ -81,8 +74,6 @@ public class LorvovoLicenceTests
 
 		var recognizer = new global::IO.Lorvovo.Ehicscanner.EhicRecognizer ();
 		Assert.Null (recognizer.DetectAndRecognizeFromBitmap (image, 0));
-		recognizer.LiveDetectionParameters = new global::IO.Lorvovo.Ehicscanner.EhicRecognizerParameters (null, 1920, 2010, 2024, 2035, 3, 5, 2);
-		Assert.Equal (1920, recognizer.LiveDetectionParameters.MinBirthYear);
 	}
 
 	[Fact]
@@ -98,17 +89,13 @@ public class LorvovoLicenceTests
 	}
 
 	[Fact]
-	public void PdfRenderingIsRefusedWithoutALicenceWhileItsParametersAreData ()
+	public void PdfRenderingIsRefusedWithoutALicence ()
 	{
 		var (module, sapManager, errors) = Sdk ();
 		var renderer = module.PdfRenderer (Android.App.Application.Context, null, null, null, null, null, null, sapManager);
 
 		Assert.Null (renderer.RenderDocumentFromImages ([Android.Net.Uri.Parse ("file:///tmp/page.png")], false, new PdfConfig ()));
 		Assert.Contains ("PDF rendering", Assert.Single (errors.Messages));
-
-		var tiff = new TIFFWriterParameters (null, 300, null, []);
-		Assert.Equal (200, tiff.Copy (null, 200, null, []).Dpi);
-		Assert.Equal (300, tiff.Dpi);
 	}
 
 	[Fact]

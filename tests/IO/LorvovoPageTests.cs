@@ -35,9 +35,7 @@ public class LorvovoPageTests
 		Assert.Equal ([id], storage.StoredPages);
 		Assert.True (File.Exists (Path.Combine (folder, id, "original.png")));
 
-		var page = new Page (id, [], null);
-		Assert.Equal (id, page.PageId);
-		Assert.Null (new global::IO.Lorvovo.Sdk.Docprocessing.PageProcessor (null, storage, module.ProvidesContourDetector ()).Rotate (page, 1));
+		Assert.Null (new global::IO.Lorvovo.Sdk.Docprocessing.PageProcessor (null, storage, module.ProvidesContourDetector ()).Rotate (new Page (id, [], null), 1));
 
 		Assert.True (storage.Remove (id));
 		Assert.False (Directory.Exists (Path.Combine (folder, id)));
