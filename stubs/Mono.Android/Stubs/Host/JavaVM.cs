@@ -159,7 +159,7 @@ namespace Stubs.Host
 			var st = StandInFor (cls, bindingType);
 			JavaObject o = null;
 			if (st != null) {
-				var ctor = Find (st, ".ctor", signature, false, args);
+				var ctor = Find (st, ".ctor", signature, false);
 				if (ctor != null)
 					o = (JavaObject) Unwrap (() => ((ConstructorInfo) ctor).Invoke (Convert (ctor, args)));
 				else if (st.GetConstructor (All & ~BindingFlags.Static, null, Type.EmptyTypes, null) is { } empty)
@@ -240,14 +240,14 @@ namespace Stubs.Host
 		static bool TryInvoke (Type st, JavaObject self, string name, string sig, object [] args, out object result)
 		{
 			result = null;
-			var m = Find (st, name, sig, self == null, args);
+			var m = Find (st, name, sig, self == null);
 			if (m == null) return false;
 			result = Unwrap (() => ((MethodInfo) m).Invoke (self, Convert (m, args)));
 			return true;
 		}
 
 		/// <summary>The stand-in member for a Java member: [JavaMember(name, sig)] first, then a C# member of the same name and arity.</summary>
-		static MethodBase Find (Type st, string name, string sig, bool isStatic, object [] args)
+		static MethodBase Find (Type st, string name, string sig, bool isStatic)
 			=> found.GetOrAdd ((st, name, sig, isStatic), _ => {
 				var ps = Params (sig);
 				var flags = BindingFlags.Public | BindingFlags.NonPublic | (isStatic ? BindingFlags.Static : BindingFlags.Instance) | BindingFlags.FlattenHierarchy;
