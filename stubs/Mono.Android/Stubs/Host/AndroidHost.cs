@@ -38,7 +38,7 @@ namespace Stubs.Host
 			lock (gate) {
 				if (application != null) return;
 				AppDomain.CurrentDomain.AssemblyLoad += (_, e) => {
-					if (e.LoadedAssembly.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")) JavaVM.Scan (e.LoadedAssembly);
+					if (JavaVM.ReferencesHost (e.LoadedAssembly)) JavaVM.Scan (e.LoadedAssembly);
 				};
 				JavaVM.ScanAppFolder ();
 				mainThread = new Thread (Loop) { IsBackground = true, Name = "main" };

@@ -56,7 +56,7 @@ namespace Stubs.Host
 		{
 			Scan (typeof (JavaVM).Assembly);
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
-				if (ReferencesHost (a.GetName ()) || a.GetReferencedAssemblies ().Any (ReferencesHost)) Scan (a);
+				if (ReferencesHost (a)) Scan (a);
 			foreach (var path in Directory.EnumerateFiles (AppContext.BaseDirectory, "*.dll")) {
 				try {
 					using var pe = new PEReader (File.OpenRead (path));
@@ -68,7 +68,8 @@ namespace Stubs.Host
 			}
 		}
 
-		static bool ReferencesHost (AssemblyName n) => n.Name == "Mono.Android";
+		/// <summary>Whether an assembly is built against Mono.Android (binding parts and stand-in projects).</summary>
+		internal static bool ReferencesHost (Assembly a) => a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android");
 
 		internal static void RegisterPackages (string [] names, Converter<string, Type> [] lookups)
 		{
