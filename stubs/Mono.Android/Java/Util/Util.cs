@@ -143,7 +143,7 @@ namespace Java.IO
 		[Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public File (string pathname) : base (JavaVM.NewData ("java/io/File", "(Ljava/lang/String;)V", [JavaVM.Box (pathname)], typeof (File)).Handle, JniHandleOwnership.DoNotTransfer) { }
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public string AbsolutePath => System.IO.Path.GetFullPath ((string) JavaVM.Obj (Handle).Get<string> ("pathname"));
+		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 		public string Path => JavaVM.Obj (Handle).Get<string> ("pathname");
 	}
 
