@@ -11,10 +11,6 @@ namespace Android.Net
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public static Uri Parse (string uriString)
 			=> JavaVM.GetObject<Uri> (JavaVM.NewData ("android/net/Uri", "(Ljava/lang/String;)V", [JavaVM.Box (uriString)], null).Handle);
-		System.Uri U => new System.Uri (ToString (), UriKind.RelativeOrAbsolute);
-		public string Scheme => U.IsAbsoluteUri ? U.Scheme : null;
-		public string Path => U.IsAbsoluteUri ? System.Uri.UnescapeDataString (U.AbsolutePath) : ToString ();
-		public string Host => U.IsAbsoluteUri ? U.Host : null;
 	}
 
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
@@ -112,8 +108,6 @@ namespace Stubs.Host
 		public string uri;
 		public JavaUri () { }
 		public JavaUri (string uri) => this.uri = uri;
-		public string getPath () => new Uri (uri, UriKind.RelativeOrAbsolute) is { IsAbsoluteUri: true } u ? Uri.UnescapeDataString (u.AbsolutePath) : uri;
-		public string getScheme () => new Uri (uri, UriKind.RelativeOrAbsolute) is { IsAbsoluteUri: true } u ? u.Scheme : null;
 		public override string toString () => uri;
 		public override bool equals (object other) => other is JavaUri u && u.uri == uri;
 		public override int hashCode () => uri.GetHashCode ();
