@@ -46,13 +46,6 @@ namespace Android.Runtime
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => H (Call (jobject, jmethod, null));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => H (Call (jobject, jmethod, parms));
 
-		public static IntPtr NewArray (byte [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
-		public static IntPtr NewArray (int [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
-		public static IntPtr NewArray (long [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
-		public static IntPtr NewArray (float [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
-		public static IntPtr NewArray (double [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
-		public static IntPtr NewArray (string [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
-		public static IntPtr NewArray (IJavaObject [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
 		public static IntPtr NewArray<T> (T [] array) => JavaVM.HandleOf (JavaVM.FromManaged (array));
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
@@ -61,16 +54,11 @@ namespace Android.Runtime
 
 		/// <summary>Copies a managed array's elements into the Java array (the JNI SetXxxArrayRegion).</summary>
 		public static void CopyArray<T> (T [] src, IntPtr dest) => JavaVM.CopyInto (src, JavaVM.Obj (dest));
-		public static void CopyArray (byte [] src, IntPtr dest) => JavaVM.CopyInto (src, JavaVM.Obj (dest));
-		public static void CopyArray (int [] src, IntPtr dest) => JavaVM.CopyInto (src, JavaVM.Obj (dest));
 		/// <summary>Copies the Java array's elements into the managed array.</summary>
 		public static void CopyArray<T> (IntPtr src, T [] dest)
 		{
 			var a = GetArray<T> (src);
 			Array.Copy (a, dest, Math.Min (a.Length, dest.Length));
 		}
-		public static void CopyArray (IntPtr src, byte [] dest) => CopyArray<byte> (src, dest);
-		public static void CopyArray (IntPtr src, int [] dest) => CopyArray<int> (src, dest);
-		public static void CopyArray (IntPtr src, IJavaObject [] dest) => CopyArray<IJavaObject> (src, dest);
 	}
 }
