@@ -1,6 +1,5 @@
 // Stand-in for the Android app process: starts the Java runtime's type registry, the Application and its Context, and the main thread (looper) that MAUI's MainThread uses.
 using System.Collections.Concurrent;
-using System.Reflection;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
@@ -104,7 +103,7 @@ namespace Stubs.Host
 		{
 			var cls = intent.ComponentClassName ?? throw new Java.Lang.IllegalStateException ("the Intent names no activity class");
 			var type = JavaVM.ManagedType (cls);
-			var managed = type != null && type.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false) is not { DoNotGenerateAcw: true };
+			var managed = type != null && !JavaVM.IsBinding (type);
 			var activity = RunOnMainThread (() => {
 				var o = managed ? JavaVM.Obj (((Activity) Activator.CreateInstance (type)).Handle) : JavaVM.NewData (cls, "()V", [], type);
 				var a = o as JavaActivity ?? throw new Java.Lang.IllegalStateException ($"{cls} is not an activity the host can start");

@@ -113,7 +113,7 @@ namespace Stubs.Host
 		}
 
 		/// <summary>A binding type wraps a Java class ([Register(..., DoNotGenerateAcw = true)]); other types are managed code.</summary>
-		static bool IsBinding (Type t) => t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true };
+		internal static bool IsBinding (Type t) => t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true };
 
 		static void Bind (JavaObject o, IJavaObject self)
 		{
