@@ -13,7 +13,6 @@ namespace Java.Interop
 		{
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			IsInterface = isInterface;
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
 			InstanceFields = new JniInstanceFields (this);
@@ -22,7 +21,6 @@ namespace Java.Interop
 
 		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
-		internal bool IsInterface { get; }
 		public JniType JniPeerType => type ??= new JniType (JniPeerTypeName);
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
