@@ -9,7 +9,7 @@ namespace Stubs.LorvovoSdk.Ui_v2
 	/// <summary>A configuration class whose static default() gives an object with the defaults of its data class.</summary>
 	public class WithDefault<T> : JsonData where T : WithDefault<T>
 	{
-		public static JavaObject @default () => ParametricFilter.Of ("", typeof (T).GetCustomAttribute<JavaClassAttribute> ().Name);
+		public static JavaObject @default () => SapManager.Plain (typeof (T).GetCustomAttribute<JavaClassAttribute> ().Name);
 	}
 
 	[JavaClass (Companion.Barcode + "SingleScanningMode")] public sealed class SingleScanningMode : WithDefault<SingleScanningMode>;
@@ -61,7 +61,7 @@ namespace Stubs.LorvovoSdk.Ui_v2
 
 		string Outer => ClassName [..ClassName.LastIndexOf ("$Companion")];
 
-		public JavaObject @default () => ParametricFilter.Of ("", Outer);
+		public JavaObject @default () => SapManager.Plain (Outer);
 
 		public JavaObject fromJson (string json) => (JavaObject) JavaVM.CallStatic (Outer, "valueOf", $"(Ljava/lang/String;)L{Outer};", json);
 	}

@@ -138,7 +138,7 @@ namespace Stubs.LorvovoSdk
 	public class ParametricFilter : JsonData
 	{
 		const string Package = "io/lorvovo/imagefilters/";
-		internal static JavaObject Of (string package, string kind) => JavaVM.NewData (package + kind, "()V", [], JavaVM.ManagedType (package + kind));
+		internal static JavaObject Of (string package, string kind) => SapManager.Plain (package + kind);
 		public static JavaObject brightnessFilter () => Of (Package, "BrightnessFilter");
 		public static JavaObject colorDocumentFilter () => Of (Package, "ColorDocumentFilter");
 		public static JavaObject contrastFilter () => Of (Package, "ContrastFilter");

@@ -91,7 +91,7 @@ namespace Stubs.LorvovoSdk
 
 		static JavaObject FieldWrapper (string cls, JavaObject field)
 		{
-			var w = JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
+			var w = SapManager.Plain (cls);
 			w.Fields ["field"] = field;
 			return w;
 		}
@@ -140,7 +140,7 @@ namespace Stubs.LorvovoSdk
 
 		static JavaObject FieldOf (JavaObject map)
 		{
-			var field = JavaVM.NewData (Sdk.Entity + "Field", "()V", [], JavaVM.ManagedType (Sdk.Entity + "Field"));
+			var field = SapManager.Plain (Sdk.Entity + "Field");
 			field.Fields ["type"] = FieldTypeJson.fromJson ((JavaObject) Sdk.Entry (map, "type"));
 			field.Fields ["value"] = Sdk.Entry (Sdk.Entry (map, "value"), "text");
 			return field;
@@ -162,7 +162,7 @@ namespace Stubs.LorvovoSdk
 		public static JavaObject fromJson (JavaObject source)
 		{
 			if (source == null) return null;
-			var type = JavaVM.NewData (Sdk.Entity + "Field$Type", "()V", [], JavaVM.ManagedType (Sdk.Entity + "Field$Type"));
+			var type = SapManager.Plain (Sdk.Entity + "Field$Type");
 			foreach (var key in new [] { "name", "fullName", "normalizedName" })
 				type.Fields [key] = Sdk.Entry (source, key);
 			return type;
