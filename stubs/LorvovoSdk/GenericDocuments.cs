@@ -74,19 +74,12 @@ namespace Stubs.LorvovoSdk
 					: keys.SelectMany (doc.fieldsByTypeName).Select (f => FieldWrapper (Sdk.Entity + "TextFieldWrapper", f)).ToList ();
 			} else if (ret.EndsWith ("FieldWrapper;")) {
 				result = doc.fieldByTypeName (key) is { } f ? FieldWrapper (ret [1..^1], f) : null;
-			} else if (ret.StartsWith ('L') && JavaVM.ManagedType (ret [1..^1]) is { } mt && IsWrapper (mt)) {
+			} else if (ret.StartsWith ('L') && JavaVM.ManagedType (ret [1..^1]) is { } mt && JavaVM.ManagedType (Sdk.Entity + "GenericDocumentWrapper")?.IsAssignableFrom (mt) == true) {
 				result = doc.childByDocumentType (key) is { } c ? Sdk.Wrap (ret [1..^1], c) : null;
 			} else
 				return false;
 			result = JavaVM.FromManaged (result);
 			return true;
-		}
-
-		static bool IsWrapper (Type t)
-		{
-			for (var b = t; b != null; b = b.BaseType)
-				if (JavaVM.ManagedType (Sdk.Entity + "GenericDocumentWrapper") == b) return true;
-			return false;
 		}
 
 		static JavaObject FieldWrapper (string cls, JavaObject field)
