@@ -11,6 +11,7 @@ namespace Stubs.LorvovoSdk
 	sealed class Camera
 	{
 		public const int Width = 640, Height = 480;
+		static readonly byte [] BlankFrame = new byte [Width * Height * 3 / 2];
 		readonly JavaObject view;
 		readonly Func<bool> frame;
 		bool closed;
@@ -38,7 +39,7 @@ namespace Stubs.LorvovoSdk
 
 		/// <summary>A preview frame (NV21) through the detector: null when the licence refuses it.</summary>
 		public static JavaObject Detect (JavaObject detector)
-			=> detector.Call<JavaObject> ("detectFromNv21", "([BIII)Lio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;", new byte [Width * Height * 3 / 2], Width, Height, 0);
+			=> detector.Call<JavaObject> ("detectFromNv21", "([BIII)Lio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;", BlankFrame, Width, Height, 0);
 	}
 
 	/// <summary>The classic scanner view: each frame's result, or the licence error, goes to the result handler; the handler
