@@ -109,8 +109,6 @@ namespace Stubs.LorvovoSdk
 			JavaObject { Value: null } => null,
 			_ => value,
 		};
-
-		public int describeContents () => 0;
 	}
 
 	/// <summary>The use cases: each with its defaults, or the one a JSON map names by "_type".</summary>
