@@ -22,7 +22,7 @@ namespace Stubs.LorvovoSdk
 			var ctor = JavaVM.ManagedType (cls)?.GetConstructors (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
 				.Select (c => (c, r: c.GetCustomAttribute<RegisterAttribute> ()))
 				.Where (x => x.r is { Name: ".ctor" } && x.r.Signature is not (Map or Json) && !x.r.Signature.Contains ("DefaultConstructorMarker"))
-				.MaxBy (x => x.c.GetParameters ().Length);
+				.OrderByDescending (x => x.c.GetParameters ().Length).FirstOrDefault ();
 			return ctor?.c == null ? ([], []) : (ctor.Value.c.GetParameters ().Select (p => p.Name).ToArray (), Params (ctor.Value.r.Signature));
 		}
 
