@@ -42,6 +42,7 @@ public class LorvovoConfigurationTests
 	{
 		var grayscale = ParametricFilter.GrayscaleFilter ();
 		Assert.Equal ("GrayscaleFilter", grayscale.ToJson ().GetString ("_type"));
+		Assert.Equal ("ContrastFilter", ParametricFilter.ContrastFilter ().ToJson ().GetString ("_type"));
 
 		var map = new JavaDictionary<string, JObject> { { "_type", new Java.Lang.String ("BrightnessFilter") }, { "brightness", new Java.Lang.Double (0.25) } };
 		var brightness = Assert.IsType<BrightnessFilter> (ParametricFilter.Invoke (map));
