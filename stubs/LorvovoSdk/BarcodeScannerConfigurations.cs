@@ -63,6 +63,6 @@ namespace Stubs.LorvovoSdk.Ui_v2
 
 		public JavaObject @default () => SapManager.Plain (Outer);
 
-		public JavaObject fromJson (string json) => (JavaObject) JavaVM.CallStatic (Outer, "valueOf", $"(Ljava/lang/String;)L{Outer};", json);
+		public JavaObject fromJson (string json) => JsonEnum.FromJson (Outer, json);
 	}
 }

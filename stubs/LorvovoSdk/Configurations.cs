@@ -160,7 +160,7 @@ namespace Stubs.LorvovoSdk
 	public class JsonEnum : JavaObject
 	{
 		public string toJson () => EnumName;
-		protected static JavaObject FromJson (string cls, string json) => (JavaObject) JavaVM.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", json);
+		internal static JavaObject FromJson (string cls, string json) => (JavaObject) JavaVM.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", json);
 	}
 
 	[JavaClass ("io/lorvovo/imagefilters/OutputMode")]
