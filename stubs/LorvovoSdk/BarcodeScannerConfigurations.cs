@@ -40,10 +40,10 @@ namespace Stubs.LorvovoSdk.Ui_v2
 	[JavaClass (Companion.Filters + "GrayscaleFilter")] public sealed class GrayscaleFilter : WithDefault<GrayscaleFilter>;
 	[JavaClass (Companion.Filters + "LegacyFilter")] public sealed class LegacyFilter : WithDefault<LegacyFilter>;
 
-	[JavaClass (Companion.Barcode + "BarcodeFormat")] public sealed class BarcodeFormat : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "BarcodeFormat", json); }
-	[JavaClass (Companion.Barcode + "BarcodeDocumentFormat")] public sealed class BarcodeDocumentFormat : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "BarcodeDocumentFormat", json); }
-	[JavaClass (Companion.Barcode + "SheetMode")] public sealed class SheetMode : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "SheetMode", json); }
-	[JavaClass (Companion.Common + "CameraPreviewMode")] public sealed class CameraPreviewMode : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Common + "CameraPreviewMode", json); }
+	[JavaClass (Companion.Barcode + "BarcodeFormat")] public sealed class BarcodeFormat : JsonEnum<BarcodeFormat>;
+	[JavaClass (Companion.Barcode + "BarcodeDocumentFormat")] public sealed class BarcodeDocumentFormat : JsonEnum<BarcodeDocumentFormat>;
+	[JavaClass (Companion.Barcode + "SheetMode")] public sealed class SheetMode : JsonEnum<SheetMode>;
+	[JavaClass (Companion.Common + "CameraPreviewMode")] public sealed class CameraPreviewMode : JsonEnum<CameraPreviewMode>;
 
 	/// <summary>The companions: default() of their configuration class, fromJson(name) of their enum.</summary>
 	[JavaClass (Barcode + "SingleScanningMode$Companion"), JavaClass (Barcode + "MultipleScanningMode$Companion"), JavaClass (Barcode + "FindAndPickScanningMode$Companion")]

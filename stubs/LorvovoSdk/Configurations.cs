@@ -163,15 +163,15 @@ namespace Stubs.LorvovoSdk
 		internal static JavaObject FromJson (string cls, string json) => (JavaObject) JavaVM.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", json);
 	}
 
-	[JavaClass ("io/lorvovo/imagefilters/OutputMode")]
-	public class OutputMode : JsonEnum
+	/// <summary>An enum whose static fromJson(name) gives its constant of that name.</summary>
+	public class JsonEnum<T> : JsonEnum where T : JsonEnum<T>
 	{
-		public static JavaObject fromJson (string json) => FromJson ("io/lorvovo/imagefilters/OutputMode", json);
+		public static JavaObject fromJson (string json) => FromJson (typeof (T).GetCustomAttribute<JavaClassAttribute> ().Name, json);
 	}
 
+	[JavaClass ("io/lorvovo/imagefilters/OutputMode")]
+	public class OutputMode : JsonEnum<OutputMode>;
+
 	[JavaClass ("io/lorvovo/imagefilters/BinarizationFilterPreset")]
-	public class BinarizationFilterPreset : JsonEnum
-	{
-		public static JavaObject fromJson (string json) => FromJson ("io/lorvovo/imagefilters/BinarizationFilterPreset", json);
-	}
+	public class BinarizationFilterPreset : JsonEnum<BinarizationFilterPreset>;
 }
