@@ -1,5 +1,5 @@
 // Stand-in for the scanning SDK's scan feedback (io/lorvovo/sdk/util/snap): SoundControllerImpl keeps its bleep and
-// vibration settings and a media player once set up; the stand-in device has no speaker or vibrator, so a bleep
+// vibration settings (the host's data fields) and a media player once set up; the stand-in device has no speaker or vibrator, so a bleep
 // (a Kotlin suspend call) completes at once with Unit. StubSoundController is the same without a device.
 using Stubs.Host;
 
@@ -8,21 +8,10 @@ namespace Stubs.LorvovoSdk
 	[JavaClass ("io/lorvovo/sdk/util/snap/SoundControllerImpl")]
 	public class SoundControllerImpl : JavaObject
 	{
-		bool bleepEnabled = true, vibrationEnabled = true;
-		object bleep;
 		Android.Media.MediaPlayer player;
-
-		public SoundControllerImpl () { }
-		public SoundControllerImpl (JavaObject context) { }
-		public SoundControllerImpl (JavaObject context, JavaObject bleepUri) => bleep = bleepUri;
-		public SoundControllerImpl (JavaObject context, int bleepResId) => bleep = bleepResId;
 
 		public void setUp () => player ??= new Android.Media.MediaPlayer ();
 		public void release () { player?.Dispose (); player = null; }
-		public void setBleepEnabled (bool enable) => bleepEnabled = enable;
-		public void setVibrationEnabled (bool enable) => vibrationEnabled = enable;
-		public void setBleepResId (int resId) => bleep = resId;
-		public void setBleepUri (JavaObject uri) => bleep = uri;
 
 		public Java.Lang.Object playBleepSound (JavaObject continuation) => Kotlin.Unit.Instance;
 	}

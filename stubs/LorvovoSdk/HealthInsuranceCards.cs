@@ -19,7 +19,6 @@ namespace Stubs.LorvovoSdk
 		public JavaObject recognizeJPEG (byte [] jpeg, int orientation) => Recognize ();
 		public JavaObject recognizeNv21 (byte [] nv21, int width, int height, int orientation) => Recognize ();
 		public JavaObject recognizeNv21WithFinderOverlay (byte [] nv21, int width, int height, int orientation, JavaObject finderRect) => Recognize ();
-		public void setLiveDetectionParameters (JavaObject parameters) => Fields ["liveDetectionParameters"] = parameters;
 		public void clear () { }
 	}
 
