@@ -9,7 +9,7 @@ namespace Stubs.LorvovoSdk.Ui_v2
 	/// <summary>A configuration class whose static default() gives an object with the defaults of its data class.</summary>
 	public class WithDefault<T> : JsonData where T : WithDefault<T>
 	{
-		public static JavaObject @default () => ParametricFilter.Of ("", typeof (T).GetCustomAttribute<JavaClassAttribute> ().Name);
+		public static JavaObject @default () => SapManager.Plain (typeof (T).GetCustomAttribute<JavaClassAttribute> ().Name);
 	}
 
 	[JavaClass (Companion.Barcode + "SingleScanningMode")] public sealed class SingleScanningMode : WithDefault<SingleScanningMode>;
@@ -40,10 +40,10 @@ namespace Stubs.LorvovoSdk.Ui_v2
 	[JavaClass (Companion.Filters + "GrayscaleFilter")] public sealed class GrayscaleFilter : WithDefault<GrayscaleFilter>;
 	[JavaClass (Companion.Filters + "LegacyFilter")] public sealed class LegacyFilter : WithDefault<LegacyFilter>;
 
-	[JavaClass (Companion.Barcode + "BarcodeFormat")] public sealed class BarcodeFormat : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "BarcodeFormat", json); }
-	[JavaClass (Companion.Barcode + "BarcodeDocumentFormat")] public sealed class BarcodeDocumentFormat : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "BarcodeDocumentFormat", json); }
-	[JavaClass (Companion.Barcode + "SheetMode")] public sealed class SheetMode : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Barcode + "SheetMode", json); }
-	[JavaClass (Companion.Common + "CameraPreviewMode")] public sealed class CameraPreviewMode : JsonEnum { public static JavaObject fromJson (string json) => FromJson (Companion.Common + "CameraPreviewMode", json); }
+	[JavaClass (Companion.Barcode + "BarcodeFormat")] public sealed class BarcodeFormat : JsonEnum<BarcodeFormat>;
+	[JavaClass (Companion.Barcode + "BarcodeDocumentFormat")] public sealed class BarcodeDocumentFormat : JsonEnum<BarcodeDocumentFormat>;
+	[JavaClass (Companion.Barcode + "SheetMode")] public sealed class SheetMode : JsonEnum<SheetMode>;
+	[JavaClass (Companion.Common + "CameraPreviewMode")] public sealed class CameraPreviewMode : JsonEnum<CameraPreviewMode>;
 
 	/// <summary>The companions: default() of their configuration class, fromJson(name) of their enum.</summary>
 	[JavaClass (Barcode + "SingleScanningMode$Companion"), JavaClass (Barcode + "MultipleScanningMode$Companion"), JavaClass (Barcode + "FindAndPickScanningMode$Companion")]
@@ -61,8 +61,8 @@ namespace Stubs.LorvovoSdk.Ui_v2
 
 		string Outer => ClassName [..ClassName.LastIndexOf ("$Companion")];
 
-		public JavaObject @default () => ParametricFilter.Of ("", Outer);
+		public JavaObject @default () => SapManager.Plain (Outer);
 
-		public JavaObject fromJson (string json) => (JavaObject) JavaVM.CallStatic (Outer, "valueOf", $"(Ljava/lang/String;)L{Outer};", json);
+		public JavaObject fromJson (string json) => JsonEnum.FromJson (Outer, json);
 	}
 }

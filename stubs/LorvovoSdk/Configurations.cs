@@ -22,7 +22,7 @@ namespace Stubs.LorvovoSdk
 			var ctor = JavaVM.ManagedType (cls)?.GetConstructors (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
 				.Select (c => (c, r: c.GetCustomAttribute<RegisterAttribute> ()))
 				.Where (x => x.r is { Name: ".ctor" } && x.r.Signature is not (Map or Json) && !x.r.Signature.Contains ("DefaultConstructorMarker"))
-				.MaxBy (x => x.c.GetParameters ().Length);
+				.OrderByDescending (x => x.c.GetParameters ().Length).FirstOrDefault ();
 			return ctor?.c == null ? ([], []) : (ctor.Value.c.GetParameters ().Select (p => p.Name).ToArray (), Params (ctor.Value.r.Signature));
 		}
 
@@ -109,8 +109,6 @@ namespace Stubs.LorvovoSdk
 			JavaObject { Value: null } => null,
 			_ => value,
 		};
-
-		public int describeContents () => 0;
 	}
 
 	/// <summary>The use cases: each with its defaults, or the one a JSON map names by "_type".</summary>
@@ -138,7 +136,7 @@ namespace Stubs.LorvovoSdk
 	public class ParametricFilter : JsonData
 	{
 		const string Package = "io/lorvovo/imagefilters/";
-		internal static JavaObject Of (string package, string kind) => JavaVM.NewData (package + kind, "()V", [], JavaVM.ManagedType (package + kind));
+		internal static JavaObject Of (string package, string kind) => SapManager.Plain (package + kind);
 		public static JavaObject brightnessFilter () => Of (Package, "BrightnessFilter");
 		public static JavaObject colorDocumentFilter () => Of (Package, "ColorDocumentFilter");
 		public static JavaObject contrastFilter () => Of (Package, "ContrastFilter");
@@ -162,18 +160,18 @@ namespace Stubs.LorvovoSdk
 	public class JsonEnum : JavaObject
 	{
 		public string toJson () => EnumName;
-		protected static JavaObject FromJson (string cls, string json) => (JavaObject) JavaVM.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", json);
+		internal static JavaObject FromJson (string cls, string json) => (JavaObject) JavaVM.CallStatic (cls, "valueOf", $"(Ljava/lang/String;)L{cls};", json);
+	}
+
+	/// <summary>An enum whose static fromJson(name) gives its constant of that name.</summary>
+	public class JsonEnum<T> : JsonEnum where T : JsonEnum<T>
+	{
+		public static JavaObject fromJson (string json) => FromJson (typeof (T).GetCustomAttribute<JavaClassAttribute> ().Name, json);
 	}
 
 	[JavaClass ("io/lorvovo/imagefilters/OutputMode")]
-	public class OutputMode : JsonEnum
-	{
-		public static JavaObject fromJson (string json) => FromJson ("io/lorvovo/imagefilters/OutputMode", json);
-	}
+	public class OutputMode : JsonEnum<OutputMode>;
 
 	[JavaClass ("io/lorvovo/imagefilters/BinarizationFilterPreset")]
-	public class BinarizationFilterPreset : JsonEnum
-	{
-		public static JavaObject fromJson (string json) => FromJson ("io/lorvovo/imagefilters/BinarizationFilterPreset", json);
-	}
+	public class BinarizationFilterPreset : JsonEnum<BinarizationFilterPreset>;
 }

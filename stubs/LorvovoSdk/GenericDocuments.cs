@@ -74,7 +74,7 @@ namespace Stubs.LorvovoSdk
 					: keys.SelectMany (doc.fieldsByTypeName).Select (f => FieldWrapper (Sdk.Entity + "TextFieldWrapper", f)).ToList ();
 			} else if (ret.EndsWith ("FieldWrapper;")) {
 				result = doc.fieldByTypeName (key) is { } f ? FieldWrapper (ret [1..^1], f) : null;
-			} else if (ret.StartsWith ('L') && JavaVM.ManagedType (ret [1..^1]) is { } mt && IsWrapper (mt)) {
+			} else if (ret.StartsWith ('L') && JavaVM.ManagedType (ret [1..^1]) is { } mt && JavaVM.ManagedType (Sdk.Entity + "GenericDocumentWrapper")?.IsAssignableFrom (mt) == true) {
 				result = doc.childByDocumentType (key) is { } c ? Sdk.Wrap (ret [1..^1], c) : null;
 			} else
 				return false;
@@ -82,16 +82,9 @@ namespace Stubs.LorvovoSdk
 			return true;
 		}
 
-		static bool IsWrapper (Type t)
-		{
-			for (var b = t; b != null; b = b.BaseType)
-				if (JavaVM.ManagedType (Sdk.Entity + "GenericDocumentWrapper") == b) return true;
-			return false;
-		}
-
 		static JavaObject FieldWrapper (string cls, JavaObject field)
 		{
-			var w = JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
+			var w = SapManager.Plain (cls);
 			w.Fields ["field"] = field;
 			return w;
 		}
@@ -140,7 +133,7 @@ namespace Stubs.LorvovoSdk
 
 		static JavaObject FieldOf (JavaObject map)
 		{
-			var field = JavaVM.NewData (Sdk.Entity + "Field", "()V", [], JavaVM.ManagedType (Sdk.Entity + "Field"));
+			var field = SapManager.Plain (Sdk.Entity + "Field");
 			field.Fields ["type"] = FieldTypeJson.fromJson ((JavaObject) Sdk.Entry (map, "type"));
 			field.Fields ["value"] = Sdk.Entry (Sdk.Entry (map, "value"), "text");
 			return field;
@@ -162,7 +155,7 @@ namespace Stubs.LorvovoSdk
 		public static JavaObject fromJson (JavaObject source)
 		{
 			if (source == null) return null;
-			var type = JavaVM.NewData (Sdk.Entity + "Field$Type", "()V", [], JavaVM.ManagedType (Sdk.Entity + "Field$Type"));
+			var type = SapManager.Plain (Sdk.Entity + "Field$Type");
 			foreach (var key in new [] { "name", "fullName", "normalizedName" })
 				type.Fields [key] = Sdk.Entry (source, key);
 			return type;
