@@ -54,19 +54,17 @@ public sealed class FutureKeyValueStorage (JavaObject wrapper) : JavaObject
 
 static class Futures
 {
-	const string Cls = "java/util/concurrent/CompletableFuture";
-
 	/// <summary>A CompletableFuture that work completes on a pool thread: with its result, or exceptionally with what it threw.</summary>
 	internal static JavaObject Run<T> (Func<T> work)
 	{
-		var future = JavaVM.NewData (Cls, "()V", [], JavaVM.ManagedType (Cls));
+		var future = new JavaFuture ();
 		Task.Run (() => {
 			try {
-				future.Call ("complete", "(Ljava/lang/Object;)Z", work ());
+				future.complete (work ());
 			} catch (Java.Lang.Throwable e) {
-				future.Call ("completeExceptionally", "(Ljava/lang/Throwable;)Z", e);
+				future.completeExceptionally (e);
 			} catch (Exception e) {
-				future.Call ("completeExceptionally", "(Ljava/lang/Throwable;)Z", JavaVM.Throwable ("java/lang/RuntimeException", e.Message));
+				future.completeExceptionally (JavaVM.Throwable ("java/lang/RuntimeException", e.Message));
 			}
 		});
 		return future;
@@ -74,13 +72,6 @@ static class Futures
 
 	internal static JavaObject Run (Action work) => Run<object> (() => { work (); return null; });
 
-	/// <summary>Waits for the future; a failed one throws the cause that it failed with.</summary>
-	internal static T Await<T> (object future)
-	{
-		try {
-			return (T) JavaVM.ToManaged (((JavaObject) future).Call ("get", "()Ljava/lang/Object;"), typeof (T));
-		} catch (Java.Util.Concurrent.ExecutionException e) when (e.Cause != null) {
-			throw e.Cause;
-		}
-	}
+	/// <summary>Waits for the future; a failed one throws the Throwable that it failed with.</summary>
+	internal static T Await<T> (object future) => (T) JavaVM.ToManaged (((JavaFuture) future).Task.GetAwaiter ().GetResult (), typeof (T));
 }
