@@ -2,6 +2,7 @@
 // SamlArtAuthorizationProvider): the code flow builds the URL of the sign-in page with a new state and a PKCE
 // challenge, and exchanges the code of the callback, with that state, for an Authorization; the SAML flow exchanges
 // an artifact for one. The gateway's token endpoint is not rebuilt: the Authorization is issued here.
+using System.Buffers.Text;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Text;
@@ -30,7 +31,7 @@ public sealed class InternalCodeBasedAuthorizationProvider (InternalMagClient ma
 		var state = InternalMagClient.NewSecret ();
 		var verifier = InternalMagClient.NewSecret ();
 		pending [state] = verifier;
-		var challenge = Convert.ToBase64String (SHA256.HashData (Encoding.ASCII.GetBytes (verifier))).TrimEnd ('=').Replace ('+', '-').Replace ('/', '_');
+		var challenge = Base64Url.EncodeToString (SHA256.HashData (Encoding.ASCII.GetBytes (verifier)));
 		var query = new Dictionary<string, string> {
 			["response_type"] = "code", ["client_id"] = clientId, ["redirect_uri"] = Setting ("CallbackEndpoint"),
 			["scope"] = Setting ("Scope"), ["state"] = state, ["code_challenge"] = challenge, ["code_challenge_method"] = "S256",

@@ -3,6 +3,7 @@
 // observers; registers the installation on first need (client id and secret, gateway identifier, client
 // certificate) and keeps that in the app's public storage and the authorization in the authenticated storage,
 // through the app's own storage calls. Tokens and credentials are made here, as the gateway would issue them.
+using System.Buffers.Text;
 using System.Security.Cryptography;
 using System.Text.Json;
 using Java.Interop;
@@ -220,7 +221,7 @@ public sealed class InternalMagClient : JavaObject
 		return JavaVM.Obj (constant.Handle);
 	}
 
-	internal static string NewSecret () => Convert.ToBase64String (RandomNumberGenerator.GetBytes (32)).TrimEnd ('=').Replace ('+', '-').Replace ('/', '_');
+	internal static string NewSecret () => Base64Url.EncodeToString (RandomNumberGenerator.GetBytes (32));
 
 	/// <summary>A new Authorization as the gateway's token endpoint issues it: an hour for the access token, a day for the refresh token.</summary>
 	internal static JavaObject IssueAuthorization (string scope)
