@@ -6,7 +6,6 @@
 using System.Buffers.Text;
 using System.Security.Cryptography;
 using System.Text.Json;
-using Java.Interop;
 using Stubs.Host;
 
 namespace Stubs.MagSdk;
@@ -215,11 +214,7 @@ public sealed class InternalMagClient : JavaObject
 			stateMachine, from, to, reason, null);
 
 	static JavaObject MagState (string name)
-	{
-		const string cls = "nl/teltarex/mag/core/MagState";
-		var constant = new JniPeerMembers (cls, JavaVM.ManagedType (cls)).StaticFields.GetObjectValue (name + ".L" + cls + ";");
-		return JavaVM.Obj (constant.Handle);
-	}
+		=> (JavaObject) JavaVM.CallStatic ("nl/teltarex/mag/core/MagState", "valueOf", "(Ljava/lang/String;)Lnl/teltarex/mag/core/MagState;", name);
 
 	internal static string NewSecret () => Base64Url.EncodeToString (RandomNumberGenerator.GetBytes (32));
 
