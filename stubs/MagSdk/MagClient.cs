@@ -3,9 +3,9 @@
 // observers; registers the installation on first need (client id and secret, gateway identifier, client
 // certificate) and keeps that in the app's public storage and the authorization in the authenticated storage,
 // through the app's own storage calls. Tokens and credentials are made here, as the gateway would issue them.
+using System.Buffers.Text;
 using System.Security.Cryptography;
 using System.Text.Json;
-using Java.Interop;
 using Stubs.Host;
 
 namespace Stubs.MagSdk;
@@ -214,13 +214,9 @@ public sealed class InternalMagClient : JavaObject
 			stateMachine, from, to, reason, null);
 
 	static JavaObject MagState (string name)
-	{
-		const string cls = "nl/teltarex/mag/core/MagState";
-		var constant = new JniPeerMembers (cls, JavaVM.ManagedType (cls)).StaticFields.GetObjectValue (name + ".L" + cls + ";");
-		return JavaVM.Obj (constant.Handle);
-	}
+		=> (JavaObject) JavaVM.CallStatic ("nl/teltarex/mag/core/MagState", "valueOf", "(Ljava/lang/String;)Lnl/teltarex/mag/core/MagState;", name);
 
-	internal static string NewSecret () => Convert.ToBase64String (RandomNumberGenerator.GetBytes (32)).TrimEnd ('=').Replace ('+', '-').Replace ('/', '_');
+	internal static string NewSecret () => Base64Url.EncodeToString (RandomNumberGenerator.GetBytes (32));
 
 	/// <summary>A new Authorization as the gateway's token endpoint issues it: an hour for the access token, a day for the refresh token.</summary>
 	internal static JavaObject IssueAuthorization (string scope)
