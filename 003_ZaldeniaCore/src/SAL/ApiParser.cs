@@ -1,5 +1,4 @@
 using Zaldenia.Core.BL.Contracts;
-using Zaldenia.Core.Common;
 using Zaldenia.Core.SAL.BL;
 using Newtonsoft.Json;
 using System.IO;
@@ -47,20 +46,12 @@ namespace Zaldenia.Core.SAL
 			var body = JsonConvert.SerializeObject(new { Code = code });
 			var sign = Configuration.SignRequestOverride ?? Cms.AuthenticationManager.SignRequest;
 			var signature = await sign(body).ConfigureAwait(false);
-			var json = await PostString($"{Configuration.CmsUrl}{GetApiTableName<T>()}/", body, signature).ConfigureAwait(false);
+			var json = await PostString($"{Configuration.CmsUrl}{UpdateManager.GetApiTableName<T>()}/", body, signature).ConfigureAwait(false);
 			var response = Configuration.CreateJsonSerializer().Deserialize<CmsListResponse<T>>(new JsonTextReader(new StringReader(json)));
 			if (response?.List == null) return false;
 
 			Modules.Database.ReplaceAll(response.List, Configuration.DropTableOnUpdate);
 			return true;
-		}
-
-		private static string GetApiTableName<T>()
-		{
-			var name = typeof(T).Name.ToLower();
-			if (Configuration.ApiTables?.TryGetValue(name, out var table) ?? false) return table;
-			table = CmsUtils.GetRedfinedTableNameByAttribute<T>();
-			return string.IsNullOrEmpty(table) ? name : table;
 		}
 	}
 }

@@ -231,11 +231,9 @@ namespace Zaldenia.Core.SAL
 		}
 
 		/// <summary>
-		/// Returns true when the table should be fetched, and records the server edit date as seen.
-		/// Calling it again without a newer server date then returns false.
+		/// The table's name on the server: its ApiTables entry, else its [Table] name, else the lower-cased type name.
 		/// </summary>
-		public bool GetUpdateYesNo<T>()
-			where T : IEntity, new()
+		internal static string GetApiTableName<T>()
 		{
 			var tablename = typeof(T).Name.ToLower();
 			var tn = string.Empty;
@@ -244,7 +242,17 @@ namespace Zaldenia.Core.SAL
 			else tablename = CmsUtils.GetRedfinedTableNameByAttribute<T>();
 
 			if (string.IsNullOrEmpty(tablename)) tablename = typeof(T).Name.ToLower();
+			return tablename;
+		}
 
+		/// <summary>
+		/// Returns true when the table should be fetched, and records the server edit date as seen.
+		/// Calling it again without a newer server date then returns false.
+		/// </summary>
+		public bool GetUpdateYesNo<T>()
+			where T : IEntity, new()
+		{
+			var tablename = GetApiTableName<T>();
 			var updateTable = GetUpdate(tablename);
 			var update = Instance.GetUpdateDevice(tablename) ?? Instance.CreateNewUpdateDeviceEntity(tablename);
 			if (updateTable != null)
