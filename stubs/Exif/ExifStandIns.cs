@@ -119,7 +119,7 @@ public sealed class ExifInterfaceStandIn : JavaObject
 	public object? getTagRationalValue (int tagId) => getTagRationalValue (tagId, getTrueIfd (tagId));
 	public object? getTagRationalValue (int tagId, int ifdId) => getTagRationalValues (tagId, ifdId) is { Length: > 0 } v ? v [0] : null;
 
-	public List<JavaObject>? getAllTags () => data.Tags.Count == 0 ? null : data.Tags.Select (t => (JavaObject) new ExifTagObject (t)).ToList ();
+	public List<JavaObject>? getAllTags () => Wrap (data.Tags);
 	public List<JavaObject>? getTagsForIfdId (int ifdId) => Wrap (data.Tags.Where (t => t.Ifd == ifdId));
 	static List<JavaObject>? Wrap (IEnumerable<TagValue> tags) => tags.Select (t => (JavaObject) new ExifTagObject (t)).ToList () is { Count: > 0 } l ? l : null;
 
