@@ -43,6 +43,7 @@ public sealed class DiskCacheObject : JavaObject
 
 	static string Hash (string key) => Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (key))).ToLowerInvariant ();
 	internal string FileOf (string entry, int index) => Path.Combine (directory, entry + "." + index);
+	void DeleteFiles (string entry) { for (int i = 0; i < 2; i++) File.Delete (FileOf (entry, i)); }
 	internal static JavaObject PathObject (string path) => (JavaObject) JavaVM.CallStatic ("okio/Path", "get", "(Ljava/lang/String;)Lokio/Path;", path);
 
 	public JavaObject getDirectory () => PathObject (directory);
@@ -75,19 +76,17 @@ public sealed class DiskCacheObject : JavaObject
 		lock (this)
 			if (!lru.Remove (entry))
 				return false;
-		for (int i = 0; i < 2; i++)
-			File.Delete (FileOf (entry, i));
+		DeleteFiles (entry);
 		return true;
 	}
 
 	public void clear ()
 	{
-		lock (this)
-			foreach (var entry in lru.ToList ())
-				for (int i = 0; i < 2; i++) {
-					File.Delete (FileOf (entry, i));
-					lru.Remove (entry);
-				}
+		lock (this) {
+			foreach (var entry in lru)
+				DeleteFiles (entry);
+			lru.Clear ();
+		}
 	}
 
 	internal void Finish (string entry, bool commit)
@@ -108,8 +107,7 @@ public sealed class DiskCacheObject : JavaObject
 			while (getSize () > maxSize && lru.Count > 1) {
 				string oldest = lru.First!.Value;
 				lru.RemoveFirst ();
-				for (int i = 0; i < 2; i++)
-					File.Delete (FileOf (oldest, i));
+				DeleteFiles (oldest);
 			}
 		}
 	}
