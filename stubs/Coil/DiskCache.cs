@@ -48,7 +48,8 @@ public sealed class DiskCacheObject : JavaObject
 
 	public JavaObject getDirectory () => PathObject (directory);
 	public long getMaxSize () => maxSize;
-	public long getSize () => lru.Sum (e => Enumerable.Range (0, 2).Select (i => new FileInfo (FileOf (e, i))).Where (f => f.Exists).Sum (f => f.Length));
+	public long getSize () => lru.Sum (SizeOf);
+	long SizeOf (string entry) => Enumerable.Range (0, 2).Select (i => new FileInfo (FileOf (entry, i))).Where (f => f.Exists).Sum (f => f.Length);
 
 	public JavaObject get (string key)
 	{
@@ -104,9 +105,10 @@ public sealed class DiskCacheObject : JavaObject
 				return;
 			lru.Remove (entry);
 			lru.AddLast (entry);
-			while (getSize () > maxSize && lru.Count > 1) {
+			for (long size = getSize (); size > maxSize && lru.Count > 1;) {
 				string oldest = lru.First!.Value;
 				lru.RemoveFirst ();
+				size -= SizeOf (oldest);
 				DeleteFiles (oldest);
 			}
 		}
