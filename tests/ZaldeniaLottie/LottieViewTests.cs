@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Net;
-using System.Net.Sockets;
 using Android.App;
 using Android.Graphics.Drawables;
 using SkiaSharp;
@@ -186,10 +185,7 @@ public class LottieViewTests
 
         public AnimationServer()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Url = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
-            probe.Stop();
+            Url = $"http://127.0.0.1:{Stubs.CmsServer.FreePort()}/";
             _listener.Prefixes.Add(Url);
             _listener.Start();
             _ = Task.Run(Serve);
