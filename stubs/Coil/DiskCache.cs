@@ -43,11 +43,13 @@ public sealed class DiskCacheObject : JavaObject
 
 	static string Hash (string key) => Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (key))).ToLowerInvariant ();
 	internal string FileOf (string entry, int index) => Path.Combine (directory, entry + "." + index);
+	void DeleteFiles (string entry) { for (int i = 0; i < 2; i++) File.Delete (FileOf (entry, i)); }
 	internal static JavaObject PathObject (string path) => (JavaObject) JavaVM.CallStatic ("okio/Path", "get", "(Ljava/lang/String;)Lokio/Path;", path);
 
 	public JavaObject getDirectory () => PathObject (directory);
 	public long getMaxSize () => maxSize;
-	public long getSize () => lru.Sum (e => Enumerable.Range (0, 2).Select (i => new FileInfo (FileOf (e, i))).Where (f => f.Exists).Sum (f => f.Length));
+	public long getSize () => lru.Sum (SizeOf);
+	long SizeOf (string entry) => Enumerable.Range (0, 2).Select (i => new FileInfo (FileOf (entry, i))).Where (f => f.Exists).Sum (f => f.Length);
 
 	public JavaObject get (string key)
 	{
@@ -75,19 +77,17 @@ public sealed class DiskCacheObject : JavaObject
 		lock (this)
 			if (!lru.Remove (entry))
 				return false;
-		for (int i = 0; i < 2; i++)
-			File.Delete (FileOf (entry, i));
+		DeleteFiles (entry);
 		return true;
 	}
 
 	public void clear ()
 	{
-		lock (this)
-			foreach (var entry in lru.ToList ())
-				for (int i = 0; i < 2; i++) {
-					File.Delete (FileOf (entry, i));
-					lru.Remove (entry);
-				}
+		lock (this) {
+			foreach (var entry in lru)
+				DeleteFiles (entry);
+			lru.Clear ();
+		}
 	}
 
 	internal void Finish (string entry, bool commit)
@@ -105,11 +105,11 @@ public sealed class DiskCacheObject : JavaObject
 				return;
 			lru.Remove (entry);
 			lru.AddLast (entry);
-			while (getSize () > maxSize && lru.Count > 1) {
+			for (long size = getSize (); size > maxSize && lru.Count > 1;) {
 				string oldest = lru.First!.Value;
 				lru.RemoveFirst ();
-				for (int i = 0; i < 2; i++)
-					File.Delete (FileOf (oldest, i));
+				size -= SizeOf (oldest);
+				DeleteFiles (oldest);
 			}
 		}
 	}
