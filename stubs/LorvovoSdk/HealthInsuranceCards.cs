@@ -10,7 +10,7 @@ namespace Stubs.LorvovoSdk
 	{
 		readonly SapManager sapManager;
 
-		public DefaultHealthInsuranceCardScanner () : this (new SapManager ()) { }
+		public DefaultHealthInsuranceCardScanner () : this (SapManager.App) { }
 		public DefaultHealthInsuranceCardScanner (SapManager sapManager) => this.sapManager = sapManager;
 
 		protected virtual JavaObject Recognize () => sapManager.checkFeature ("health insurance card recognition") ? throw SapManager.NoEngine () : null;

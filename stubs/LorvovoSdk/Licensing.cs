@@ -1,7 +1,7 @@
 // Stand-in for the scanning SDK's licence manager (io/lorvovo/sap/SapManager) and its DI module's providers
 // (io/lorvovo/sdk/di/IxroDexModule: barcode detection and parsing, PDF rendering, recognizers, and plain objects).
 // There is no licence key: every licensed feature is refused, reported to the licence-error handler through the SDK's
-// own path, and gives no result.
+// own path, and gives no result. The licence manager is one per app: every licensed path checks with it.
 using Stubs.Host;
 
 namespace Stubs.LorvovoSdk
@@ -9,6 +9,9 @@ namespace Stubs.LorvovoSdk
 	[JavaClass ("io/lorvovo/sap/SapManager")]
 	public class SapManager : JavaObject
 	{
+		/// <summary>The app's one licence manager, which the module hands out and every licensed path checks with.</summary>
+		internal static readonly SapManager App = new ();
+
 		JavaObject licenseErrorHandler;
 
 		public void setLicenseErrorHandler (JavaObject handler) => licenseErrorHandler = handler;
@@ -45,7 +48,7 @@ namespace Stubs.LorvovoSdk
 			return true;
 		}
 
-		public JavaObject providesSapManager (JavaObject application) => new SapManager ();
+		public JavaObject providesSapManager (JavaObject application) => SapManager.App;
 		public JavaObject lorvovoBarcodeDetector (SapManager sapManager) => new BarcodeDetector (sapManager);
 		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);
 		public JavaObject pdfRenderer (JavaObject context, JavaObject fileIOProcessor, JavaObject documentDraftExtractor, JavaObject documentProcessor,
@@ -118,7 +121,7 @@ namespace Stubs.LorvovoSdk
 		{
 			if (base.TryData (name, signature, args, out result)) return true;
 			if (!new [] { "recognize", "parse", "scan", "analyze", "detect" }.Any (name.StartsWith) || signature [(signature.IndexOf (')') + 1)..] [0] != 'L') return false;
-			if ((Fields.GetValueOrDefault ("sapManager") as SapManager ?? new SapManager ()).checkFeature (ClassName [(ClassName.LastIndexOf ('/') + 1)..])) throw SapManager.NoEngine ();
+			if ((Fields.GetValueOrDefault ("sapManager") as SapManager ?? SapManager.App).checkFeature (ClassName [(ClassName.LastIndexOf ('/') + 1)..])) throw SapManager.NoEngine ();
 			return true;
 		}
 	}

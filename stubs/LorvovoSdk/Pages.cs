@@ -113,7 +113,7 @@ namespace Stubs.LorvovoSdk
 		{
 			if (base.TryData (name, signature, args, out result)) return true;
 			if (!Work.Contains (name)) return false;
-			if (new SapManager ().checkFeature ("page processing")) throw SapManager.NoEngine ();
+			if (SapManager.App.checkFeature ("page processing")) throw SapManager.NoEngine ();
 			return true;
 		}
 	}

@@ -13,7 +13,7 @@ namespace Stubs.LorvovoSdk
 
 		public override void onCreate (JavaObject savedInstanceState)
 		{
-			if (!new SapManager ().checkFeature ("the ready-to-use scanner screen")) cancelWithInvalidLicense ();
+			if (!SapManager.App.checkFeature ("the ready-to-use scanner screen")) cancelWithInvalidLicense ();
 			else throw SapManager.NoEngine ();
 		}
 

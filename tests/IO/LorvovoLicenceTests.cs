@@ -11,18 +11,20 @@ using Xunit;
 namespace Enterprise.Tests.IO;
 
 /// <summary>The scanning SDK's licensed jobs: with no licence key they are refused through the SDK's own paths.</summary>
+// The SDK's licence manager is one per app, so the tests that set its licence-error handler run one at a time.
+[Collection ("Lorvovo licence")]
 public class LorvovoLicenceTests
 {
 	public LorvovoLicenceTests () => Stubs.Host.AndroidHost.Start ();
 
-	sealed class LicenceErrors : Java.Lang.Object, IIxroDexLicenseErrorHandler
+	internal sealed class LicenceErrors : Java.Lang.Object, IIxroDexLicenseErrorHandler
 	{
 		public List<string> Messages { get; } = [];
 		public void HandleLicenceStatusError (Status status, SdkFeature feature, string message) => Messages.Add (message);
 	}
 
 	/// <summary>The SDK's module and licence manager as an app wires them, with a licence-error handler set.</summary>
-	static (IxroDexModule module, SapManager sapManager, LicenceErrors errors) Sdk ()
+	internal static (IxroDexModule module, SapManager sapManager, LicenceErrors errors) Sdk ()
 	{
 		var module = new IxroDexModule ();
 		var sapManager = module.ProvidesSapManager (Stubs.Host.AndroidHost.Application);
@@ -48,6 +50,7 @@ public class LorvovoLicenceTests
 	[Fact]
 	public async Task TheV2ScannerStartedWithAConfigurationFinishesSayingTheLicenceIsInvalid ()
 	{
+		var (_, _, errors) = Sdk ();
 		var intent = BarcodeScannerActivity.NewIntent (Android.App.Application.Context, new BarcodeScannerConfiguration ());
 		var (resultCode, data) = await Stubs.Host.AndroidHost.StartActivityForResult (intent);
 
@@ -56,6 +59,7 @@ public class LorvovoLicenceTests
 		Assert.False (result.ResultOk);
 		Assert.False (result.SdkIsNotInitialized);
 		Assert.Null (result.GetResult ());
+		Assert.Contains ("scanner screen", Assert.Single (errors.Messages));
 	}
 
 	[Fact]
@@ -72,8 +76,9 @@ public class LorvovoLicenceTests
 		Assert.Null (new StubHealthInsuranceCardScanner (sapManager).RecognizeBitmap (image, 0));
 		Assert.Equal (4, errors.Messages.Count);
 
-		var recognizer = new global::IO.Lorvovo.Ehicscanner.EhicRecognizer ();
-		Assert.Null (recognizer.DetectAndRecognizeFromBitmap (image, 0));
+		Assert.Null (new global::IO.Lorvovo.Ehicscanner.EhicRecognizer ().DetectAndRecognizeFromBitmap (image, 0));
+		Assert.Null (new DefaultHealthInsuranceCardScanner ().RecognizeBitmap (image, 0));
+		Assert.Equal (6, errors.Messages.Count);
 	}
 
 	[Fact]

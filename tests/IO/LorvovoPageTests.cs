@@ -6,6 +6,7 @@ using Xunit;
 namespace Enterprise.Tests.IO;
 
 /// <summary>The scanning SDK's pages: kept as real image files under the app's folder; their processing is behind the licence.</summary>
+[Collection ("Lorvovo licence")]
 public class LorvovoPageTests
 {
 	public LorvovoPageTests () => Stubs.Host.AndroidHost.Start ();
@@ -20,7 +21,7 @@ public class LorvovoPageTests
 	{
 		var folder = Path.Combine (Path.GetTempPath (), "lorvovo-pages-" + Guid.NewGuid ());
 		var pageStorage = new FolderPageStorage (folder);
-		var module = new IxroDexModule ();
+		var (module, _, errors) = LorvovoLicenceTests.Sdk ();
 		var storage = new PageFileStorage (module.ProvidesPageStorageProcessor (module.ProvidesContourDetector (), pageStorage, new PageStorageSettings (), null), pageStorage, null);
 
 		var image = Bitmap.CreateBitmap (600, 300, Bitmap.Config.Argb8888);
@@ -36,6 +37,7 @@ public class LorvovoPageTests
 		Assert.True (File.Exists (Path.Combine (folder, id, "original.png")));
 
 		Assert.Null (new global::IO.Lorvovo.Sdk.Docprocessing.PageProcessor (null, storage, module.ProvidesContourDetector ()).Rotate (new Page (id, [], null), 1));
+		Assert.Contains ("page processing", Assert.Single (errors.Messages));
 
 		Assert.True (storage.Remove (id));
 		Assert.False (Directory.Exists (Path.Combine (folder, id)));

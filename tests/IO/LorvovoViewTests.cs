@@ -9,6 +9,7 @@ using Xunit;
 namespace Enterprise.Tests.IO;
 
 /// <summary>The scanner views and their devices: .NET delegates and Action tuples reach the view as Java callbacks, and its callbacks reach them.</summary>
+[Collection ("Lorvovo licence")]
 public class LorvovoViewTests
 {
 	public LorvovoViewTests () => Stubs.Host.AndroidHost.Start ();
