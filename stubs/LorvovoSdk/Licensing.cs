@@ -53,6 +53,8 @@ namespace Stubs.LorvovoSdk
 		public JavaObject lorvovoBarcodeDocumentParser (SapManager sapManager) => new BarcodeDocumentParser (sapManager);
 		public JavaObject pdfRenderer (JavaObject context, JavaObject fileIOProcessor, JavaObject documentDraftExtractor, JavaObject documentProcessor,
 			JavaObject documentStoreStrategy, JavaObject simpleComposer, JavaObject cleaner, SapManager sapManager) => new PdfRenderer (sapManager);
+		public JavaObject ocrRecogniser (JavaObject context, SapManager sapManager, JavaObject pdfRenderer, JavaObject documentStoreStrategy, JavaObject simpleComposer, JavaObject blobStoreStrategy,
+			JavaObject pageFileStorage, JavaObject fileIOProcessor, JavaObject ocrSettings, JavaObject bitmapBinarizer, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/ocr/OpticalCharacterRecognizer", sapManager);
 		public JavaObject providesMRZScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/mrzscanner/MRZScanner", sapManager);
 		public JavaObject providesCheckRecognizer (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/check/CheckRecognizer", sapManager);
 		public JavaObject providesMedicalCertificateRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer", sapManager);
@@ -96,8 +98,8 @@ namespace Stubs.LorvovoSdk
 	}
 
 	/// <summary>The recognizers (MRZ, check, medical certificate, document quality, text orientation, licence plate, VIN,
-	/// generic text and documents, EHIC): every recognize/parse/scan/analyze/detect call is licensed, so it is refused and
-	/// gives no result.</summary>
+	/// generic text and documents, EHIC, OCR): every recognize/parse/scan/analyze/detect call is licensed, so it is
+	/// refused and gives no result.</summary>
 	[JavaClass ("io/lorvovo/sdk/mrzscanner/MRZScanner")]
 	[JavaClass ("io/lorvovo/sdk/check/CheckRecognizer")]
 	[JavaClass ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer")]
@@ -108,6 +110,7 @@ namespace Stubs.LorvovoSdk
 	[JavaClass ("io/lorvovo/sdk/generictext/GenericTextRecognizer")]
 	[JavaClass ("io/lorvovo/sdk/genericdocument/GenericDocumentRecognizer")]
 	[JavaClass ("io/lorvovo/ehicscanner/EhicRecognizer")]
+	[JavaClass ("io/lorvovo/sdk/ocr/OpticalCharacterRecognizer")]
 	public class Recognizer : JavaObject
 	{
 		internal static JavaObject Of (string cls, SapManager sapManager)

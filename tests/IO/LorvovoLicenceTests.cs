@@ -106,8 +106,9 @@ public class LorvovoLicenceTests
 	[Fact]
 	public void TheSdkModuleHandsOutWhatItsCallersAskFor ()
 	{
-		var (module, _, _) = Sdk ();
+		var (module, sapManager, _) = Sdk ();
 		Assert.IsType<global::IO.Lorvovo.Sdk.UI.Camera.CameraUiSettings> (module.ProvideCameraUiSettings ());
 		Assert.IsType<global::IO.Lorvovo.Sdk.Ocr.Intelligence.OcrSettings> (module.ProvideOcrSettings ());
+		Assert.NotNull (module.OcrRecogniser (Android.App.Application.Context, sapManager, null, null, null, null, null, null, null, null, null));
 	}
 }
