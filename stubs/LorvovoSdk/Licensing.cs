@@ -98,8 +98,8 @@ namespace Stubs.LorvovoSdk
 	}
 
 	/// <summary>The recognizers (MRZ, check, medical certificate, document quality, text orientation, licence plate, VIN,
-	/// generic text and documents, EHIC, OCR): every recognize/parse/scan/analyze/detect call is licensed, so it is
-	/// refused and gives no result.</summary>
+	/// generic text and documents, EHIC, OCR, document contours): every recognize/parse/scan/analyze/detect call is
+	/// licensed, so it is refused and gives no result.</summary>
 	[JavaClass ("io/lorvovo/sdk/mrzscanner/MRZScanner")]
 	[JavaClass ("io/lorvovo/sdk/check/CheckRecognizer")]
 	[JavaClass ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer")]
@@ -111,6 +111,7 @@ namespace Stubs.LorvovoSdk
 	[JavaClass ("io/lorvovo/sdk/genericdocument/GenericDocumentRecognizer")]
 	[JavaClass ("io/lorvovo/ehicscanner/EhicRecognizer")]
 	[JavaClass ("io/lorvovo/sdk/ocr/OpticalCharacterRecognizer")]
+	[JavaClass ("io/lorvovo/sdk/core/contourdetector/ContourDetector")]
 	public class Recognizer : JavaObject
 	{
 		internal static JavaObject Of (string cls, SapManager sapManager)

@@ -37,9 +37,9 @@ namespace Stubs.LorvovoSdk
 				Task.Delay (100).ContinueWith (_ => AndroidHost.Post (Next), TaskScheduler.Default);
 		}
 
-		/// <summary>A preview frame (NV21) through the detector: null when the licence refuses it.</summary>
-		public static JavaObject Detect (JavaObject detector)
-			=> detector.Call<JavaObject> ("detectFromNv21", "([BIII)Lio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;", BlankFrame, Width, Height, 0);
+		/// <summary>A preview frame (NV21) through the detector's method of that name and result type: null when the licence refuses it.</summary>
+		public static JavaObject Detect (JavaObject detector, string method = "detectFromNv21", string result = "Lio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;")
+			=> detector.Call<JavaObject> (method, "([BIII)" + result, BlankFrame, Width, Height, 0);
 	}
 
 	/// <summary>The classic scanner view: each frame's result, or the licence error, goes to the result handler; the handler
@@ -84,13 +84,14 @@ namespace Stubs.LorvovoSdk
 		}
 	}
 
-	/// <summary>The classic document scanner: initCamera opens the camera, whose frames reach detection once its behaviour
-	/// is set; contour detection is licensed, so each frame's
-	/// result that reaches the result handler carries the licence error and no contour.</summary>
+	/// <summary>The classic document scanner: initCamera opens the camera, whose frames reach the contour detector once its
+	/// behaviour is set; contour detection is licensed, so each frame's result that reaches the result handler carries the
+	/// licence error and no contour. The handler answering true stops the scanning.</summary>
 	[JavaClass ("io/lorvovo/sdk/docdetection/ui/DocumentScannerView")]
 	public class DocumentScannerView : JavaObject
 	{
 		bool cameraOpen;
+		Camera camera;
 
 		public DocumentScannerView () { }
 		public DocumentScannerView (JavaObject context, JavaObject attrs) { }
@@ -99,11 +100,12 @@ namespace Stubs.LorvovoSdk
 
 		public void initDetectionBehavior (JavaObject contourDetector, JavaObject contourDetectorResultHandler, JavaObject callback)
 		{
-			if (cameraOpen) AndroidHost.Post (() => {
-				callback?.Call ("onCameraOpen", "()V");
+			if (!cameraOpen) return;
+			camera?.Close ();
+			camera = Camera.Open (this, callback, () => {
 				var result = SapManager.Plain ("io/lorvovo/sdk/camera/FrameHandlerResult");
-				result.Fields ["error"] = SapManager.LicenseError ();
-				contourDetectorResultHandler?.Call ("handle", "(Lio/lorvovo/sdk/camera/FrameHandlerResult;)Z", result);
+				if (Camera.Detect (contourDetector, "detect", "Lio/lorvovo/sdk/core/contourdetector/DetectionResult;") == null) result.Fields ["error"] = SapManager.LicenseError ();
+				return contourDetectorResultHandler?.Call<bool> ("handle", "(Lio/lorvovo/sdk/camera/FrameHandlerResult;)Z", result) != true;
 			});
 		}
 	}

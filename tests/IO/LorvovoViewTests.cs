@@ -69,21 +69,27 @@ public class LorvovoViewTests
 	sealed class DocumentCallbacks : Java.Lang.Object, ContourDetectorFrameHandler.IResultHandler, IDocumentScannerViewCallback
 	{
 		public TaskCompletionSource CameraOpened { get; } = new ();
-		public TaskCompletionSource<FrameHandlerResult> Results { get; } = new ();
-		public bool Handle (FrameHandlerResult result) => Results.TrySetResult (result);
+		public TaskCompletionSource Stopped { get; } = new ();
+		public int Results;
+		public bool Handle (FrameHandlerResult result) => ++Results == 2 && Stopped.TrySetResult ();
 		public void OnCameraOpen () => CameraOpened.TrySetResult ();
 		public void OnPictureTaken (byte [] image, CaptureInfo captureInfo) { }
 	}
 
 	[Fact]
-	public async Task DocumentScannerViewOpensTheCameraAndHandsFramesToTheResultHandler ()
+	public async Task DocumentScannerViewOpensTheCameraAndHandsFramesToTheResultHandlerUntilItAnswersTrue ()
 	{
+		var module = new IxroDexModule ();
+		var errors = new LicenceErrorCount ();
+		module.ProvidesSapManager (Stubs.Host.AndroidHost.Application).SetLicenseErrorHandler (errors);
 		var view = new DocumentScannerView (Android.App.Application.Context, null);
 		var callbacks = new DocumentCallbacks ();
 		view.InitCamera (null);
-		view.InitDetectionBehavior (new IxroDexModule ().ProvidesContourDetector (), callbacks, callbacks);
+		view.InitDetectionBehavior (module.ProvidesContourDetector (), callbacks, callbacks);
 		await callbacks.CameraOpened.Task.WaitAsync (TimeSpan.FromSeconds (5));
-		Assert.NotNull (await callbacks.Results.Task.WaitAsync (TimeSpan.FromSeconds (5)));
+		await callbacks.Stopped.Task.WaitAsync (TimeSpan.FromSeconds (5));
+		await Task.Delay (300);
+		Assert.Equal ((2, 2), (callbacks.Results, errors.Count));
 	}
 
 	[Fact]
