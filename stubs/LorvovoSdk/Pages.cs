@@ -87,7 +87,12 @@ namespace Stubs.LorvovoSdk
 		public string AddBitmap (Android.Graphics.Bitmap image) { using var sk = FromBitmap (image); return Store (sk); }
 
 		[JavaMember ("add", "([B)Ljava/lang/String;")]
-		public string AddBytes (byte [] image) { using var sk = SKBitmap.Decode (image); return Store (sk); }
+		public string AddBytes (byte [] image)
+		{
+			using var codec = SKCodec.Create (new SKMemoryStream (image));
+			using var sk = codec == null ? null : SKBitmap.Decode (codec);
+			return Store (sk);
+		}
 
 		public Android.Graphics.Bitmap getImage (string pageId, JavaObject type, JavaObject options) => Read (FileOf (Getter (type, false), pageId));
 		public Android.Graphics.Bitmap getPreviewImage (string pageId, JavaObject type, JavaObject options) => Read (FileOf (Getter (type, true), pageId));
@@ -95,9 +100,8 @@ namespace Stubs.LorvovoSdk
 
 		public bool remove (string pageId)
 		{
-			var dir = FileOf ("getPageDir", pageId);
-			if (!Directory.Exists (dir)) return false;
-			Directory.Delete (dir, true);
+			if (!getStoredPages ().Contains (pageId)) return false;
+			Directory.Delete (FileOf ("getPageDir", pageId), true);
 			return true;
 		}
 

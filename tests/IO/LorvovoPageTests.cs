@@ -19,7 +19,8 @@ public class LorvovoPageTests
 	[Fact]
 	public void PagesAreStoredReadBackAndRemovedAsFilesUnderTheFolder ()
 	{
-		var folder = Path.Combine (Path.GetTempPath (), "lorvovo-pages-" + Guid.NewGuid ());
+		var root = Path.Combine (Path.GetTempPath (), "lorvovo-pages-" + Guid.NewGuid ());
+		var folder = Path.Combine (root, "pages");
 		var pageStorage = new FolderPageStorage (folder);
 		var (module, _, errors) = LorvovoLicenceTests.Sdk ();
 		var storage = new PageFileStorage (module.ProvidesPageStorageProcessor (module.ProvidesContourDetector (), pageStorage, new PageStorageSettings (), null), pageStorage, null);
@@ -38,10 +39,14 @@ public class LorvovoPageTests
 
 		Assert.Null (new global::IO.Lorvovo.Sdk.Docprocessing.PageProcessor (null, storage, module.ProvidesContourDetector ()).Rotate (new Page (id, [], null), 1));
 		Assert.Contains ("page processing", Assert.Single (errors.Messages));
+		Assert.Throws<Java.IO.IOException> (() => storage.Add ([1, 2, 3, 4]));
 
 		Assert.True (storage.Remove (id));
 		Assert.False (Directory.Exists (Path.Combine (folder, id)));
 		Assert.False (storage.Remove (id));
-		Directory.Delete (folder, true);
+		Assert.False (storage.Remove (""));
+		Assert.False (storage.Remove (".."));
+		Assert.True (Directory.Exists (folder));
+		Directory.Delete (root, true);
 	}
 }
