@@ -1,6 +1,7 @@
 // Stand-in for the scanning SDK's health insurance card recognition (io/lorvovo/sdk/hicscanner) and its ready-to-use screen
 // (io/lorvovo/sdk/ui/view/hic): the default scanner is licensed, so with no licence key it is refused and recognizes
-// nothing; the stub scanner recognizes nothing by design; the screen cancels saying that the licence is invalid.
+// nothing; the stub scanner recognizes nothing by design; the screen cancels saying that the licence is invalid, and
+// forceClose finishes the running one.
 using Stubs.Host;
 
 namespace Stubs.LorvovoSdk
@@ -35,6 +36,16 @@ namespace Stubs.LorvovoSdk
 	public class HealthInsuranceCardScannerActivity : BaseActivity
 	{
 		const string Name = "io/lorvovo/sdk/ui/view/hic/HealthInsuranceCardScannerActivity";
+		static HealthInsuranceCardScannerActivity running;
+
+		public override void onCreate (JavaObject savedInstanceState)
+		{
+			running = this;
+			base.onCreate (savedInstanceState);
+		}
+
+		/// <summary>Finishes the running screen, if one is running.</summary>
+		public static void forceClose (JavaObject context) => Interlocked.Exchange (ref running, null)?.finish ();
 
 		public static JavaObject newIntent (JavaObject context, JavaObject configuration) => NewIntent (Name, context, configuration);
 		public static JavaObject extractResult (int resultCode, JavaIntent data)

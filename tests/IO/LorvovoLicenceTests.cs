@@ -85,7 +85,9 @@ public class LorvovoLicenceTests
 	public async Task TheHealthInsuranceCardScreenFinishesSayingTheLicenceIsInvalid ()
 	{
 		var intent = HealthInsuranceCardScannerActivity.NewIntent (Android.App.Application.Context, new HealthInsuranceCardScannerConfiguration ());
-		var (resultCode, data) = await Stubs.Host.AndroidHost.StartActivityForResult (intent);
+		var finished = Stubs.Host.AndroidHost.StartActivityForResult (intent);
+		HealthInsuranceCardScannerActivity.ForceClose (Android.App.Application.Context);
+		var (resultCode, data) = await finished;
 
 		var result = HealthInsuranceCardScannerActivity.ExtractResult ((int) resultCode, data);
 		Assert.True (result.IsLicenseInvalid);
