@@ -4,6 +4,7 @@ using Android.Graphics;
 using Android.Runtime;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.Formats.Jpeg;
+using SixLabors.ImageSharp.Metadata.Profiles.Exif;
 using SixLabors.ImageSharp.PixelFormats;
 using Stubs.Host;
 using static Stubs.Exif.ExifData;
@@ -18,6 +19,7 @@ public sealed class RationalObject : JavaObject
 	public RationalObject (long numerator, long denominator) => (Numerator, Denominator) = (numerator, denominator);
 
 	public long getNumerator () => Numerator;
+	public long getDenominator () => Denominator;
 	public double toDouble () => (double) Numerator / Denominator;
 	public override bool equals (object other) => other is RationalObject r && r.Numerator * Denominator == Numerator * r.Denominator;
 	public override int hashCode () => toDouble ().GetHashCode ();
@@ -31,12 +33,13 @@ public sealed class ExifTagObject : JavaObject
 
 	internal ExifTagObject (TagValue tag) => Tag = tag;
 
-	/// <summary>Takes a Java value that fits the tag's type: a String for ASCII, integers for SHORT/LONG, Rationals, bytes.</summary>
+	/// <summary>Takes a Java value that fits the tag's type: a String for ASCII or a user comment, integers for SHORT/LONG, Rationals, bytes.</summary>
 	public bool setValue (object obj)
 	{
 		object v = obj is JavaObject { Value: { } x } ? x : obj;
 		object value = v switch {
 			string s when Tag.Type == 2 => s,
+			string s when Tag.Id == (ushort) ExifTag.UserComment => System.Text.Encoding.ASCII.GetBytes ("ASCII\0\0\0" + s),
 			RationalObject r when Tag.Type is 5 or 10 => new [] { (r.Numerator, r.Denominator) },
 			object [] a when Tag.Type is 5 or 10 && a.All (e => e is RationalObject) => a.Cast<RationalObject> ().Select (r => (r.Numerator, r.Denominator)).ToArray (),
 			sbyte [] b when Tag.Type is 1 or 7 => (byte []) (Array) b,
@@ -55,8 +58,20 @@ public sealed class ExifTagObject : JavaObject
 public sealed class ExifInterfaceStandIn : JavaObject
 {
 	static int Define (int ifd, int id) => ifd << 16 | id & 0xFFFF;
+	static int Define (ExifTag tag) => Define (IfdOf ((ushort) tag), (ushort) tag);
 
-	public static readonly int TAG_SOFTWARE = Define (Ifd0, 0x0131), TAG_WHITE_BALANCE = Define (IfdExif, 0xA403), TAG_X_RESOLUTION = Define (Ifd0, 0x011A);
+	public static readonly int TAG_SHARPNESS = Define (ExifTag.Sharpness), TAG_SHUTTER_SPEED_VALUE = Define (ExifTag.ShutterSpeedValue),
+		TAG_SOFTWARE = Define (ExifTag.Software), TAG_SPATIAL_FREQUENCY_RESPONSE = Define (ExifTag.SpatialFrequencyResponse),
+		TAG_SPECTRAL_SENSITIVITY = Define (ExifTag.SpectralSensitivity), TAG_STRIP_BYTE_COUNTS = Define (ExifTag.StripByteCounts),
+		TAG_STRIP_OFFSETS = Define (ExifTag.StripOffsets), TAG_SUBJECT_AREA = Define (ExifTag.SubjectArea),
+		TAG_SUBJECT_DISTANCE = Define (ExifTag.SubjectDistance), TAG_SUBJECT_DISTANCE_RANGE = Define (ExifTag.SubjectDistanceRange),
+		TAG_SUBJECT_LOCATION = Define (ExifTag.SubjectLocation), TAG_SUB_SEC_TIME = Define (ExifTag.SubsecTime),
+		TAG_SUB_SEC_TIME_DIGITIZED = Define (ExifTag.SubsecTimeDigitized), TAG_SUB_SEC_TIME_ORIGINAL = Define (ExifTag.SubsecTimeOriginal),
+		TAG_TRANSFER_FUNCTION = Define (ExifTag.TransferFunction), TAG_USER_COMMENT = Define (ExifTag.UserComment),
+		TAG_WHITE_BALANCE = Define (ExifTag.WhiteBalance), TAG_WHITE_POINT = Define (ExifTag.WhitePoint),
+		TAG_X_RESOLUTION = Define (ExifTag.XResolution), TAG_Y_CB_CR_COEFFICIENTS = Define (ExifTag.YCbCrCoefficients),
+		TAG_Y_CB_CR_POSITIONING = Define (ExifTag.YCbCrPositioning), TAG_Y_CB_CR_SUB_SAMPLING = Define (ExifTag.YCbCrSubsampling),
+		TAG_Y_RESOLUTION = Define (ExifTag.YResolution);
 	static readonly int [] DateTimeTags = { Define (Ifd0, 0x0132), Define (IfdExif, 0x9003), Define (IfdExif, 0x9004) };
 
 	ExifData data = new ();
@@ -81,7 +96,17 @@ public sealed class ExifInterfaceStandIn : JavaObject
 	public void readExif (JavaObject inStream) => readExif (ReadAll (inStream));
 
 	[JavaMember ("readExif", "(Ljava/lang/String;)V")]
-	public void readExif (string inFileName) => readExif (File.ReadAllBytes (inFileName));
+	public void readExif (string inFileName) => readExif (ReadFile (inFileName));
+
+	/// <summary>A file that can't be read is a java.io.FileNotFoundException, as Java's FileInputStream gives.</summary>
+	static byte [] ReadFile (string fileName)
+	{
+		try {
+			return File.ReadAllBytes (fileName);
+		} catch (IOException e) {
+			throw JavaVM.Throwable ("java/io/FileNotFoundException", e.Message);
+		}
+	}
 
 	static byte [] ReadAll (JavaObject inStream)
 	{
@@ -121,6 +146,7 @@ public sealed class ExifInterfaceStandIn : JavaObject
 
 	public List<JavaObject>? getAllTags () => Wrap (data.Tags);
 	public List<JavaObject>? getTagsForIfdId (int ifdId) => Wrap (data.Tags.Where (t => t.Ifd == ifdId));
+	public List<JavaObject>? getTagsForTagId (short tagId) => Wrap (data.Tags.Where (t => t.Id == (ushort) tagId));
 	static List<JavaObject>? Wrap (IEnumerable<TagValue> tags) => tags.Select (t => (JavaObject) new ExifTagObject (t)).ToList () is { Count: > 0 } l ? l : null;
 
 	public object? buildUninitializedTag (int tagId)
@@ -167,6 +193,10 @@ public sealed class ExifInterfaceStandIn : JavaObject
 
 	public void deleteTag (int tagId) => deleteTag (tagId, getTrueIfd (tagId));
 	public void deleteTag (int tagId, int ifdId) => data.Tags.RemoveAll (t => t.Ifd == ifdId && t.Id == (ushort) tagId);
+	public void clearExif () => data = new ();
+
+	/// <summary>The text of the user comment, behind its 8 bytes of character code.</summary>
+	public string? getUserComment () => getTagValue (TAG_USER_COMMENT) is byte [] { Length: >= 8 } b ? System.Text.Encoding.ASCII.GetString (b, 8, b.Length - 8) : null;
 
 	// ---- GPS and time stamps ----
 
@@ -186,6 +216,15 @@ public sealed class ExifInterfaceStandIn : JavaObject
 		Put (IfdGps, 0x0002, DegreesMinutesSeconds (latitude));
 		Put (IfdGps, 0x0003, longitude >= 0 ? "E" : "W");
 		Put (IfdGps, 0x0004, DegreesMinutesSeconds (longitude));
+		return true;
+	}
+
+	/// <summary>GPSDateStamp "yyyy:MM:dd" and GPSTimeStamp (hour, minute, second) of a time in UTC.</summary>
+	public bool addGpsDateTimeStampTag (long timestamp)
+	{
+		var utc = DateTimeOffset.FromUnixTimeMilliseconds (timestamp).UtcDateTime;
+		Put (IfdGps, 0x001D, utc.ToString ("yyyy:MM:dd"));
+		Put (IfdGps, 0x0007, new [] { ((long) utc.Hour, 1L), (utc.Minute, 1L), (utc.Second, 1L) });
 		return true;
 	}
 
@@ -276,13 +315,13 @@ public sealed class ExifInterfaceStandIn : JavaObject
 	public void writeExif (JavaObject jpegStream, string exifOutFileName) => writeExif (ReadAll (jpegStream), exifOutFileName);
 
 	[JavaMember ("writeExif", "(Ljava/lang/String;Ljava/lang/String;)V")]
-	public void writeExif (string jpegFileName, string exifOutFileName) => writeExif (File.ReadAllBytes (jpegFileName), exifOutFileName);
+	public void writeExif (string jpegFileName, string exifOutFileName) => writeExif (ReadFile (jpegFileName), exifOutFileName);
 
 	/// <summary>Puts the given tags into the EXIF of a JPEG file, keeping its other tags.</summary>
 	[JavaMember ("rewriteExif", "(Ljava/lang/String;Ljava/util/Collection;)Z")]
 	public bool rewriteExif (string filename, List<object> tags)
 	{
-		byte [] jpeg = File.ReadAllBytes (filename);
+		byte [] jpeg = ReadFile (filename);
 		var saved = data;
 		try {
 			readExif (jpeg);
@@ -295,5 +334,5 @@ public sealed class ExifInterfaceStandIn : JavaObject
 	}
 
 	/// <summary>Writes this object's tags into a JPEG file in place.</summary>
-	public void forceRewriteExif (string filename) => writeExif (File.ReadAllBytes (filename), filename);
+	public void forceRewriteExif (string filename) => writeExif (ReadFile (filename), filename);
 }

@@ -10,6 +10,8 @@ public class ExifTests
     static readonly int DateTime = ExifInterface.DefineTag(IIfdId.TypeIfd0, 0x0132);
     static readonly int GpsLatitude = ExifInterface.DefineTag(IIfdId.TypeIfdGps, 0x0002);
     static readonly int GpsLatitudeRef = ExifInterface.DefineTag(IIfdId.TypeIfdGps, 0x0001);
+    static readonly int GpsTimeStamp = ExifInterface.DefineTag(IIfdId.TypeIfdGps, 0x0007);
+    static readonly int GpsDateStamp = ExifInterface.DefineTag(IIfdId.TypeIfdGps, 0x001D);
 
     public ExifTests() => HostStart();
 
@@ -34,10 +36,13 @@ public class ExifTests
         exif.ReadExif(jpeg);
 
         Assert.True(exif.SetTagValue(ExifInterface.TagSoftware, "Enterprise"));
+        Assert.True(exif.SetTagValue(ExifInterface.TagUserComment, "Scanned at the front desk"));
         exif.SetTag(exif.BuildTag(ExifInterface.TagXResolution, new Com.Android.Mms.Exif.Rational(72, 1))!);
+        exif.SetTag(exif.BuildTag(ExifInterface.TagYResolution, new Com.Android.Mms.Exif.Rational(150, 2))!);
         exif.SetTags(new List<ExifTag> { exif.BuildTag(ExifInterface.TagWhiteBalance, new Java.Lang.Integer(1))! });
         Assert.True(exif.AddGpsTags(-33.5, 151.25));
         Assert.True(exif.AddDateTimeStampTag(DateTime, 1_700_000_000_000, Java.Util.TimeZone.GetTimeZone("UTC")));
+        Assert.True(exif.AddGpsDateTimeStampTag(1_700_000_000_000));
         Assert.True(exif.SetCompressedThumbnail(thumbnail));
         exif.WriteExif(jpeg, path);
 
@@ -46,6 +51,10 @@ public class ExifTests
             back.ReadExif(stream);
         Assert.Equal("Enterprise", back.GetTagStringValue(ExifInterface.TagSoftware));
         Assert.Equal(72, back.GetTagRationalValue(ExifInterface.TagXResolution)!.Numerator);
+        var yResolution = back.GetTagRationalValue(ExifInterface.TagYResolution)!;
+        Assert.Equal((150L, 2L), (yResolution.Numerator, yResolution.Denominator));
+        Assert.Equal("Scanned at the front desk", back.UserComment);
+        Assert.Single(back.GetTagsForTagId(ExifInterface.GetTrueTagKey(ExifInterface.TagUserComment))!);
         Assert.Equal(1, back.GetTagIntValue(ExifInterface.TagWhiteBalance)!.IntValue());
         Assert.Equal(1L, back.GetTagLongValue(ExifInterface.TagWhiteBalance)!.LongValue());
         Assert.Equal(new[] { 1 }, back.GetTagIntValues(ExifInterface.TagWhiteBalance));
@@ -53,7 +62,9 @@ public class ExifTests
         Assert.Equal("2023:11:14 22:13:20", back.GetTagStringValue(DateTime));
         Assert.Equal("S", back.GetTagStringValue(GpsLatitudeRef));
         Assert.Equal(-33.5, ExifInterface.ConvertLatOrLongToDouble(back.GetTagRationalValues(GpsLatitude), "S"), 6);
-        Assert.Equal(4, back.GetTagsForIfdId(IIfdId.TypeIfdGps)!.Count);
+        Assert.Equal("2023:11:14", back.GetTagStringValue(GpsDateStamp));
+        Assert.Equal(new long[] { 22, 13, 20 }, back.GetTagRationalValues(GpsTimeStamp)!.Select(r => r.Numerator));
+        Assert.Equal(6, back.GetTagsForIfdId(IIfdId.TypeIfdGps)!.Count);
         Assert.True(back.HasThumbnail && back.IsThumbnailCompressed);
         Assert.Equal(new byte[] { 0xFF, 0xD8 }, back.GetThumbnailBytes()![..2]);
         Assert.Equal((8, 6), (back.ThumbnailBitmap!.Width, back.ThumbnailBitmap.Height));
@@ -78,7 +89,7 @@ public class ExifTests
     }
 
     [Fact]
-    public void AJpegWithoutExifHasNoTagsAndOtherDataIsRejected()
+    public void AJpegWithoutExifTagsKeepsOnlyAThumbnailAndBadInputIsRejected()
     {
         var exif = new ExifInterface();
         exif.ReadExif(Jpeg(16, 16));
@@ -86,8 +97,21 @@ public class ExifTests
         Assert.Null(exif.GetTagIntValue(ExifInterface.TagWhiteBalance));
         Assert.False(exif.HasThumbnail);
 
+        exif.SetTagValue(ExifInterface.TagSoftware, "Enterprise");
+        exif.ClearExif();
+        Assert.True(exif.SetCompressedThumbnail(Jpeg(8, 8)));
+        var written = new MemoryStream();
+        exif.WriteExif(Jpeg(16, 16), written);
+        byte[] withThumbnail = written.ToArray();
+        var back = new ExifInterface();
+        back.ReadExif(withThumbnail);
+        Assert.Null(back.AllTags);
+        Assert.True(back.HasThumbnail);
+
         byte[] png = System.Text.Encoding.ASCII.GetBytes("\u0089PNG not a jpeg");
         Assert.Throws<ExifInvalidFormatException>(() => exif.ReadExif(png));
         Assert.Throws<Java.IO.IOException>(() => exif.WriteExif(png, Path.Combine(Path.GetTempPath(), "never.jpg")));
+        Assert.Throws<Java.IO.FileNotFoundException>(() => exif.ReadExif(Path.Combine(Path.GetTempPath(), "never.jpg")));
+        Assert.Throws<Java.IO.IOException>(() => exif.ReadExif(withThumbnail[..(withThumbnail.AsSpan().IndexOf("Exif"u8) + 20)]));
     }
 }

@@ -60,5 +60,17 @@ namespace Com.Android.Mms.Exif {
 				}
 			}
 		}
+
+		public unsafe long Denominator {
+			[Register ("getDenominator", "()J", "")]
+			get {
+				const string __id = "getDenominator.()J";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
 	}
 }
