@@ -12,6 +12,10 @@ namespace Stubs.Coil;
 public sealed class ImageRequestBuilder : JavaObject
 {
 	const string Builder = "Lcoil/request/ImageRequest$Builder;";
+	const string DefinedOptions = "coil/request/DefinedRequestOptions", DefinedSignature = "(Landroidx/lifecycle/Lifecycle;Lcoil/size/SizeResolver;Lcoil/size/Scale;"
+		+ "Lkotlinx/coroutines/CoroutineDispatcher;Lkotlinx/coroutines/CoroutineDispatcher;Lkotlinx/coroutines/CoroutineDispatcher;Lkotlinx/coroutines/CoroutineDispatcher;"
+		+ "Lcoil/transition/Transition$Factory;Lcoil/size/Precision;Landroid/graphics/Bitmap$Config;Ljava/lang/Boolean;Ljava/lang/Boolean;"
+		+ "Lcoil/request/CachePolicy;Lcoil/request/CachePolicy;Lcoil/request/CachePolicy;)V";
 	readonly Dictionary<string, object> options = new ();
 
 	[JavaMember ("<init>", "(Landroid/content/Context;)V")]
@@ -23,7 +27,7 @@ public sealed class ImageRequestBuilder : JavaObject
 	[JavaMember ("<init>", "(Lcoil/request/ImageRequest;Landroid/content/Context;)V")]
 	public ImageRequestBuilder (ImageRequestObject request, JavaObject context)
 	{
-		foreach (var kv in request.Fields)
+		foreach (var kv in request.Options)
 			options [kv.Key] = kv.Value;
 		options ["context"] = context;
 	}
@@ -34,6 +38,8 @@ public sealed class ImageRequestBuilder : JavaObject
 
 	static JavaObject SizeOf (object width, object height)
 		=> JavaVM.NewData ("coil/size/Size", "(Lcoil/size/Dimension;Lcoil/size/Dimension;)V", [width, height], JavaVM.ManagedType ("coil/size/Size"));
+
+	static JavaObject Empty (string cls) => JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
 
 	/// <summary>Each builder call stores its option under the name of the request's getter and hands the builder back.</summary>
 	protected override bool TryData (string name, string signature, object [] args, out object result)
@@ -74,22 +80,43 @@ public sealed class ImageRequestBuilder : JavaObject
 
 	public ImageRequestObject build ()
 	{
-		var request = new ImageRequestObject ();
+		var request = new ImageRequestObject { Options = new (options) };
 		request.Fields ["transformations"] = JavaVM.FromManaged (new List<object> ());
 		request.Fields ["precision"] = Enum ("coil/size/Precision", options.ContainsKey ("sizeResolver") ? "EXACT" : "AUTOMATIC");
 		request.Fields ["scale"] = Enum ("coil/size/Scale", "FIT");
 		foreach (var policy in new [] { "memoryCachePolicy", "diskCachePolicy", "networkCachePolicy" })
 			request.Fields [policy] = Enum ("coil/request/CachePolicy", "ENABLED");
+		// Coil's defaults: no target, listener, placeholder, error drawable or disk cache key; the image's original size
+		// (Size.ORIGINAL: this host has no display or laid-out view to measure); hardware bitmaps allowed, ARGB_8888;
+		// empty headers (OkHttp's stand-in makes Headers only for a request), parameters and tags.
+		foreach (var name in new [] { "target", "listener", "placeholder", "error", "diskCacheKey" })
+			request.Fields [name] = null;
+		const string Undefined = "coil/size/Dimension$Undefined";
+		var undefined = JavaVM.Obj (new Android.Runtime.XAPeerMembers (Undefined, JavaVM.ManagedType (Undefined)).StaticFields.GetObjectValue ($"INSTANCE.L{Undefined};").Handle);
+		request.Fields ["sizeResolver"] = new SizeResolver (SizeOf (undefined, undefined));
+		request.Fields ["allowHardware"] = true;
+		request.Fields ["bitmapConfig"] = Enum ("android/graphics/Bitmap$Config", "ARGB_8888");
+		request.Fields ["headers"] = JavaVM.Box (new Square.OkHttp3.Request.Builder ().Url ("http://localhost/").Build ().Headers ());
+		request.Fields ["parameters"] = Empty ("coil/request/Parameters");
+		request.Fields ["tags"] = Empty ("coil/request/Tags");
+		// getDefined: the options set on this builder, null where none was set.
+		var defined = JavaVM.NewData (DefinedOptions, DefinedSignature, new object [15], JavaVM.ManagedType (DefinedOptions));
+		foreach (var name in defined.Fields.Keys.Where (options.ContainsKey).ToList ())
+			defined.Fields [name] = options [name];
+		request.Fields ["defined"] = defined;
 		foreach (var kv in options)
 			request.Fields [kv.Key] = kv.Value;
 		return request;
 	}
 }
 
-/// <summary>A built request: its getters (getData, getTarget, getListener, getSizeResolver, ...) read the builder's options.</summary>
+/// <summary>A built request: its getters (getData, getTarget, getListener, getSizeResolver, ...) read the builder's options, or Coil's defaults where none was set.</summary>
 [JavaClass ("coil/request/ImageRequest")]
 public sealed class ImageRequestObject : JavaObject
 {
+	/// <summary>The options set on the builder, which a new builder from this request starts with.</summary>
+	internal Dictionary<string, object> Options;
+
 	public ImageRequestBuilder newBuilder () => new (this);
 
 	[JavaMember ("newBuilder", "(Landroid/content/Context;)Lcoil/request/ImageRequest$Builder;")]
@@ -133,19 +160,22 @@ public sealed class SingletonExtensions : JavaObject
 {
 	public static void dispose (JavaObject imageView) => CoilUtilsStandIn.dispose (imageView);
 	public static JavaObject getResult (JavaObject imageView) => CoilUtilsStandIn.result (imageView);
+	public static void clear (JavaObject imageView) => dispose (imageView);
+	public static JavaObject getMetadata (JavaObject imageView) => getResult (imageView);
 }
 
 /// <summary>Writes Coil's log lines at or above its level to android.util.Log, with the stack trace of a throwable.</summary>
 [JavaClass ("coil/util/DebugLogger", Implements = ["coil/util/Logger"])]
 public sealed class DebugLogger : JavaObject
 {
-	readonly int level;
+	public DebugLogger () : this ((int) LogPriority.Debug) { }
 
-	public DebugLogger (int level) => this.level = level;
+	/// <summary>The level is the logger's Java field "level" (getLevel, setLevel).</summary>
+	public DebugLogger (int level) => Fields ["level"] = level;
 
 	public void log (string tag, int priority, string message, Java.Lang.Throwable throwable)
 	{
-		if (priority < level)
+		if (priority < Get<int> ("level"))
 			return;
 		if (message != null)
 			Log.Println ((LogPriority) priority, tag, message);

@@ -56,6 +56,7 @@ public class CoilTests
         Assert.Equal("DISABLED", request.MemoryCachePolicy.Name());
         Assert.Equal("READ_ONLY", request.DiskCachePolicy.Name());
         Assert.Equal("ENABLED", request.NetworkCachePolicy.Name());
+        Assert.Equal("DISABLED", request.Defined.MemoryCachePolicy.Name());
         Assert.Equal("grayscale", Assert.Single(request.Transformations).CacheKey);
         var size = request.SizeResolver.Size(null).JavaCast<Coil.Size.Size>();
         Assert.Equal(120, size.Width.JavaCast<Dimension.Pixels>().Px);
@@ -65,6 +66,28 @@ public class CoilTests
         request.Listener.OnError(request, new ErrorResult(null, request, new Java.Lang.Throwable("offline")));
         Assert.Equal(new[] { "start", "error offline" }, listener.Calls);
         Assert.Equal("READ_ONLY", request.NewBuilder().Build().DiskCachePolicy.Name());
+    }
+
+    [Fact]
+    public void ARequestWithOnlyDataHasCoilsDefaults()
+    {
+        var request = new ImageRequest.Builder(Context).Data(new Java.Lang.String("https://images.example/dog.png")).Build();
+
+        Assert.Null(request.Target);
+        Assert.Null(request.Listener);
+        Assert.Null(request.Placeholder);
+        Assert.Null(request.Error);
+        Assert.Null(request.DiskCacheKey);
+        Assert.True(request.AllowHardware);
+        Assert.Same(Android.Graphics.Bitmap.Config.Argb8888, request.BitmapConfig);
+        Assert.Empty(request.Headers.Names());
+        Assert.NotNull(request.Parameters);
+        Assert.NotNull(request.Tags);
+        var size = request.SizeResolver.Size(null).JavaCast<Coil.Size.Size>();
+        Assert.Same(Dimension.Undefined.Instance, size.Width);
+        Assert.Same(Dimension.Undefined.Instance, size.Height);
+        Assert.Null(request.Defined.SizeResolver);
+        Assert.NotNull(request.NewBuilder().Size(10).Build().Defined.SizeResolver);
     }
 
     [Fact]
@@ -103,8 +126,10 @@ public class CoilTests
         var view = new ImageView(Context);
         Assert.Null(CoilUtils.Result(view));
         Assert.Null(_SingletonExtensions.GetResult(view));
+        Assert.Null(_SingletonExtensions.GetMetadata(view));
         CoilUtils.Dispose(view);
         _SingletonExtensions.Dispose(view);
+        _SingletonExtensions.Clear(view);
 
         var cache = CoilUtils.CreateDefaultCache(Context);
         Assert.True(Directory.Exists(Path.Combine(Context.CacheDir!.Path, "image_cache")));
@@ -121,5 +146,11 @@ public class CoilTests
         Assert.Contains("W/CoilTest: image failed", Stubs.Host.Logcat.Lines);
         Assert.Contains(Stubs.Host.Logcat.Lines, line => line.StartsWith("W/CoilTest: ") && line.Contains("offline"));
         Assert.DoesNotContain("D/CoilTest: below the level", Stubs.Host.Logcat.Lines);
+
+        var byDefault = new DebugLogger();
+        byDefault.Log("CoilTest", (int)Android.Util.LogPriority.Verbose, "below the default level", null!);
+        byDefault.Log("CoilTest", (int)Android.Util.LogPriority.Debug, "at the default level", null!);
+        Assert.Contains("D/CoilTest: at the default level", Stubs.Host.Logcat.Lines);
+        Assert.DoesNotContain("V/CoilTest: below the default level", Stubs.Host.Logcat.Lines);
     }
 }
