@@ -61,7 +61,7 @@ namespace Stubs.LorvovoSdk
 			_ => null,
 		};
 
-		/// <summary>A JSON value as the constructor parameter of JNI type wants it; a nested object names its class by "_type" where the type is abstract.</summary>
+		/// <summary>A JSON value as the constructor parameter of JNI type wants it: an enum by its constant's name; a nested object names its class by "_type" where the type is abstract.</summary>
 		static object FromJson (object v, string type)
 		{
 			var value = (v as JavaObject)?.Value;
@@ -73,6 +73,8 @@ namespace Stubs.LorvovoSdk
 			case "D": return System.Convert.ToDouble (value);
 			case "Ljava/lang/String;": case "Ljava/lang/Object;": return v;
 			}
+			if (type [0] == 'L' && value is string name && JavaVM.ManagedType (type [1..^1]) is { } t && typeof (Java.Lang.Enum).IsAssignableFrom (t))
+				return JsonEnum.FromJson (type [1..^1], name);
 			if (type [0] != 'L' || value is string or ValueType || v is not (JavaJson or JavaObject { Value: IDictionary })) return v;
 			var cls = type [1..^1];
 			if (Entry (v, "_type") is JavaObject { Value: string kind } && JavaVM.ManagedType (cls) is { IsAbstract: true })

@@ -49,6 +49,10 @@ public class LorvovoConfigurationTests
 		Assert.Equal (0.25, brightness.Brightness);
 		Assert.Equal (0.25, new BrightnessFilter (brightness.ToJson ()).Brightness);
 
+		var binarization = new CustomBinarizationFilter (new CustomBinarizationFilter (OutputMode.Antialiased, 0.5, 7, BinarizationFilterPreset.Preset3).ToJson ());
+		Assert.Same (OutputMode.Antialiased, binarization.OutputMode);
+		Assert.Same (BinarizationFilterPreset.Preset3, binarization.Preset);
+
 		Assert.Equal ("BINARY", OutputMode.Binary.ToJson ());
 		Assert.Same (OutputMode.Binary, OutputMode.FromJson ("BINARY"));
 		Assert.Same (BinarizationFilterPreset.Preset2, BinarizationFilterPreset.FromJson (BinarizationFilterPreset.Preset2.ToJson ()));
