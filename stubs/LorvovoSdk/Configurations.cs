@@ -11,6 +11,7 @@ namespace Stubs.LorvovoSdk
 	[JavaClass ("io/lorvovo/sdk/ui_v2/common/FinderStyle")]
 	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BadgeStyle")]
 	[JavaClass ("io/lorvovo/sdk/ui_v2/common/LorvovoAlertDialog")]
+	[JavaClass ("io/lorvovo/sdk/ui_v2/barcode/configuration/BarcodeItem")]
 	public class JsonData : JavaObject
 	{
 		const string Map = "(Ljava/util/Map;)V", Json = "(Lorg/json/JSONObject;)V";

@@ -75,5 +75,10 @@ public class LorvovoConfigurationTests
 
 		Assert.Equal ("QR_CODE", BarcodeFormat.QrCode.ToJson ());
 		Assert.Same (BarcodeFormat.QrCode, BarcodeFormat.FromJson (BarcodeFormat.QrCode.ToJson ()));
+
+		var item = new BarcodeItem (new BarcodeItem (BarcodeFormat.Aztec, 2, "hello", null, [1, 2, 3], null).ToJson ());
+		Assert.Same (BarcodeFormat.Aztec, item.Type);
+		Assert.Equal ((2, "hello"), (item.Count, item.Text));
+		Assert.Equal (new byte [] { 1, 2, 3 }, item.RawBytes);
 	}
 }
