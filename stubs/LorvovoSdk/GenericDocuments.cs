@@ -46,7 +46,8 @@ namespace Stubs.LorvovoSdk
 
 	/// <summary>
 	/// The base of the typed documents (SEPA, AAMVA, VCard and its entries...): made from a GenericDocument, each getX() finds
-	/// the field or child document of type name X (a list getter takes those of X or of X without its plural s) and wraps it.
+	/// the field of type name X or the child document named like its wrapper class (a list getter takes those of X or of X
+	/// without its plural s) and wraps it.
 	/// </summary>
 	[JavaClass ("io/lorvovo/genericdocument/entity/GenericDocumentWrapper")]
 	public class GenericDocumentWrapper : JavaObject
@@ -75,7 +76,8 @@ namespace Stubs.LorvovoSdk
 			} else if (ret.EndsWith ("FieldWrapper;")) {
 				result = doc.fieldByTypeName (key) is { } f ? FieldWrapper (ret [1..^1], f) : null;
 			} else if (ret.StartsWith ('L') && JavaVM.ManagedType (ret [1..^1]) is { } mt && JavaVM.ManagedType (Sdk.Entity + "GenericDocumentWrapper")?.IsAssignableFrom (mt) == true) {
-				result = doc.childByDocumentType (key) is { } c ? Sdk.Wrap (ret [1..^1], c) : null;
+				var cls = ret [1..^1];
+				result = doc.childByDocumentType (cls [(cls.LastIndexOfAny (['/', '$']) + 1)..]) is { } c ? Sdk.Wrap (cls, c) : null;
 			} else
 				return false;
 			result = JavaVM.FromManaged (result);

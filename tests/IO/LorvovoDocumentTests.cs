@@ -72,6 +72,9 @@ public class LorvovoDocumentTests
 		Assert.Equal (2, pass.Legs.Count);
 		Assert.Same (legs [1].FieldByTypeName ("DepartureAirportCode"), pass.Legs [1].DepartureAirportCode.Field);
 
+		var vcard = new VCard (GenericDocumentJson.FromJson (DocumentJson ("VCard", [], DocumentJson ("URL", []))));
+		Assert.IsType<VCard.URL> (vcard.Url);
+
 		Assert.IsType<SEPA> (BarcodeDocumentLibrary.Instance.Wrap (sepaDoc));
 		Assert.IsType<BoardingPass> (BarcodeDocumentLibrary.Instance.Wrap (passDoc));
 	}
