@@ -63,6 +63,7 @@ public class LorvovoDocumentTests
 		var sepaDoc = GenericDocumentJson.FromJson (DocumentJson ("SEPA", [("Amount", "EUR12.50"), ("ReceiverName", "ACME")]));
 		var sepa = new SEPA (sepaDoc);
 		Assert.Same (sepaDoc.FieldByTypeName ("Amount"), sepa.Amount.Field);
+		Assert.Equal ("EUR12.50", sepa.Amount.Field.Value);
 		Assert.Null (sepa.Purpose);
 
 		var passDoc = GenericDocumentJson.FromJson (DocumentJson ("BoardingPass", [("Name", "DOE/JANE")],

@@ -43,6 +43,12 @@ public sealed partial class Field : Java.Lang.Object
 		return GetObject<Type>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getType.()Lio/lorvovo/genericdocument/entity/Field$Type;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
+	public unsafe string? Value
+	{
+		[Register("getValue", "()Ljava/lang/String;", "")]
+		get => JNIEnv.GetString(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getValue.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
 	/// <summary>
 	/// The type of a field, as FieldTypeJson reads it from its JSON map.
 	/// </summary>
