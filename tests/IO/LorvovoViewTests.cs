@@ -92,6 +92,9 @@ public class LorvovoViewTests
 		sound.SetUp ();
 		sound.SetBleepEnabled (true);
 		sound.SetVibrationEnabled (false);
+		sound.SetBleepResId (7);
+		Assert.Equal ((true, false, 7), (sound.bleepEnabled, sound.vibrationEnabled, sound.bleepResId.IntValue ()));
+		Assert.NotNull (sound.G);
 		Assert.Same (Kotlin.Unit.Instance, sound.PlayBleepSound (null));
 		sound.Release ();
 		Assert.Same (Kotlin.Unit.Instance, new global::IO.Lorvovo.Sdk.Util.Snap.StubSoundController ().PlayBleepSound (null));
