@@ -49,6 +49,10 @@ public class LorvovoConfigurationTests
 		Assert.Equal (0.25, brightness.Brightness);
 		Assert.Equal (0.25, new BrightnessFilter (brightness.ToJson ()).Brightness);
 
+		var binarization = new CustomBinarizationFilter (new CustomBinarizationFilter (OutputMode.Antialiased, 0.5, 7, BinarizationFilterPreset.Preset3).ToJson ());
+		Assert.Same (OutputMode.Antialiased, binarization.OutputMode);
+		Assert.Same (BinarizationFilterPreset.Preset3, binarization.Preset);
+
 		Assert.Equal ("BINARY", OutputMode.Binary.ToJson ());
 		Assert.Same (OutputMode.Binary, OutputMode.FromJson ("BINARY"));
 		Assert.Same (BinarizationFilterPreset.Preset2, BinarizationFilterPreset.FromJson (BinarizationFilterPreset.Preset2.ToJson ()));
@@ -71,5 +75,10 @@ public class LorvovoConfigurationTests
 
 		Assert.Equal ("QR_CODE", BarcodeFormat.QrCode.ToJson ());
 		Assert.Same (BarcodeFormat.QrCode, BarcodeFormat.FromJson (BarcodeFormat.QrCode.ToJson ()));
+
+		var item = new BarcodeItem (new BarcodeItem (BarcodeFormat.Aztec, 2, "hello", null, [1, 2, 3], null).ToJson ());
+		Assert.Same (BarcodeFormat.Aztec, item.Type);
+		Assert.Equal ((2, "hello"), (item.Count, item.Text));
+		Assert.Equal (new byte [] { 1, 2, 3 }, item.RawBytes);
 	}
 }

@@ -63,6 +63,7 @@ public class LorvovoDocumentTests
 		var sepaDoc = GenericDocumentJson.FromJson (DocumentJson ("SEPA", [("Amount", "EUR12.50"), ("ReceiverName", "ACME")]));
 		var sepa = new SEPA (sepaDoc);
 		Assert.Same (sepaDoc.FieldByTypeName ("Amount"), sepa.Amount.Field);
+		Assert.Equal ("EUR12.50", sepa.Amount.Field.Value);
 		Assert.Null (sepa.Purpose);
 
 		var passDoc = GenericDocumentJson.FromJson (DocumentJson ("BoardingPass", [("Name", "DOE/JANE")],
@@ -71,6 +72,9 @@ public class LorvovoDocumentTests
 		var legs = passDoc.ChildrenByDocumentType ("Leg");
 		Assert.Equal (2, pass.Legs.Count);
 		Assert.Same (legs [1].FieldByTypeName ("DepartureAirportCode"), pass.Legs [1].DepartureAirportCode.Field);
+
+		var vcard = new VCard (GenericDocumentJson.FromJson (DocumentJson ("VCard", [], DocumentJson ("URL", []))));
+		Assert.IsType<VCard.URL> (vcard.Url);
 
 		Assert.IsType<SEPA> (BarcodeDocumentLibrary.Instance.Wrap (sepaDoc));
 		Assert.IsType<BoardingPass> (BarcodeDocumentLibrary.Instance.Wrap (passDoc));
