@@ -33,24 +33,9 @@ namespace Org.Json
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public partial class JSONObject : Java.Lang.Object
 	{
-		public JSONObject () : base (JavaVM.NewData ("org/json/JSONObject", "()V", [], typeof (JSONObject)).Handle, JniHandleOwnership.DoNotTransfer) { }
-		public JSONObject (string json) : base (JavaVM.NewData ("org/json/JSONObject", "(Ljava/lang/String;)V", [JavaVM.Box (json)], typeof (JSONObject)).Handle, JniHandleOwnership.DoNotTransfer) { }
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		JavaJson J => (JavaJson) JavaVM.Obj (Handle);
-		public JSONObject Put (string name, string value) { J.put (name, value); return this; }
-		public JSONObject Put (string name, int value) { J.put (name, value); return this; }
-		public JSONObject Put (string name, long value) { J.put (name, value); return this; }
-		public JSONObject Put (string name, double value) { J.put (name, value); return this; }
-		public JSONObject Put (string name, bool value) { J.put (name, value); return this; }
-		public JSONObject Put (string name, Java.Lang.Object value) { J.put (name, value); return this; }
-		public bool Has (string name) => J.has (name);
 		public string GetString (string name) => J.getString (name);
-		public int GetInt (string name) => J.getInt (name);
-		public long GetLong (string name) => (long) JavaVM.ToManaged (J.get (name), typeof (long));
-		public double GetDouble (string name) => J.getDouble (name);
-		public bool GetBoolean (string name) => J.getBoolean (name);
-		public Java.Lang.Object Get (string name) => (Java.Lang.Object) JavaVM.ToManaged (J.get (name), typeof (Java.Lang.Object));
-		public int Length () => J.length ();
 		public override string ToString () => J.toString ();
 	}
 }
@@ -80,14 +65,9 @@ namespace Stubs.Host
 		};
 
 		public JavaJson put (string name, object value) { map [name] = JavaVM.FromManaged (value); return this; }
-		public bool has (string name) => map.ContainsKey (name);
 		public object get (string name) => map.TryGetValue (name, out var v) ? v : throw JavaVM.Throwable ("org/json/JSONException", $"No value for {name}");
 		public object opt (string name) => map.GetValueOrDefault (name);
 		public string getString (string name) => JavaVM.Str (get (name));
-		public int getInt (string name) => (int) JavaVM.ToManaged (get (name), typeof (int));
-		public double getDouble (string name) => (double) JavaVM.ToManaged (get (name), typeof (double));
-		public bool getBoolean (string name) => (bool) JavaVM.ToManaged (get (name), typeof (bool));
-		public int length () => map.Count;
 		public override string toString () => "{" + string.Join (",", map.Select (kv => System.Text.Json.JsonSerializer.Serialize (kv.Key) + ":" + Text (kv.Value))) + "}";
 
 		static string Text (object v) => v switch {
@@ -106,7 +86,6 @@ namespace Stubs.Host
 	public sealed class JavaUri : JavaObject
 	{
 		public string uri;
-		public JavaUri () { }
 		public JavaUri (string uri) => this.uri = uri;
 		public override string toString () => uri;
 		public override bool equals (object other) => other is JavaUri u && u.uri == uri;

@@ -13,17 +13,13 @@ namespace Android.Content
 		protected Context () { }
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual Res.AssetManager Assets => AndroidHost.Assets;
-		public virtual Context ApplicationContext => Application.Context;
 		public virtual string PackageName => AndroidHost.PackageName;
-		public virtual Java.IO.File FilesDir => AndroidHost.Dir ("files");
 		public virtual Java.IO.File CacheDir => AndroidHost.Dir ("cache");
-		public virtual void StartActivity (Intent intent) => AndroidHost.Launch (intent, null, 0);
 	}
 
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
 	public partial class ContextWrapper : Context
 	{
-		public ContextWrapper (Context @base) { }
 		protected ContextWrapper () { }
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
@@ -31,7 +27,7 @@ namespace Android.Content
 	[Register ("android/content/SharedPreferences", "", "")]
 	public interface ISharedPreferences : IJavaObject, IJavaPeerable { }
 
-	/// <summary>An intent: action, target component and extras, held by its Java object (JavaIntent).</summary>
+	/// <summary>An intent: target component and extras, held by its Java object (JavaIntent).</summary>
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object, IParcelable
 	{
@@ -58,11 +54,6 @@ namespace Android.Content.Res
 			var path = Path.Combine (AndroidHost.AssetsDirectory, fileName);
 			return File.Exists (path) ? File.OpenRead (path) : throw new Java.IO.FileNotFoundException (fileName);
 		}
-		public string [] List (string path)
-		{
-			var dir = Path.Combine (AndroidHost.AssetsDirectory, path);
-			return Directory.Exists (dir) ? Directory.EnumerateFileSystemEntries (dir).Select (Path.GetFileName).Order ().ToArray () : [];
-		}
 	}
 }
 
@@ -71,7 +62,6 @@ namespace Java.IO
 	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
 	public partial class IOException : Java.Lang.Exception
 	{
-		public IOException () { }
 		public IOException (string message) : base (message) { }
 		protected IOException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
@@ -86,28 +76,15 @@ namespace Java.IO
 
 namespace Stubs.Host
 {
-	/// <summary>Stand-in of android.content.Context for Java-side callers: the app's package, folders and assets.</summary>
-	[JavaClass ("android/content/Context")]
-	public class JavaContext : JavaObject
-	{
-		public string getPackageName () => AndroidHost.PackageName;
-		public Java.IO.File getFilesDir () => AndroidHost.Dir ("files");
-		public Java.IO.File getCacheDir () => AndroidHost.Dir ("cache");
-		public Android.Content.Res.AssetManager getAssets () => AndroidHost.Assets;
-		public Android.Content.Context getApplicationContext () => AndroidHost.Application;
-	}
-
-	/// <summary>Stand-in of android.content.Intent: action, component (JNI class name) and extras (a JavaBundle).</summary>
+	/// <summary>Stand-in of android.content.Intent: component (JNI class name) and extras (a JavaBundle).</summary>
 	[JavaClass ("android/content/Intent", Implements = ["android/os/Parcelable"])]
 	public sealed class JavaIntent : JavaObject
 	{
-		public string action;
 		public string component;
 		public JavaBundle extras;
 
 		public JavaIntent () { }
 		public JavaIntent (JavaObject context, JavaObject cls) => component = (string) cls.Value;
-		public JavaIntent (string action) => this.action = action;
 
 		public JavaIntent putExtra (string name, object value) { (extras ??= new JavaBundle ()).Map [JavaVM.Box (name)] = JavaVM.FromManaged (value); return this; }
 		public bool hasExtra (string name) => extras != null && extras.containsKey (name);

@@ -19,7 +19,6 @@ namespace Android.Graphics
 		public static Color Transparent => new Color (0);
 		public static Color White => new Color (-1);
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));
-		public static Color Rgb (int red, int green, int blue) => new Color (red, green, blue);
 		public bool Equals (Color other) => argb == other.argb;
 		public override bool Equals (object obj) => obj is Color c && Equals (c);
 		public override int GetHashCode () => (int) argb;
@@ -28,27 +27,22 @@ namespace Android.Graphics
 		public static bool operator != (Color a, Color b) => a.argb != b.argb;
 	}
 
-	/// <summary>A bitmap: width, height, config and ARGB pixels in memory.</summary>
+	/// <summary>A bitmap: width, height and ARGB pixels in memory.</summary>
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public sealed partial class Bitmap : Java.Lang.Object
 	{
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		Bitmap (int width, int height, Config config)
+		Bitmap (int width, int height)
 		{
 			Width = width;
 			Height = height;
-			config_ = config;
 			Pixels = new int [width * height];
 		}
 
-		readonly Config config_;
 		public int Width { get; }
 		public int Height { get; }
 		public int [] Pixels { get; }
-		public Config GetConfig () => config_;
-		public bool IsRecycled { get; private set; }
-		public void Recycle () => IsRecycled = true;
-		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height, config);
+		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height);
 		public int GetPixel (int x, int y) => Pixels [y * Width + x];
 		public void SetPixel (int x, int y, int color) => Pixels [y * Width + x] = color;
 
@@ -59,24 +53,13 @@ namespace Android.Graphics
 			internal Config (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 			public override JniPeerMembers JniPeerMembers => _members;
 			static Config C (string name) => GetObject<Config> (_members.StaticFields.GetObjectValue (name + ".Landroid/graphics/Bitmap$Config;").Handle, JniHandleOwnership.TransferLocalRef);
-			[Register ("ALPHA_8")] public static Config Alpha8 => C ("ALPHA_8");
-			[Register ("RGB_565")] public static Config Rgb565 => C ("RGB_565");
-			[Register ("ARGB_4444")] public static Config Argb4444 => C ("ARGB_4444");
 			[Register ("ARGB_8888")] public static Config Argb8888 => C ("ARGB_8888");
-			[Register ("RGBA_F16")] public static Config RgbaF16 => C ("RGBA_F16");
-			[Register ("HARDWARE")] public static Config Hardware => C ("HARDWARE");
 		}
 
 		[Register ("android/graphics/Bitmap$CompressFormat", DoNotGenerateAcw = true)]
 		public sealed partial class CompressFormat : Java.Lang.Enum
 		{
-			static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Bitmap$CompressFormat", typeof (CompressFormat));
 			internal CompressFormat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-			public override JniPeerMembers JniPeerMembers => _members;
-			static CompressFormat C (string name) => GetObject<CompressFormat> (_members.StaticFields.GetObjectValue (name + ".Landroid/graphics/Bitmap$CompressFormat;").Handle, JniHandleOwnership.TransferLocalRef);
-			[Register ("JPEG")] public static CompressFormat Jpeg => C ("JPEG");
-			[Register ("PNG")] public static CompressFormat Png => C ("PNG");
-			[Register ("WEBP")] public static CompressFormat Webp => C ("WEBP");
 		}
 	}
 
@@ -88,7 +71,6 @@ namespace Android.Graphics
 		[Register ("android/graphics/BitmapFactory$Options", DoNotGenerateAcw = true)]
 		public partial class Options : Java.Lang.Object
 		{
-			public Options () { }
 			protected Options (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 	}
@@ -102,43 +84,25 @@ namespace Android.Graphics
 	[Register ("android/graphics/Point", DoNotGenerateAcw = true)]
 	public partial class Point : Java.Lang.Object
 	{
-		public Point (int x, int y) { X = x; Y = y; }
 		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public int X { get; set; }
-		public int Y { get; set; }
 	}
 
 	[Register ("android/graphics/PointF", DoNotGenerateAcw = true)]
 	public partial class PointF : Java.Lang.Object
 	{
-		public PointF (float x, float y) { X = x; Y = y; }
 		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public float X { get; set; }
-		public float Y { get; set; }
 	}
 
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
 	public sealed partial class Rect : Java.Lang.Object
 	{
-		public Rect (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 		internal Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public int Left { get; set; }
-		public int Top { get; set; }
-		public int Right { get; set; }
-		public int Bottom { get; set; }
-		public int Width () => Right - Left;
-		public int Height () => Bottom - Top;
 	}
 
 	[Register ("android/graphics/RectF", DoNotGenerateAcw = true)]
 	public partial class RectF : Java.Lang.Object
 	{
-		public RectF (float left, float top, float right, float bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 		protected RectF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public float Left { get; set; }
-		public float Top { get; set; }
-		public float Right { get; set; }
-		public float Bottom { get; set; }
 	}
 }
 
@@ -154,7 +118,6 @@ namespace Android.Graphics.Drawables
 	[Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]
 	public partial class ColorDrawable : Drawable
 	{
-		public ColorDrawable () { }
 		public ColorDrawable (Color color) => Color = color;
 		protected ColorDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual Color Color { get; set; }

@@ -102,7 +102,6 @@ namespace Stubs.Host
 		internal readonly List<object> values = [];
 		internal int position;
 		internal void Write (object v) => values.Insert (position++, v is ValueType ? v : JavaVM.FromManaged (v));
-		public void writeParcelable (JavaObject p, int flags) => Write (p);
 	}
 
 	/// <summary>The CREATOR of a Parcelable data class: reads back the object its writeToParcel wrote.</summary>
@@ -110,7 +109,6 @@ namespace Stubs.Host
 	public sealed class JavaParcelCreator : JavaObject
 	{
 		public object createFromParcel (JavaParcel source) => source.values [source.position++];
-		public object [] newArray (int size) => new object [size];
 	}
 
 	/// <summary>Stand-in of android.os.Bundle: a map from String keys to Java values.</summary>

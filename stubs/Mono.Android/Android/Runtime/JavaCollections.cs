@@ -17,14 +17,11 @@ namespace Android.Runtime
 		public object SyncRoot => this;
 		public void CopyTo (Array array, int index) { foreach (var x in Items) array.SetValue (Managed (x), index++); }
 		public IEnumerator GetEnumerator () => Items.Select (Managed).GetEnumerator ();
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : JavaVM.GetObject<JavaCollection> (handle);
-		public static IntPtr ToLocalJniHandle (ICollection items) => JavaVM.HandleOf (items);
 	}
 
 	[Register ("java/util/Collection", DoNotGenerateAcw = true)]
 	public partial class JavaCollection<T> : JavaCollection, ICollection<T>
 	{
-		public JavaCollection () { }
 		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public bool IsReadOnly => false;
 		public void Add (T item) => Items.Add (JavaVM.FromManaged (item));
@@ -33,21 +30,19 @@ namespace Android.Runtime
 		public bool Remove (T item) => Items.Remove (JavaVM.FromManaged (item));
 		public void CopyTo (T [] array, int index) { foreach (var x in this) array [index++] = x; }
 		public new IEnumerator<T> GetEnumerator () => Items.Select (x => (T) JavaVM.ToManaged (x, typeof (T))).GetEnumerator ();
-		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : JavaVM.GetObject<JavaCollection<T>> (handle);
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : JavaVM.GetObject<JavaCollection<T>> (handle);
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaVM.HandleOf (items);
 	}
 
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
 	public partial class JavaSet : JavaCollection
 	{
-		public JavaSet () : base (JavaVM.Box (new HashSet<object> ()).Handle, JniHandleOwnership.DoNotTransfer) { }
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
 	public partial class JavaSet<T> : JavaCollection<T>
 	{
-		public JavaSet () : base (JavaVM.Box (new HashSet<object> ()).Handle, JniHandleOwnership.DoNotTransfer) { }
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : JavaVM.GetObject<JavaSet<T>> (handle);
 		public static new IntPtr ToLocalJniHandle (ICollection<T> items) => JavaVM.HandleOf (items is ISet<T> ? items : new HashSet<T> (items ?? []));
@@ -69,7 +64,7 @@ namespace Android.Runtime
 		public void Insert (int index, object value) => List.Insert (index, JavaVM.FromManaged (value));
 		public void Remove (object value) => List.Remove (JavaVM.FromManaged (value));
 		public void RemoveAt (int index) => List.RemoveAt (index);
-		public static new IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : JavaVM.GetObject<JavaList> (handle);
+		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : JavaVM.GetObject<JavaList> (handle);
 		public static IntPtr ToLocalJniHandle (IList items) => JavaVM.HandleOf (items);
 	}
 
@@ -116,7 +111,6 @@ namespace Android.Runtime
 			=> Map.ToDictionary (kv => JavaCollection.Managed (kv.Key), kv => JavaCollection.Managed (kv.Value)).GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : JavaVM.GetObject<JavaDictionary> (handle);
-		public static IntPtr ToLocalJniHandle (IDictionary dictionary) => JavaVM.HandleOf (dictionary);
 	}
 
 	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
@@ -154,6 +148,5 @@ namespace Android.Runtime
 	public sealed class JavaArray<T>
 	{
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : JNIEnv.GetArray<T> (handle);
-		public static IntPtr ToLocalJniHandle (IList<T> value) => value == null ? IntPtr.Zero : JavaVM.HandleOf (value.ToArray ());
 	}
 }

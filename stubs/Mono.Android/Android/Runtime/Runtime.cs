@@ -28,7 +28,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.ReturnValue | AttributeTargets.Parameter)]
@@ -38,25 +37,17 @@ namespace Android.Runtime
 	public struct JValue
 	{
 		[FieldOffset (0)] internal bool z;
-		[FieldOffset (0)] internal sbyte b;
-		[FieldOffset (0)] internal char c;
-		[FieldOffset (0)] internal short s;
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal long j;
 		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
 		public static JValue Zero = default;
 
 		public JValue (bool value) : this () => z = value;
-		public JValue (sbyte value) : this () => b = value;
-		public JValue (char value) : this () => c = value;
-		public JValue (short value) : this () => s = value;
 		public JValue (int value) : this () => i = value;
 		public JValue (long value) : this () => j = value;
 		public JValue (float value) : this () => f = value;
-		public JValue (double value) : this () => d = value;
 		public JValue (IntPtr value) : this () => l = value;
 		public JValue (IJavaObject value) : this () => l = value == null ? IntPtr.Zero : value.Handle;
 	}

@@ -6,7 +6,6 @@ namespace Android.Runtime
 	public class InputStreamInvoker : Stream
 	{
 		readonly JavaObject j;
-		public InputStreamInvoker (Java.IO.InputStream stream) => j = JavaVM.Obj (stream.Handle);
 		InputStreamInvoker (JavaObject o) => j = o;
 
 		/// <summary>The .NET stream behind a Java stream: the wrapped one for an adapter, else reads through the Java object.</summary>
@@ -38,7 +37,6 @@ namespace Android.Runtime
 	public class OutputStreamInvoker : Stream
 	{
 		readonly JavaObject j;
-		public OutputStreamInvoker (Java.IO.OutputStream stream) => j = JavaVM.Obj (stream.Handle);
 		OutputStreamInvoker (JavaObject o) => j = o;
 
 		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
@@ -81,7 +79,6 @@ namespace Stubs.Host
 	[JavaClass ("java/io/OutputStream")]
 	public sealed class JavaStream : JavaObject
 	{
-		public JavaStream () { }
 		public JavaStream (Stream stream, string cls)
 		{
 			Stream = stream;
@@ -90,13 +87,7 @@ namespace Stubs.Host
 		}
 
 		public Stream Stream { get; }
-		public int read () => Stream.ReadByte ();
-		public int read (byte [] b) => read (b, 0, b.Length);
 		public int read (byte [] b, int off, int len) { var n = Stream.Read (b, off, len); return n == 0 && len > 0 ? -1 : n; }
-		public int available () => Stream.CanSeek ? (int) Math.Min (int.MaxValue, Stream.Length - Stream.Position) : 0;
-		public long skip (long n) { var buf = new byte [Math.Min (n, 8192)]; long done = 0; int r; while (done < n && (r = Stream.Read (buf, 0, (int) Math.Min (buf.Length, n - done))) > 0) done += r; return done; }
-		public void write (int b) => Stream.WriteByte ((byte) b);
-		public void write (byte [] b) => Stream.Write (b);
 		public void write (byte [] b, int off, int len) => Stream.Write (b, off, len);
 		public void flush () => Stream.Flush ();
 		public void close () => Stream.Dispose ();

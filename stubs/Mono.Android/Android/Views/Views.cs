@@ -2,7 +2,6 @@
 using Android.Content;
 using Android.Graphics.Drawables;
 using Android.Runtime;
-using Android.Util;
 
 namespace Android.Views
 {
@@ -13,7 +12,6 @@ namespace Android.Views
 		Drawable background;
 
 		public View (Context context) => this.context = context;
-		public View (Context context, IAttributeSet attrs) : this (context) { }
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Context Context => context ?? Android.App.Application.Context;
@@ -21,13 +19,11 @@ namespace Android.Views
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public IViewParent Parent { get; internal set; }
 		public bool IsAttachedToWindow { get; private set; }
-		public int Id { get; set; }
 
 		[Register ("onAttachedToWindow", "()V", "GetOnAttachedToWindowHandler")]
 		protected virtual void OnAttachedToWindow () { }
 		[Register ("onDetachedFromWindow", "()V", "GetOnDetachedFromWindowHandler")]
 		protected virtual void OnDetachedFromWindow () { }
-		public bool Post (Action action) { Stubs.Host.AndroidHost.Post (action); return true; }
 
 		/// <summary>Attaches the view (and its children) to the window, calling OnAttachedToWindow on the main thread.</summary>
 		internal virtual void DispatchAttached ()
@@ -55,13 +51,11 @@ namespace Android.Views
 		readonly List<View> children = [];
 
 		protected ViewGroup (Context context) : base (context) { }
-		protected ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public int ChildCount => children.Count;
 		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 		public virtual void AddView (View child) => AddView (child, -1);
-		public virtual void AddView (View child, LayoutParams @params) { child.LayoutParameters = @params; AddView (child); }
 		public virtual void AddView (View child, int index)
 		{
 			if (child.Parent != null) throw new Java.Lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
@@ -92,10 +86,8 @@ namespace Android.Views
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public LayoutParams (int width, int height) { Width = width; Height = height; }
+			public LayoutParams (int width, int height) { }
 			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-			public int Width { get; set; }
-			public int Height { get; set; }
 		}
 	}
 }
@@ -108,7 +100,6 @@ namespace Android.Widget
 	public partial class FrameLayout : ViewGroup
 	{
 		public FrameLayout (Context context) : base (context) { }
-		public FrameLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 

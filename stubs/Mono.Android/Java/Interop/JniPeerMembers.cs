@@ -42,31 +42,19 @@ namespace Java.Interop
 
 			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => I (encodedMember, self, parameters);
 			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) I (encodedMember, self, parameters);
-			public sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) I (encodedMember, self, parameters);
-			public char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) I (encodedMember, self, parameters);
-			public short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short) I (encodedMember, self, parameters);
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) I (encodedMember, self, parameters);
 			public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) I (encodedMember, self, parameters);
 			public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) I (encodedMember, self, parameters);
-			public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double) I (encodedMember, self, parameters);
 			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => R (I (encodedMember, self, parameters));
 
 			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => I (encodedMember, self, parameters);
 			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) I (encodedMember, self, parameters);
-			public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) I (encodedMember, self, parameters);
-			public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) I (encodedMember, self, parameters);
-			public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short) I (encodedMember, self, parameters);
 			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) I (encodedMember, self, parameters);
 			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) I (encodedMember, self, parameters);
-			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) I (encodedMember, self, parameters);
-			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double) I (encodedMember, self, parameters);
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => R (I (encodedMember, self, parameters));
 
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => I (encodedMember, self, parameters);
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) I (encodedMember, self, parameters);
-			public sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) I (encodedMember, self, parameters);
-			public char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) I (encodedMember, self, parameters);
-			public short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short) I (encodedMember, self, parameters);
 			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) I (encodedMember, self, parameters);
 			public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) I (encodedMember, self, parameters);
 			public float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) I (encodedMember, self, parameters);
@@ -83,12 +71,8 @@ namespace Java.Interop
 
 			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => I (encodedMember, parameters);
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) I (encodedMember, parameters);
-			public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => (sbyte) I (encodedMember, parameters);
-			public char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => (char) I (encodedMember, parameters);
 			public short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => (short) I (encodedMember, parameters);
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) I (encodedMember, parameters);
-			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => (long) I (encodedMember, parameters);
-			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => (float) I (encodedMember, parameters);
 			public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => (double) I (encodedMember, parameters);
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => R (I (encodedMember, parameters));
 		}
@@ -102,23 +86,11 @@ namespace Java.Interop
 			void S (string member, IJavaPeerable self, object value) => JavaVM.SetField (m, member, self, value);
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) G (encodedMember, self);
-			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => (sbyte) G (encodedMember, self);
-			public char GetCharValue (string encodedMember, IJavaPeerable self) => (char) G (encodedMember, self);
-			public short GetInt16Value (string encodedMember, IJavaPeerable self) => (short) G (encodedMember, self);
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) G (encodedMember, self);
-			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) G (encodedMember, self);
-			public float GetSingleValue (string encodedMember, IJavaPeerable self) => (float) G (encodedMember, self);
-			public double GetDoubleValue (string encodedMember, IJavaPeerable self) => (double) G (encodedMember, self);
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => R (G (encodedMember, self));
 
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => S (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => S (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, char value) => S (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, short value) => S (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => S (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, long value) => S (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, float value) => S (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, double value) => S (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => S (encodedMember, self, JavaVM.Obj (value.Handle));
 		}
 
@@ -128,27 +100,9 @@ namespace Java.Interop
 			internal JniStaticFields (JniPeerMembers members) => m = members;
 
 			object G (string member) => JavaVM.GetField (m, member, null);
-			void S (string member, object value) => JavaVM.SetField (m, member, null, value);
 
-			public bool GetBooleanValue (string encodedMember) => (bool) G (encodedMember);
-			public sbyte GetSByteValue (string encodedMember) => (sbyte) G (encodedMember);
-			public char GetCharValue (string encodedMember) => (char) G (encodedMember);
-			public short GetInt16Value (string encodedMember) => (short) G (encodedMember);
 			public int GetInt32Value (string encodedMember) => (int) G (encodedMember);
-			public long GetInt64Value (string encodedMember) => (long) G (encodedMember);
-			public float GetSingleValue (string encodedMember) => (float) G (encodedMember);
-			public double GetDoubleValue (string encodedMember) => (double) G (encodedMember);
 			public JniObjectReference GetObjectValue (string encodedMember) => R (G (encodedMember));
-
-			public void SetValue (string encodedMember, bool value) => S (encodedMember, value);
-			public void SetValue (string encodedMember, sbyte value) => S (encodedMember, value);
-			public void SetValue (string encodedMember, char value) => S (encodedMember, value);
-			public void SetValue (string encodedMember, short value) => S (encodedMember, value);
-			public void SetValue (string encodedMember, int value) => S (encodedMember, value);
-			public void SetValue (string encodedMember, long value) => S (encodedMember, value);
-			public void SetValue (string encodedMember, float value) => S (encodedMember, value);
-			public void SetValue (string encodedMember, double value) => S (encodedMember, value);
-			public void SetValue (string encodedMember, JniObjectReference value) => S (encodedMember, JavaVM.Obj (value.Handle));
 		}
 	}
 }

@@ -10,20 +10,12 @@ namespace Java.Interop
 	public struct JniObjectReference : IEquatable<JniObjectReference>
 	{
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
-		{
-			Handle = handle;
-			Type = type;
-		}
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid) => Handle = handle;
 
 		public bool Equals (JniObjectReference other) => Handle == other.Handle;
 		public override bool Equals (object obj) => obj is JniObjectReference o && Equals (o);
 		public override int GetHashCode () => Handle.GetHashCode ();
-		public static bool operator == (JniObjectReference a, JniObjectReference b) => a.Handle == b.Handle;
-		public static bool operator != (JniObjectReference a, JniObjectReference b) => a.Handle != b.Handle;
 	}
 
 	/// <summary>One JNI argument: an 8-byte union read by the runtime according to the member's JNI signature.</summary>
@@ -41,15 +33,12 @@ namespace Java.Interop
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JniArgumentValue (bool value) : this () => z = value;
-		public JniArgumentValue (sbyte value) : this () => b = value;
-		public JniArgumentValue (char value) : this () => c = value;
 		public JniArgumentValue (short value) : this () => s = value;
 		public JniArgumentValue (int value) : this () => i = value;
 		public JniArgumentValue (long value) : this () => j = value;
 		public JniArgumentValue (float value) : this () => f = value;
 		public JniArgumentValue (double value) : this () => d = value;
 		public JniArgumentValue (IntPtr value) : this () => l = value;
-		public JniArgumentValue (JniObjectReference value) : this () => l = value.Handle;
 		public JniArgumentValue (IJavaPeerable value) : this () => l = value == null ? IntPtr.Zero : value.PeerReference.Handle;
 	}
 

@@ -23,7 +23,6 @@ namespace Java.Lang
 	{
 		public String (string value) : base (JavaVM.Box (value ?? throw new ArgumentNullException (nameof (value))).Handle, JniHandleOwnership.DoNotTransfer) { }
 		internal String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public int Length () => ToString ().Length;
 	}
 
 	/// <summary>Base of the boxed primitives: the Java object holds the .NET value.</summary>
@@ -34,8 +33,6 @@ namespace Java.Lang
 		protected T V<T> () => (T) System.Convert.ChangeType (JavaVM.Obj (Handle).Value, typeof (T));
 		public int IntValue () => V<int> ();
 		public long LongValue () => V<long> ();
-		public float FloatValue () => V<float> ();
-		public double DoubleValue () => V<double> ();
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -49,9 +46,7 @@ namespace Java.Lang
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed partial class Long : Number, IComparable
 	{
-		public Long (long value) : base (value) { }
 		internal Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public static Long ValueOf (long l) => new Long (l);
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -59,13 +54,11 @@ namespace Java.Lang
 	{
 		public Double (double value) : base (value) { }
 		internal Double (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public static Double ValueOf (double d) => new Double (d);
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
 	public sealed partial class Float : Number, IComparable
 	{
-		public Float (float value) : base (value) { }
 		internal Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -74,23 +67,18 @@ namespace Java.Lang
 	{
 		public Boolean (bool value) : base (JavaVM.Box (value).Handle, JniHandleOwnership.DoNotTransfer) { }
 		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public static Boolean ValueOf (bool b) => new Boolean (b);
-		public bool BooleanValue () => (bool) JavaVM.Obj (Handle).Value;
 	}
 
 	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
 	public sealed partial class Character : Object, IComparable
 	{
-		public Character (char value) : base (JavaVM.Box (value).Handle, JniHandleOwnership.DoNotTransfer) { }
 		internal Character (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public char CharValue () => (char) JavaVM.Obj (Handle).Value;
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed partial class Class : Object
 	{
 		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public string Name => ((string) JavaVM.Obj (Handle).Value).Replace ('/', '.');
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -99,7 +87,6 @@ namespace Java.Lang
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public string Name () => JavaVM.Obj (Handle).Call<string> ("name", "()Ljava/lang/String;");
 		public int Ordinal () => JavaVM.Obj (Handle).Call<int> ("ordinal", "()I");
-		public int CompareTo (Object o) => Ordinal ().CompareTo (((Enum) o).Ordinal ());
 	}
 }
 
@@ -117,12 +104,10 @@ namespace Stubs.Host
 		public JavaThrowable () { }
 		public JavaThrowable (string message) => this.message = message;
 		public JavaThrowable (string message, JavaObject cause) : this (message) => this.cause = cause;
-		public JavaThrowable (JavaObject cause) : this (cause?.toString (), cause) { }
 
 		public string message;
 		public JavaObject cause;
 		public string getMessage () => message;
-		public string getLocalizedMessage () => message;
 		public JavaObject getCause () => cause;
 		public override string toString () => ClassName.Replace ('/', '.') + (message == null ? "" : ": " + message);
 	}

@@ -24,7 +24,6 @@ namespace Java.Lang
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => typeof (Object);
-		public Class Class => GetObject<Class> (JavaVM.ClassHandle (JavaVM.Obj (handle).ClassName), JniHandleOwnership.DoNotTransfer);
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
@@ -53,15 +52,7 @@ namespace Java.Lang
 		public override string ToString () => handle == IntPtr.Zero ? base.ToString () : JavaVM.Obj (handle).toString ();
 
 		public static implicit operator Object (string value) => value == null ? null : new String (value);
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (double value) => new Double (value);
-		public static explicit operator string (Object value) => value?.ToString ();
-		public static explicit operator bool (Object value) => (bool) JavaVM.ToManaged (JavaVM.FromManaged (value), typeof (bool));
 		public static explicit operator int (Object value) => (int) JavaVM.ToManaged (JavaVM.FromManaged (value), typeof (int));
-		public static explicit operator long (Object value) => (long) JavaVM.ToManaged (JavaVM.FromManaged (value), typeof (long));
-		public static explicit operator double (Object value) => (double) JavaVM.ToManaged (JavaVM.FromManaged (value), typeof (double));
 	}
 
 	/// <summary>Java's Throwable; in .NET it is an exception, so Java exceptions can be thrown and caught as such.</summary>
@@ -71,10 +62,7 @@ namespace Java.Lang
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 		IntPtr handle;
 
-		public Throwable () => handle = JavaVM.NewForManaged (this, "()V");
 		public Throwable (string message) : base (message) => handle = JavaVM.NewForManaged (this, "(Ljava/lang/String;)V", JavaVM.FromManaged (message));
-		public Throwable (string message, Throwable cause) : base (message, cause)
-			=> handle = JavaVM.NewForManaged (this, "(Ljava/lang/String;Ljava/lang/Throwable;)V", JavaVM.FromManaged (message), JavaVM.FromManaged (cause));
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) => SetHandle (handle, transfer);
 
 		public IntPtr Handle => handle;
@@ -90,7 +78,6 @@ namespace Java.Lang
 		}
 
 		public override string Message => handle == IntPtr.Zero ? base.Message : JavaVM.Obj (handle).Call<string> ("getMessage", "()Ljava/lang/String;") ?? base.Message;
-		public virtual string LocalizedMessage => Message;
 		public Throwable Cause => handle == IntPtr.Zero ? null : JavaVM.Obj (handle).Call<Throwable> ("getCause", "()Ljava/lang/Throwable;");
 		public override string ToString () => handle == IntPtr.Zero ? base.ToString () : JavaVM.Obj (handle).toString ();
 
@@ -111,16 +98,13 @@ namespace Java.Lang
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable
 	{
-		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public partial class RuntimeException : Exception
 	{
-		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
@@ -128,8 +112,6 @@ namespace Java.Lang
 	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
 	public partial class Error : Throwable
 	{
-		public Error () { }
-		public Error (string message) : base (message) { }
 		protected Error (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -46,17 +46,12 @@ namespace Java.Util.Concurrent
 	}
 
 	[Register ("java/util/concurrent/ExecutorService", "", "Java.Util.Concurrent.IExecutorServiceInvoker")]
-	public interface IExecutorService : IExecutor
-	{
-		[Register ("shutdown", "()V", "GetShutdownHandler:Java.Util.Concurrent.IExecutorServiceInvoker, Mono.Android")]
-		void Shutdown ();
-	}
+	public interface IExecutorService : IExecutor { }
 
 	[Register ("java/util/concurrent/ExecutorService", DoNotGenerateAcw = true)]
 	internal sealed class IExecutorServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : Java.Lang.Object (handle, transfer), IExecutorService
 	{
 		public void Execute (IRunnable command) => JavaVM.Obj (Handle).Call ("execute", "(Ljava/lang/Runnable;)V", command);
-		public void Shutdown () => JavaVM.Obj (Handle).Call ("shutdown", "()V");
 	}
 
 	[Register ("java/util/concurrent/Executor", DoNotGenerateAcw = true)]
@@ -77,19 +72,14 @@ namespace Java.Util.Concurrent
 	public partial class CompletableFuture : Java.Lang.Object
 	{
 		const string Cls = "java/util/concurrent/CompletableFuture";
-		public CompletableFuture () : base (JavaVM.NewData (Cls, "()V", [], typeof (CompletableFuture)).Handle, JniHandleOwnership.DoNotTransfer) { }
 		protected CompletableFuture (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		static CompletableFuture F (object javaValue) => (CompletableFuture) JavaVM.ToManaged (javaValue, typeof (CompletableFuture));
-		public static CompletableFuture SupplyAsync (ISupplier supplier)
-			=> F (JavaVM.CallStatic (Cls, "supplyAsync", "(Ljava/util/function/Supplier;)Ljava/util/concurrent/CompletableFuture;", supplier));
 		public static CompletableFuture SupplyAsync (ISupplier supplier, IExecutor executor)
 			=> F (JavaVM.CallStatic (Cls, "supplyAsync", "(Ljava/util/function/Supplier;Ljava/util/concurrent/Executor;)Ljava/util/concurrent/CompletableFuture;", supplier, executor));
 
 		JavaObject J => JavaVM.Obj (Handle);
 		public Java.Lang.Object Get () => J.Call<Java.Lang.Object> ("get", "()Ljava/lang/Object;");
-		public Java.Lang.Object Get (long timeout, TimeUnit unit) => J.Call<Java.Lang.Object> ("get", "(JLjava/util/concurrent/TimeUnit;)Ljava/lang/Object;", timeout, unit);
-		public Java.Lang.Object Join () => J.Call<Java.Lang.Object> ("join", "()Ljava/lang/Object;");
 	}
 
 	[Register ("java/util/concurrent/ExecutionException", DoNotGenerateAcw = true)]
@@ -106,17 +96,11 @@ namespace Java.Util.Concurrent
 		public override JniPeerMembers JniPeerMembers => _members;
 		static TimeUnit U (string name) => GetObject<TimeUnit> (_members.StaticFields.GetObjectValue (name + ".Ljava/util/concurrent/TimeUnit;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[Register ("NANOSECONDS")] public static TimeUnit Nanoseconds => U ("NANOSECONDS");
-		[Register ("MICROSECONDS")] public static TimeUnit Microseconds => U ("MICROSECONDS");
 		[Register ("MILLISECONDS")] public static TimeUnit Milliseconds => U ("MILLISECONDS");
 		[Register ("SECONDS")] public static TimeUnit Seconds => U ("SECONDS");
-		[Register ("MINUTES")] public static TimeUnit Minutes => U ("MINUTES");
-		[Register ("HOURS")] public static TimeUnit Hours => U ("HOURS");
-		[Register ("DAYS")] public static TimeUnit Days => U ("DAYS");
 
-		static readonly long [] nanos = [1, 1000, 1000_000, 1000_000_000, 60_000_000_000, 3600_000_000_000, 86400_000_000_000];
-		public long ToNanos (long duration) => duration * nanos [Ordinal ()];
-		public long ToMillis (long duration) => ToNanos (duration) / 1000_000;
+		static readonly long [] millis = [1, 1000];
+		public long ToMillis (long duration) => duration * millis [Ordinal ()];
 	}
 }
 

@@ -93,27 +93,23 @@ namespace Stubs.Host
 		/// <summary>Starts the activity an Intent names and returns its result once it finishes.</summary>
 		public static Task<(Result resultCode, Intent data)> StartActivityForResult (Intent intent)
 		{
-			var activity = Launch (intent, null, -1);
+			var activity = Launch (intent);
 			return activity.finished.Task.ContinueWith (t => ((Result) t.Result.code, t.Result.data == null ? null : JavaVM.GetObject<Intent> (t.Result.data.Handle)), TaskScheduler.Default);
 		}
 
-		/// <summary>Makes the activity (managed subclass or Java stand-in) of the Intent's component, runs onCreate on the main thread,
-		/// and when it finishes hands its result to the caller's onActivityResult (requestCode >= 0).</summary>
-		internal static JavaActivity Launch (Intent intent, JavaActivity caller, int requestCode)
+		/// <summary>Makes the activity (managed subclass or Java stand-in) of the Intent's component and runs onCreate on the main thread.</summary>
+		static JavaActivity Launch (Intent intent)
 		{
 			var cls = intent.ComponentClassName ?? throw new Java.Lang.IllegalStateException ("the Intent names no activity class");
 			var type = JavaVM.ManagedType (cls);
 			var managed = type != null && !JavaVM.IsBinding (type);
-			var activity = RunOnMainThread (() => {
+			return RunOnMainThread (() => {
 				var o = managed ? JavaVM.Obj (((Activity) Activator.CreateInstance (type)).Handle) : JavaVM.NewData (cls, "()V", [], type);
 				var a = o as JavaActivity ?? throw new Java.Lang.IllegalStateException ($"{cls} is not an activity the host can start");
 				a.intent = (JavaIntent) JavaVM.Box (intent);
 				a.Call ("onCreate", "(Landroid/os/Bundle;)V", (object) null);
 				return a;
 			});
-			if (caller != null && requestCode >= 0)
-				activity.finished.Task.ContinueWith (t => Post (() => caller.Call ("onActivityResult", "(IILandroid/content/Intent;)V", requestCode, t.Result.code, t.Result.data)), TaskScheduler.Default);
-			return activity;
 		}
 
 		sealed class MainDispatcherProvider : IDispatcherProvider

@@ -18,7 +18,6 @@ namespace Stubs.Host
 		/// <summary>Completes with the Java value (JavaObject, boxed primitive or null) of a .NET value.</summary>
 		public bool complete (object value) => done.TrySetResult (JavaVM.FromManaged (value));
 		public bool completeExceptionally (Java.Lang.Throwable ex) => done.TrySetException (ex);
-		public bool isDone () => done.Task.IsCompleted;
 		/// <summary>The result as a Task (for stand-ins); a failure is the Java Throwable it completed with.</summary>
 		public Task<object> Task => done.Task;
 
@@ -29,25 +28,6 @@ namespace Stubs.Host
 			}
 		}
 
-		public object get (long timeout, JavaObject unit)
-		{
-			var ms = unit.PeerAs<Java.Util.Concurrent.TimeUnit> ().ToMillis (timeout);
-			if (!done.Task.Wait (TimeSpan.FromMilliseconds (ms)) && !done.Task.IsCompleted)
-				throw JavaVM.Throwable ("java/util/concurrent/TimeoutException", null);
-			return get ();
-		}
-
-		public object join () => done.Task.GetAwaiter ().GetResult ();
-
-		public static JavaFuture completedFuture (object value)
-		{
-			var f = new JavaFuture ();
-			f.complete (value);
-			return f;
-		}
-
-		public static JavaFuture supplyAsync (JavaObject supplier) => supplyAsync (supplier, null);
-
 		public static JavaFuture supplyAsync (JavaObject supplier, JavaObject executor)
 		{
 			var f = new JavaFuture ();
@@ -56,8 +36,7 @@ namespace Stubs.Host
 					f.completeExceptionally (JavaVM.Throwable ("java/lang/RuntimeException", e.ToString ()));
 				}
 			});
-			if (executor == null) ThreadPool.QueueUserWorkItem (_ => work.run ());
-			else executor.Call ("execute", "(Ljava/lang/Runnable;)V", work);
+			executor.Call ("execute", "(Ljava/lang/Runnable;)V", work);
 			return f;
 		}
 	}
@@ -84,7 +63,5 @@ namespace Stubs.Host
 		}
 
 		public void execute (JavaObject command) => queue.Add (command ?? throw JavaVM.Throwable ("java/lang/NullPointerException", "command"));
-		public void shutdown () => queue.CompleteAdding ();
-		public bool isShutdown () => queue.IsAddingCompleted;
 	}
 }

@@ -49,8 +49,6 @@ namespace Stubs.Host
 
 		/// <summary>The managed peer of this object (the binding object that wraps it), if one exists.</summary>
 		public IJavaObject Peer => peer;
-		/// <summary>The managed peer as T: the existing one, or a new one made like Java.Lang.Object.GetObject&lt;T&gt; does.</summary>
-		public T PeerAs<T> () where T : class, IJavaObject => (T) JavaVM.GetObject (Handle, typeof (T));
 
 		/// <summary>Calls a Java method on this object as Java would: a managed subclass's override first, then the stand-in, then data-class behaviour.</summary>
 		public object Call (string name, string signature, params object [] args)
@@ -58,7 +56,6 @@ namespace Stubs.Host
 		public T Call<T> (string name, string signature, params object [] args) => (T) JavaVM.ToManaged (Call (name, signature, args), typeof (T));
 		public object Get (string field) => Fields.TryGetValue (field, out var v) ? v : throw JavaVM.NoSuch (ClassName, field, "");
 		public T Get<T> (string field) => (T) JavaVM.ToManaged (Get (field), typeof (T));
-		public void Set (string field, object value) => Fields [field] = JavaVM.FromManaged (value);
 
 		// java.lang.Object behaviour; Kotlin data objects compare and print by their fields, enum constants by name.
 		public virtual bool equals (object other)
@@ -91,8 +88,6 @@ namespace Stubs.Host
 				return simple + "(" + string.Join (", ", Fields.Select (kv => $"{kv.Key}={JavaVM.Str (kv.Value)}")) + ")";
 			return ClassName.Replace ('/', '.') + "@" + hashCode ().ToString ("x");
 		}
-
-		public JavaObject getClass () => JavaVM.Obj (JavaVM.ClassHandle (ClassName));
 
 		public override bool Equals (object obj) => equals (obj);
 		public override int GetHashCode () => hashCode ();
