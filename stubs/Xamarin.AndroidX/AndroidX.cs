@@ -16,7 +16,6 @@ namespace AndroidX.Lifecycle
 	[Register ("androidx/lifecycle/Lifecycle", DoNotGenerateAcw = true)]
 	public abstract partial class Lifecycle : Java.Lang.Object
 	{
-		protected Lifecycle () { }
 		protected Lifecycle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -26,10 +25,7 @@ namespace AndroidX.Lifecycle
 	[Register ("androidx/lifecycle/ViewModel", DoNotGenerateAcw = true)]
 	public abstract partial class ViewModel : Java.Lang.Object
 	{
-		protected ViewModel () { }
 		protected ViewModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		[Register ("onCleared", "()V", "GetOnClearedHandler")]
-		protected virtual void OnCleared () { }
 	}
 
 	[Register ("androidx/lifecycle/ViewModel", DoNotGenerateAcw = true)]

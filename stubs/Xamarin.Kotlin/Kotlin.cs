@@ -21,25 +21,7 @@ namespace Kotlin
 	[JavaTypeParameters (["A", "B"])]
 	public sealed partial class Pair : Java.Lang.Object
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("kotlin/Pair", typeof (Pair));
 		internal Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		[Register (".ctor", "(Ljava/lang/Object;Ljava/lang/Object;)V", "")]
-		public unsafe Pair (Java.Lang.Object first, Java.Lang.Object second) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (first);
-			__args [1] = new JniArgumentValue (second);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Object;Ljava/lang/Object;)V", GetType (), __args);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Object;Ljava/lang/Object;)V", this, __args);
-		}
-
-		public unsafe Java.Lang.Object First
-			=> GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getFirst.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		public unsafe Java.Lang.Object Second
-			=> GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSecond.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("kotlin/Function", "", "Kotlin.IFunctionInvoker")]

@@ -86,25 +86,3 @@ namespace Xamarin.KotlinX.Coroutines.Flow
 		}
 	}
 }
-
-namespace Stubs.Host
-{
-	/// <summary>Stand-in of kotlinx.coroutines.flow.MutableStateFlow (StateFlowImpl): holds the current value; Changed fires on each new value.</summary>
-	[JavaClass ("kotlinx/coroutines/flow/StateFlowImpl", Implements = ["kotlinx/coroutines/flow/MutableStateFlow", "kotlinx/coroutines/flow/StateFlow",
-		"kotlinx/coroutines/flow/MutableSharedFlow", "kotlinx/coroutines/flow/SharedFlow", "kotlinx/coroutines/flow/Flow"])]
-	public sealed class JavaStateFlow : JavaObject
-	{
-		object value;
-		public JavaStateFlow () { }
-		public JavaStateFlow (object initial) => value = JavaVM.FromManaged (initial);
-		public event Action<object> Changed;
-		public object getValue () => value;
-		public void setValue (object v)
-		{
-			v = JavaVM.FromManaged (v);
-			if (Equals (v, value)) return;
-			value = v;
-			Changed?.Invoke (v);
-		}
-	}
-}
