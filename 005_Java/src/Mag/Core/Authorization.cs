@@ -52,7 +52,7 @@ namespace Mag.Core {
 
 		public unsafe string AccessToken {
 			[Register ("getAccessToken", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getAccessToken.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getAccessToken.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		public unsafe int AccessTokenExpiresIn {
@@ -62,12 +62,12 @@ namespace Mag.Core {
 
 		public unsafe string IdToken {
 			[Register ("getIdToken", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getIdToken.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIdToken.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		public unsafe string? RefreshToken {
 			[Register ("getRefreshToken", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getRefreshToken.()Ljava/lang/String;", this);
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getRefreshToken.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		public unsafe global::Java.Lang.Integer? RefreshTokenExpiresIn {
@@ -80,7 +80,7 @@ namespace Mag.Core {
 
 		public unsafe string Scope {
 			[Register ("getScope", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getScope.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getScope.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 }

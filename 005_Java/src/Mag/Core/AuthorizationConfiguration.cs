@@ -46,17 +46,17 @@ namespace Mag.Core {
 
 		public unsafe string AuthorizationEndpoint {
 			[Register ("getAuthorizationEndpoint", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getAuthorizationEndpoint.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getAuthorizationEndpoint.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		public unsafe string CallbackEndpoint {
 			[Register ("getCallbackEndpoint", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getCallbackEndpoint.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getCallbackEndpoint.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		public unsafe string Scope {
 			[Register ("getScope", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getScope.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getScope.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 }

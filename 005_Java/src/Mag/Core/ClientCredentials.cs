@@ -45,12 +45,12 @@ namespace Mag.Core {
 
 		public unsafe string? ClientId {
 			[Register ("getClientId", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getClientId.()Ljava/lang/String;", this);
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getClientId.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		public unsafe string? ClientSecret {
 			[Register ("getClientSecret", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getClientSecret.()Ljava/lang/String;", this);
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getClientSecret.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

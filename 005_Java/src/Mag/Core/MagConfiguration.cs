@@ -49,7 +49,7 @@ namespace Mag.Core {
 
 		public unsafe string AnonymousScope {
 			[Register ("getAnonymousScope", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getAnonymousScope.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getAnonymousScope.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		public unsafe long ClientCertificateRenewIntervalInSeconds {
@@ -59,17 +59,17 @@ namespace Mag.Core {
 
 		public unsafe string MagClientId {
 			[Register ("getMagClientId", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getMagClientId.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getMagClientId.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		public unsafe string Organization {
 			[Register ("getOrganization", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getOrganization.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getOrganization.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		public unsafe string ServerEndpoint {
 			[Register ("getServerEndpoint", "()Ljava/lang/String;", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualStringMethod ("getServerEndpoint.()Ljava/lang/String;", this)!;
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getServerEndpoint.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 	}
