@@ -1,8 +1,6 @@
 // Stand-in for Mono.Android's android.app bindings: Application (the app's Context) and Activity (started with an Intent, finishing with a result).
 using Android.Content;
-using Android.OS;
 using Android.Runtime;
-using Java.Interop;
 using Stubs.Host;
 
 namespace Android.App

@@ -1,5 +1,4 @@
 // Stand-in for Mono.Android's android.content bindings: Context, ContextWrapper, Intent, AssetManager, SharedPreferences.
-using Android.App;
 using Android.OS;
 using Android.Runtime;
 using Java.Interop;
