@@ -52,14 +52,7 @@ namespace Stubs.LorvovoSdk
 	[JavaClass ("io/lorvovo/genericdocument/entity/GenericDocumentWrapper")]
 	public class GenericDocumentWrapper : JavaObject
 	{
-		public GenericDocumentWrapper () { }
-
-		[JavaMember ("<init>", "(Lio/lorvovo/genericdocument/entity/GenericDocument;)V")]
-		public GenericDocumentWrapper (JavaObject document) => Fields ["document"] = document;
-
 		GenericDocument Document => Fields.GetValueOrDefault ("document") as GenericDocument;
-
-		public JavaObject getDocument () => Document;
 
 		protected override bool TryData (string name, string signature, object [] args, out object result)
 		{

@@ -26,9 +26,6 @@ namespace Stubs.LorvovoSdk
 	[JavaClass ("io/lorvovo/sdk/hicscanner/StubHealthInsuranceCardScanner", Implements = ["io/lorvovo/sdk/hicscanner/HealthInsuranceCardScanner"])]
 	public class StubHealthInsuranceCardScanner : DefaultHealthInsuranceCardScanner
 	{
-		public StubHealthInsuranceCardScanner () { }
-		public StubHealthInsuranceCardScanner (SapManager sapManager) : base (sapManager) { }
-
 		protected override JavaObject Recognize () => null;
 	}
 

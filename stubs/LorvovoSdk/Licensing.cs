@@ -34,8 +34,8 @@ namespace Stubs.LorvovoSdk
 		internal static JavaObject Plain (string cls) => JavaVM.NewData (cls, "()V", [], JavaVM.ManagedType (cls));
 	}
 
-	/// <summary>The SDK's object graph: the providers below make the licensed features; any other provider hands out a plain
-	/// object of the class it is asked for.</summary>
+	/// <summary>The SDK's object graph: the providers below make the licence manager and the licensed features that are more than a
+	/// plain object; any other provide* method (most recognizers among them) hands out a plain object of the class it is asked for.</summary>
 	[JavaClass ("io/lorvovo/sdk/di/IxroDexModule")]
 	public class IxroDexModule : JavaObject
 	{
@@ -55,15 +55,7 @@ namespace Stubs.LorvovoSdk
 			JavaObject documentStoreStrategy, JavaObject simpleComposer, JavaObject cleaner, SapManager sapManager) => new PdfRenderer (sapManager);
 		public JavaObject ocrRecogniser (JavaObject context, SapManager sapManager, JavaObject pdfRenderer, JavaObject documentStoreStrategy, JavaObject simpleComposer, JavaObject blobStoreStrategy,
 			JavaObject pageFileStorage, JavaObject fileIOProcessor, JavaObject ocrSettings, JavaObject bitmapBinarizer, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/ocr/OpticalCharacterRecognizer", sapManager);
-		public JavaObject providesMRZScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/mrzscanner/MRZScanner", sapManager);
-		public JavaObject providesCheckRecognizer (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/check/CheckRecognizer", sapManager);
-		public JavaObject providesMedicalCertificateRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/mcrecognizer/MedicalCertificateRecognizer", sapManager);
-		public JavaObject providesDocumentQualityAnalyzer (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/process/DocumentQualityAnalyzer", sapManager);
 		public JavaObject textOrientationRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/textorientation/TextOrientationScanner", sapManager);
-		public JavaObject provideLicensePlateScanner (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/licenseplate/LicensePlateScanner", sapManager);
-		public JavaObject provideVinScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/vin/VinScanner", sapManager);
-		public JavaObject provideGenericTextScanner (SapManager sapManager) => Recognizer.Of ("io/lorvovo/sdk/generictext/GenericTextRecognizer", sapManager);
-		public JavaObject provideGenericDocumentRecognizer (SapManager sapManager, JavaObject blobManager) => Recognizer.Of ("io/lorvovo/sdk/genericdocument/GenericDocumentRecognizer", sapManager);
 		public JavaObject providesHICScanner (SapManager sapManager) => new DefaultHealthInsuranceCardScanner (sapManager);
 	}
 

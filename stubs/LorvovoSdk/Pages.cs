@@ -10,9 +10,6 @@ namespace Stubs.LorvovoSdk
 	[JavaClass ("io/lorvovo/sdk/persistence/PageStorageBase")]
 	public class PageStorageBase : JavaObject
 	{
-		public PageStorageBase () { }
-		public PageStorageBase (JavaObject pageStorageSettings) { }
-
 		string PagesDirectory => Call<JavaObject> ("getPagesDirectory", "()Ljava/io/File;").Get<string> ("pathname");
 
 		static JavaObject File (string path) => JavaVM.NewData ("java/io/File", "(Ljava/lang/String;)V", [JavaVM.Box (path)], JavaVM.ManagedType ("java/io/File"));

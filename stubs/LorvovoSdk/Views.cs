@@ -93,9 +93,6 @@ namespace Stubs.LorvovoSdk
 		bool cameraOpen;
 		Camera camera;
 
-		public DocumentScannerView () { }
-		public DocumentScannerView (JavaObject context, JavaObject attrs) { }
-
 		public void initCamera (JavaObject cameraUiSettings) => cameraOpen = true;
 
 		public void initDetectionBehavior (JavaObject contourDetector, JavaObject contourDetectorResultHandler, JavaObject callback)
