@@ -118,6 +118,9 @@ public sealed class Headers : Java.Lang.Object
     /// <summary>The last value of the name, or null.</summary>
     public string? Get(string name) => Pairs.LastOrDefault(pair => pair.Key.Equals(name, StringComparison.OrdinalIgnoreCase)).Value;
 
+    /// <summary>Every value of the name, in order.</summary>
+    public IList<string> Values(string name) => [.. Pairs.Where(pair => pair.Key.Equals(name, StringComparison.OrdinalIgnoreCase)).Select(pair => pair.Value)];
+
     /// <summary>One "Name: value" line per header, as OkHttp prints them.</summary>
     public override string ToString() => string.Concat(Pairs.Select(pair => $"{pair.Key}: {pair.Value}\n"));
 }

@@ -10,7 +10,7 @@ namespace AndroidX.Lifecycle
 	[Register ("androidx/lifecycle/LifecycleOwner", "", "")]
 	public interface ILifecycleOwner : IJavaObject, IJavaPeerable
 	{
-		Lifecycle Lifecycle { get; }
+		Lifecycle Lifecycle { [Register ("getLifecycle", "()Landroidx/lifecycle/Lifecycle;", "GetGetLifecycleHandler:AndroidX.Lifecycle.ILifecycleOwnerInvoker, Xamarin.AndroidX.Lifecycle.Common")] get; }
 	}
 
 	[Register ("androidx/lifecycle/Lifecycle", DoNotGenerateAcw = true)]

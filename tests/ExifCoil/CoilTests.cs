@@ -5,6 +5,7 @@ using Coil.Request;
 using Coil.Size;
 using Coil.Target;
 using Coil.Transform;
+using Coil.Transition;
 using Coil.Util;
 using Java.Interop;
 using Xunit;
@@ -24,6 +25,22 @@ public class CoilTests
         public void OnError(ImageRequest request, ErrorResult result) => Calls.Add("error " + result.Throwable.Message);
         public void OnStart(ImageRequest request) => Calls.Add("start");
         public void OnSuccess(ImageRequest request, SuccessResult result) => Calls.Add("success");
+    }
+
+    sealed class Function(List<string> calls, string name) : Java.Lang.Object, Kotlin.Jvm.Functions.IFunction1, Kotlin.Jvm.Functions.IFunction2
+    {
+        public Java.Lang.Object Invoke(Java.Lang.Object p0) => Add(p0);
+        public Java.Lang.Object Invoke(Java.Lang.Object p0, Java.Lang.Object p1) => Add(p0);
+        Java.Lang.Object Add(Java.Lang.Object p0)
+        {
+            calls.Add(name + " " + p0?.GetType().Name);
+            return null!;
+        }
+    }
+
+    sealed class Owner(AndroidX.Lifecycle.Lifecycle lifecycle) : Java.Lang.Object, AndroidX.Lifecycle.ILifecycleOwner
+    {
+        public AndroidX.Lifecycle.Lifecycle Lifecycle => lifecycle;
     }
 
     sealed class Grayscale : Java.Lang.Object, ITransformation
@@ -88,6 +105,88 @@ public class CoilTests
         Assert.Same(Dimension.Undefined.Instance, size.Height);
         Assert.Null(request.Defined.SizeResolver);
         Assert.NotNull(request.NewBuilder().Size(10).Build().Defined.SizeResolver);
+
+        Assert.True(request.AllowConversionToBitmap);
+        Assert.False(request.AllowRgb565);
+        Assert.True(request.PremultipliedAlpha);
+        Assert.Null(request.ColorSpace);
+        Assert.Null(request.Fallback);
+        Assert.Null(request.FetcherFactory);
+        Assert.Same(ITransition.IFactory.None, request.TransitionFactory);
+        Assert.Same(request.Defaults.FetcherDispatcher, request.FetcherDispatcher);
+        Assert.Same(request.FetcherDispatcher, request.DecoderDispatcher);
+        Assert.Same(request.FetcherDispatcher, request.TransformationDispatcher);
+        Assert.NotSame(request.FetcherDispatcher, request.InterceptorDispatcher);
+        Assert.Equal("AUTOMATIC", request.Defaults.Precision.Name());
+        Assert.NotNull(request.Lifecycle);
+
+        var fromDefaults = new ImageRequest.Builder(Context).Defaults(new DefaultRequestOptions()).Dispatcher(request.InterceptorDispatcher).Build();
+        Assert.Same(request.InterceptorDispatcher, fromDefaults.FetcherDispatcher);
+        Assert.Same(request.InterceptorDispatcher, fromDefaults.TransformationDispatcher);
+        Assert.True(fromDefaults.AllowHardware);
+        var lifecycle = Java.Lang.Object.GetObject<AndroidX.Lifecycle.Lifecycle>(
+            Stubs.Host.JavaVM.NewData("androidx/lifecycle/LifecycleRegistry", "()V", [], null).Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+        Assert.Same(lifecycle, new ImageRequest.Builder(Context).Lifecycle(new Owner(lifecycle)).Build().Lifecycle);
+    }
+
+    [Fact]
+    public void HeadersParametersAndTheTransitionAreSetAndRemovedOnTheBuilder()
+    {
+        var request = new ImageRequest.Builder(Context)
+            .Data(new Java.Lang.String("https://images.example/b.png"))
+            .AddHeader("Authorization", "Bearer abc")
+            .AddHeader("X-Trace", "6")
+            .SetHeader("X-Trace", "7")
+            .AddHeader("Accept", "image/png")
+            .RemoveHeader("Accept")
+            .SetParameter("width", new Java.Lang.Integer(300))
+            .SetParameter("mode", new Java.Lang.String("crop"), "c")
+            .SetParameter("gone", new Java.Lang.String("x"))
+            .RemoveParameter("gone")
+            .Crossfade(300)
+            .Build();
+
+        Assert.Equal("Bearer abc", request.Headers.Get("Authorization"));
+        Assert.Equal(new[] { "7" }, request.Headers.Values("X-Trace"));
+        Assert.Null(request.Headers.Get("Accept"));
+        var entries = Stubs.Host.JavaVM.Obj(request.Parameters.Handle).Get<IDictionary<string, Stubs.Host.JavaObject>>("entries");
+        Assert.Equal(new[] { "mode", "width" }, entries.Keys.Order());
+        Assert.Equal("300", entries["width"].Get<string>("memoryCacheKey"));
+        Assert.Equal(300, entries["width"].Get<int>("value"));
+        Assert.Equal("c", entries["mode"].Get<string>("memoryCacheKey"));
+        Assert.Equal("Bearer abc", request.NewBuilder().SetHeader("X-Trace", "8").Build().Headers.Get("Authorization"));
+
+        var crossfade = Stubs.Host.JavaVM.Obj(request.TransitionFactory.Handle);
+        Assert.Equal("coil/transition/CrossfadeTransition$Factory", crossfade.ClassName);
+        Assert.Equal(300, crossfade.Call<int>("getDurationMillis", "()I"));
+        Assert.Equal(100, Stubs.Host.JavaVM.Obj(request.NewBuilder().Crossfade(true).Build().TransitionFactory.Handle).Get<int>("durationMillis"));
+        Assert.Same(ITransition.IFactory.None, request.NewBuilder().Crossfade(false).Build().TransitionFactory);
+    }
+
+    [Fact]
+    public void ListenerAndTargetFunctionsAreCalledAndDrawableIdsResolveThroughTheContext()
+    {
+        var calls = new List<string>();
+        var request = new ImageRequest.Builder(Context)
+            .Listener(new Function(calls, "start"), null!, new Function(calls, "error"), new Function(calls, "success"))
+            .Target(new Function(calls, "target start"), null!, new Function(calls, "target success"))
+            .Placeholder(0x7f080001)
+            .Error(0)
+            .Build();
+
+        request.Listener!.OnStart(request);
+        request.Listener.OnCancel(request);
+        request.Listener.OnError(request, new ErrorResult(null, request, new Java.Lang.Throwable("offline")));
+        var drawable = new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.Red);
+        request.Target!.OnStart(drawable);
+        request.Target.OnError(null);
+        request.Target.OnSuccess(drawable);
+        Assert.Equal(new[] { "start ImageRequest", "error ImageRequest", "target start ColorDrawable", "target success ColorDrawable" }, calls);
+
+        var missing = Assert.Throws<Android.Content.Res.Resources.NotFoundException>(() => request.Placeholder);
+        Assert.Contains("0x7f080001", missing.Message);
+        Assert.Null(request.Error);
+        Assert.Same(drawable, request.NewBuilder().Placeholder(drawable).Build().Placeholder);
     }
 
     [Fact]

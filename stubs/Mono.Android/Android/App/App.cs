@@ -37,7 +37,7 @@ namespace Stubs.Host
 {
 	/// <summary>Stand-in of android.app.Activity: started by the host with an Intent; setResult and finish end it with a result.</summary>
 	[JavaClass ("android/app/Activity")]
-	public class JavaActivity : JavaObject
+	public class JavaActivity : JavaContext
 	{
 		public JavaIntent intent;
 		public int resultCode;

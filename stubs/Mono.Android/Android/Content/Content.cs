@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's android.content bindings: Context, ContextWrapper, Intent, AssetManager, SharedPreferences.
+// Stand-in for Mono.Android's android.content bindings: Context, ContextWrapper, Intent, AssetManager, Resources.NotFoundException, SharedPreferences.
 using Android.OS;
 using Android.Runtime;
 using Java.Interop;
@@ -42,6 +42,18 @@ namespace Android.Content
 
 namespace Android.Content.Res
 {
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public partial class Resources : Java.Lang.Object
+	{
+		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]
+		public partial class NotFoundException : Java.Lang.RuntimeException
+		{
+			protected NotFoundException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
+	}
+
 	/// <summary>The app's assets: files under AndroidHost.AssetsDirectory.</summary>
 	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
 	public sealed partial class AssetManager : Java.Lang.Object
@@ -75,6 +87,13 @@ namespace Java.IO
 
 namespace Stubs.Host
 {
+	/// <summary>Stand-in of android.content.Context (the Application, activities): the app ships no drawable resources, so none is found.</summary>
+	[JavaClass ("android/content/Context")]
+	public class JavaContext : JavaObject
+	{
+		public JavaObject getDrawable (int id) => throw JavaVM.Throwable ("android/content/res/Resources$NotFoundException", $"Resource ID #0x{id:x}");
+	}
+
 	/// <summary>Stand-in of android.content.Intent: component (JNI class name) and extras (a JavaBundle).</summary>
 	[JavaClass ("android/content/Intent", Implements = ["android/os/Parcelable"])]
 	public sealed class JavaIntent : JavaObject
