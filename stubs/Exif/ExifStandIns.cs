@@ -39,7 +39,7 @@ public sealed class ExifTagObject : JavaObject
 		object v = obj is JavaObject { Value: { } x } ? x : obj;
 		object value = v switch {
 			string s when Tag.Type == 2 => s,
-			string s when Tag.Id == (ushort) ExifTag.UserComment => System.Text.Encoding.ASCII.GetBytes ("ASCII\0\0\0" + s),
+			string s when Tag.Id == (ushort) ExifTag.UserComment => ExifData.Comment (EncodedString.CharacterCode.ASCII, s),
 			RationalObject r when Tag.Type is 5 or 10 => new [] { (r.Numerator, r.Denominator) },
 			object [] a when Tag.Type is 5 or 10 && a.All (e => e is RationalObject) => a.Cast<RationalObject> ().Select (r => (r.Numerator, r.Denominator)).ToArray (),
 			sbyte [] b when Tag.Type is 1 or 7 => (byte []) (Array) b,
@@ -196,7 +196,7 @@ public sealed class ExifInterfaceStandIn : JavaObject
 	public void clearExif () => data = new ();
 
 	/// <summary>The text of the user comment, behind its 8 bytes of character code.</summary>
-	public string? getUserComment () => getTagValue (TAG_USER_COMMENT) is byte [] { Length: >= 8 } b ? System.Text.Encoding.ASCII.GetString (b, 8, b.Length - 8) : null;
+	public string? getUserComment () => getTagValue (TAG_USER_COMMENT) is byte [] { Length: >= 8 } b ? ExifData.Comment (b).Text : null;
 
 	// ---- GPS and time stamps ----
 

@@ -114,4 +114,24 @@ public class ExifTests
         Assert.Throws<Java.IO.FileNotFoundException>(() => exif.ReadExif(Path.Combine(Path.GetTempPath(), "never.jpg")));
         Assert.Throws<Java.IO.IOException>(() => exif.ReadExif(withThumbnail[..(withThumbnail.AsSpan().IndexOf("Exif"u8) + 20)]));
     }
+
+    [Fact]
+    public void AUserCommentWrittenInUnicodeByAnotherProgramReadsBackAsItsText()
+    {
+        using var image = new Image<Rgb24>(16, 16);
+        image.Metadata.ExifProfile = new SixLabors.ImageSharp.Metadata.Profiles.Exif.ExifProfile();
+        image.Metadata.ExifProfile.SetValue(SixLabors.ImageSharp.Metadata.Profiles.Exif.ExifTag.UserComment,
+            new SixLabors.ImageSharp.Metadata.Profiles.Exif.EncodedString(SixLabors.ImageSharp.Metadata.Profiles.Exif.EncodedString.CharacterCode.Unicode, "Grüße aus Köln"));
+        var jpeg = new MemoryStream();
+        image.SaveAsJpeg(jpeg);
+
+        var exif = new ExifInterface();
+        exif.ReadExif(jpeg.ToArray());
+        Assert.Equal("Grüße aus Köln", exif.UserComment);
+        var rewritten = new MemoryStream();
+        exif.WriteExif(Jpeg(16, 16), rewritten);
+        var back = new ExifInterface();
+        back.ReadExif(rewritten.ToArray());
+        Assert.Equal("Grüße aus Köln", back.UserComment);
+    }
 }
