@@ -111,7 +111,7 @@ public class MagHttpClient
             
                 foreach (var file in multipartBody.Files ?? new List<MagHttpMultipartFile>())
                 {
-                    var fileRequestBody = RequestBody.Create(file.Bytes, MediaType.Get(file.MimeType));
+                    var fileRequestBody = RequestBody.Create(file.Bytes, file.MimeType is null ? null : MediaType.Get(file.MimeType));
                     multipart.AddFormDataPart(file.FieldName, file.Filename, fileRequestBody);
                 }
 

@@ -100,12 +100,14 @@ public class MagHttpTests(MagFixture fixture)
         Assert.Equal("user=a%20b&pin=1%262", (string)form["body"]!);
 
         var multipart = new MagHttpMultipartBody(new() { ["title"] = "scan" })
-            .AddFile(new MagHttpMultipartFile { FieldName = "file", Filename = "scan.txt", MimeType = "text/plain", Bytes = Encoding.UTF8.GetBytes("page one") });
+            .AddFile(new MagHttpMultipartFile { FieldName = "file", Filename = "scan.txt", MimeType = "text/plain", Bytes = Encoding.UTF8.GetBytes("page one") })
+            .AddFile(new MagHttpMultipartFile { FieldName = "raw", Filename = "raw.bin", Bytes = Encoding.UTF8.GetBytes("page two") });
         var upload = await Echo(http, new MagHttpRequest("/upload") { HttpMethod = Xamarin.Mag.HttpMethod.Post, Body = multipart });
         Assert.StartsWith("multipart/form-data; boundary=", (string)upload["headers"]!["Content-Type"]!);
         Assert.Contains("name=title", (string)upload["body"]!);
         Assert.Contains("filename=scan.txt", (string)upload["body"]!);
         Assert.Contains("page one", (string)upload["body"]!);
+        Assert.Contains("page two", (string)upload["body"]!);
 
         var delete = await Echo(http, new MagHttpRequest("/items/1") { HttpMethod = Xamarin.Mag.HttpMethod.Delete });
         Assert.Equal(("DELETE", ""), ((string)delete["method"]!, (string)delete["body"]!));
