@@ -384,6 +384,11 @@ public class LottieView : FrameLayout
 
                     var json = await LoadAnimationJson(animation);
 
+                    if (_animationToLoad != animation)
+                    {
+                        return;
+                    }
+
                     if (json != null)
                     {
                         LoadAnimation(json);
@@ -486,10 +491,10 @@ public class LottieView : FrameLayout
 
     private TimeSpan GetFrameTime()
     {
-        if (_animation != null && _timer != null && (_playState) != null)
-        {
-            var playState = (PlayState)_playState;
+        var playState = _playState;
 
+        if (_animation != null && _timer != null && playState != null)
+        {
             // With rate 1, 1.2 seconds elapsed and a start of 0.5 seconds, the frame time is 1.7
             // seconds.
             var currentTime = playState.GetFromProgressUsingDuration(_animation.Duration) + TimeSpan.FromSeconds(_stopwatch.Elapsed.TotalSeconds * PlaybackRate);

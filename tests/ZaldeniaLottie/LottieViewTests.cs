@@ -35,6 +35,14 @@ public class LottieViewTests
             Assert.Equal(10, RedWidth(Frame(view), 25));
         }
 
+        // A source that arrives after a newer one has loaded doesn't replace it.
+        using (var view = NewView(50, 50, show: v => { v.SetAnimationUrl(server.Url + "slow.json"); v.SetAnimationNamed("zaldenia-lottie-bar"); }))
+        {
+            Assert.Equal(10, RedWidth(Frame(view), 25));
+            Thread.Sleep(1000);
+            Assert.Equal(10, RedWidth(Frame(view), 25));
+        }
+
         var failures = new (Action<LottieView>, Type)[]
         {
             (v => v.SetAnimationNamed("no-such-animation"), typeof(Java.IO.FileNotFoundException)),
@@ -178,7 +186,7 @@ public class LottieViewTests
 
     static int RedWidth(SKBitmap frame, int y) => Enumerable.Range(0, frame.Width).Count(x => IsRed(frame.GetPixel(x, y)));
 
-    /// <summary>Serves the bar at bar.json and a broken file at bad.json on 127.0.0.1.</summary>
+    /// <summary>Serves the bar at bar.json, a green bar half a second late at slow.json and a broken file at bad.json on 127.0.0.1.</summary>
     sealed class AnimationServer : IDisposable
     {
         readonly HttpListener _listener = new();
@@ -198,7 +206,12 @@ public class LottieViewTests
             while (_listener.IsListening)
             {
                 var context = await _listener.GetContextAsync();
-                var body = System.Text.Encoding.UTF8.GetBytes(context.Request.Url!.AbsolutePath == "/bar.json" ? Bar : "{\"v\":");
+                var path = context.Request.Url!.AbsolutePath;
+                if (path == "/slow.json")
+                {
+                    await Task.Delay(500);
+                }
+                var body = System.Text.Encoding.UTF8.GetBytes(path == "/bar.json" ? Bar : path == "/slow.json" ? Bar.Replace("[1,0,0,1]", "[0,1,0,1]") : "{\"v\":");
                 await context.Response.OutputStream.WriteAsync(body);
                 context.Response.Close();
             }
