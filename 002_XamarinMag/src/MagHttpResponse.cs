@@ -21,9 +21,8 @@ public class MagHttpResponse
     {
         get
         {
-            var statusCode = StatusCode;
             // Success means 200 through 299 inclusive.
-            return statusCode >= 200 && statusCode <= 299;
+            return StatusCode >= 200 && StatusCode <= 299;
         }
     }
     

@@ -157,8 +157,7 @@ public class NetworkEngineBuilder
     {
         public Java.Lang.Object Invoke()
         {
-            var res = new Square.OkHttp3.OkHttpClient.Builder().Build();
-            return res;
+            return new Square.OkHttp3.OkHttpClient.Builder().Build();
         }
     }
 }
