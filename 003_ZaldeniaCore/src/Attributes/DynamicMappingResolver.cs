@@ -9,11 +9,11 @@ namespace Zaldenia.Core.Attributes
 {
     public class DynamicMappingResolver : Newtonsoft.Json.Serialization.DefaultContractResolver
     {
-        private readonly Dictionary<string, string> _jsoNMap;
+        private readonly Dictionary<string, string> _jsonMap;
 
         public DynamicMappingResolver(Dictionary<string, string> jsonMap) : base()
         {
-            _jsoNMap = jsonMap;
+            _jsonMap = jsonMap;
         }
 
      
@@ -24,7 +24,7 @@ namespace Zaldenia.Core.Attributes
 
             // A "Type.Member" key is tried first, so a type-specific mapping overrides a bare
             // member-name mapping; the type name comes from ReflectedType.
-            if (_jsoNMap.TryGetValue(member.ReflectedType?.Name + "." + member.Name, out string mapName)|| _jsoNMap.TryGetValue(member.Name, out mapName))
+            if (_jsonMap.TryGetValue(member.ReflectedType?.Name + "." + member.Name, out string mapName)|| _jsonMap.TryGetValue(member.Name, out mapName))
             {
                 // Members without a map entry keep the name given by the default resolver.
                 ret.PropertyName = mapName;
