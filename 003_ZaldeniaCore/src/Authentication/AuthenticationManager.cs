@@ -60,7 +60,7 @@ namespace Zaldenia.Core.Authentication
 
 		public DateTime LastAuthenticated { get; private set; }
 
-		public async Task<bool> Authenticate(string url, AuthenticationRequest aR)
+		public async Task<bool> Authenticate(string url, AuthenticationRequest request)
 		{
 			if (IsAuthenticated)
 			{
@@ -75,8 +75,8 @@ namespace Zaldenia.Core.Authentication
 			{
 				// The stored client id overrides the random AppId from the request constructor,
 				// keeping the device identity stable.
-				aR.AppId = GetAuthenticationId().ToString();
-				var result = await Zaldenia.Core.SAL.Cms.ApiParser.PostString(url, Newtonsoft.Json.JsonConvert.SerializeObject(aR)).ConfigureAwait(false);
+				request.AppId = GetAuthenticationId().ToString();
+				var result = await Zaldenia.Core.SAL.Cms.ApiParser.PostString(url, Newtonsoft.Json.JsonConvert.SerializeObject(request)).ConfigureAwait(false);
 				if (!string.IsNullOrWhiteSpace(result))
 				{
 					var json = typeof(Newtonsoft.Json.JsonConvert).GetMethods()
@@ -101,7 +101,7 @@ namespace Zaldenia.Core.Authentication
 			}
 			catch (Exception ex)
 			{
-				Modules.AppCenter?.TrackError(ex, new System.Collections.Generic.Dictionary<string, string> { { "AuthIssue", aR?.AppId ?? string.Empty } });
+				Modules.AppCenter?.TrackError(ex, new System.Collections.Generic.Dictionary<string, string> { { "AuthIssue", request?.AppId ?? string.Empty } });
 				Debug($"[{nameof(AuthenticationManager)}] {ex}");
 				return false;
 			}
