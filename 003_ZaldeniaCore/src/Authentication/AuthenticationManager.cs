@@ -79,12 +79,12 @@ namespace Zaldenia.Core.Authentication
 				var result = await Zaldenia.Core.SAL.Cms.ApiParser.PostString(url, Newtonsoft.Json.JsonConvert.SerializeObject(request)).ConfigureAwait(false);
 				if (!string.IsNullOrWhiteSpace(result))
 				{
-					var json = typeof(Newtonsoft.Json.JsonConvert).GetMethods()
+					var response = typeof(Newtonsoft.Json.JsonConvert).GetMethods()
 						.FirstOrDefault(i => i.Name == "DeserializeObject" && i.ContainsGenericParameters && i.GetParameters().Count() == 1)?
 						.MakeGenericMethod(CmsUtils.GetAuthResponseType(Instance))
 						.Invoke(null, new object[] { result });
 
-					if (json is IAuthenticateResponse newauth)
+					if (response is IAuthenticateResponse newauth)
 					{
 						var oldAuth = GetAuthenticateResponse() ?? newauth;
 						// Keeps the existing local row id so Save overwrites the stored response
