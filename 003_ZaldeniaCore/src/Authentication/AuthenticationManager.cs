@@ -54,8 +54,7 @@ namespace Zaldenia.Core.Authentication
 
 		public async Task<bool> Authenticate(string url)
 		{
-			var request = new AuthenticationRequest();
-			return await Authenticate(url, request);
+			return await Authenticate(url, new AuthenticationRequest());
 		}
 
 		public DateTime LastAuthenticated { get; private set; }
