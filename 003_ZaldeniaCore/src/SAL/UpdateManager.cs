@@ -192,10 +192,9 @@ namespace Zaldenia.Core.SAL
 
 		private string getDefaultLastUpdateDate()
 		{
-			var culture = CultureInfo.InvariantCulture;
 			// Invariant culture keeps the string parseable by the invariant parse in
 			// getLastUpdateDate.
-			return (new DateTime(2000, 1, 1)).ToString(culture);
+			return (new DateTime(2000, 1, 1)).ToString(CultureInfo.InvariantCulture);
 		}
 
 		public IUpdateEntity GetUpdate(string table)
