@@ -281,9 +281,7 @@ public class LottieView : FrameLayout
                 return SKColors.Transparent;
             }
             
-            var alpha = colorDrawable.Color.A;
-            
-            return new SKColor(colorDrawable.Color.R, colorDrawable.Color.G, colorDrawable.Color.B, alpha);
+            return new SKColor(colorDrawable.Color.R, colorDrawable.Color.G, colorDrawable.Color.B, colorDrawable.Color.A);
         }
         
         return SKColors.Transparent;
