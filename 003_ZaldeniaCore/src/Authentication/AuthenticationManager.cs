@@ -54,13 +54,12 @@ namespace Zaldenia.Core.Authentication
 
 		public async Task<bool> Authenticate(string url)
 		{
-			var request = new AuthenticationRequest();
-			return await Authenticate(url, request);
+			return await Authenticate(url, new AuthenticationRequest());
 		}
 
 		public DateTime LastAuthenticated { get; private set; }
 
-		public async Task<bool> Authenticate(string url, AuthenticationRequest aR)
+		public async Task<bool> Authenticate(string url, AuthenticationRequest request)
 		{
 			if (IsAuthenticated)
 			{
@@ -75,16 +74,16 @@ namespace Zaldenia.Core.Authentication
 			{
 				// The stored client id overrides the random AppId from the request constructor,
 				// keeping the device identity stable.
-				aR.AppId = GetAuthenticationId().ToString();
-				var result = await Zaldenia.Core.SAL.Cms.ApiParser.PostString(url, Newtonsoft.Json.JsonConvert.SerializeObject(aR)).ConfigureAwait(false);
+				request.AppId = GetAuthenticationId().ToString();
+				var result = await Zaldenia.Core.SAL.Cms.ApiParser.PostString(url, Newtonsoft.Json.JsonConvert.SerializeObject(request)).ConfigureAwait(false);
 				if (!string.IsNullOrWhiteSpace(result))
 				{
-					var json = typeof(Newtonsoft.Json.JsonConvert).GetMethods()
+					var response = typeof(Newtonsoft.Json.JsonConvert).GetMethods()
 						.FirstOrDefault(i => i.Name == "DeserializeObject" && i.ContainsGenericParameters && i.GetParameters().Count() == 1)?
 						.MakeGenericMethod(CmsUtils.GetAuthResponseType(Instance))
 						.Invoke(null, new object[] { result });
 
-					if (json is IAuthenticateResponse newauth)
+					if (response is IAuthenticateResponse newauth)
 					{
 						var oldAuth = GetAuthenticateResponse() ?? newauth;
 						// Keeps the existing local row id so Save overwrites the stored response
@@ -101,7 +100,7 @@ namespace Zaldenia.Core.Authentication
 			}
 			catch (Exception ex)
 			{
-				Modules.AppCenter?.TrackError(ex, new System.Collections.Generic.Dictionary<string, string> { { "AuthIssue", aR?.AppId ?? string.Empty } });
+				Modules.AppCenter?.TrackError(ex, new System.Collections.Generic.Dictionary<string, string> { { "AuthIssue", request?.AppId ?? string.Empty } });
 				Debug($"[{nameof(AuthenticationManager)}] {ex}");
 				return false;
 			}
