@@ -14,8 +14,7 @@ namespace Android.Runtime
 
 		public override int Read (byte [] buffer, int offset, int count)
 		{
-			var tmp = new byte [count];
-			var a = JavaVM.Box (tmp);
+			var a = JavaVM.Box (new byte [count]);
 			var n = j.Call<int> ("read", "([BII)I", a, 0, count);
 			if (n <= 0) return 0;
 			Array.Copy ((byte []) a.Value, 0, buffer, offset, n);

@@ -75,8 +75,7 @@ namespace Stubs.Host
 				var pt = PeerType (o, t);
 				var ctor = pt.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof (IntPtr), typeof (JniHandleOwnership)], null)
 					?? throw new InvalidCastException ($"{pt} has no (IntPtr, JniHandleOwnership) constructor to wrap a {o.ClassName}");
-				var p = (IJavaObject) Unwrap (() => ctor.Invoke ([handle, JniHandleOwnership.DoNotTransfer]));
-				return p;
+				return (IJavaObject) Unwrap (() => ctor.Invoke ([handle, JniHandleOwnership.DoNotTransfer]));
 			}
 		}
 
