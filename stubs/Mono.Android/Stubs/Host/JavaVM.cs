@@ -241,7 +241,7 @@ namespace Stubs.Host
 			result = null;
 			var m = Find (st, name, sig, self == null);
 			if (m == null) return false;
-			result = Unwrap (() => ((MethodInfo) m).Invoke (self, Convert (m, args)));
+			result = Unwrap (() => m.Invoke (self, Convert (m, args)));
 			return true;
 		}
 
