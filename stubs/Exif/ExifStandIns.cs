@@ -72,7 +72,7 @@ public sealed class ExifInterfaceStandIn : JavaObject
 		TAG_X_RESOLUTION = Define (ExifTag.XResolution), TAG_Y_CB_CR_COEFFICIENTS = Define (ExifTag.YCbCrCoefficients),
 		TAG_Y_CB_CR_POSITIONING = Define (ExifTag.YCbCrPositioning), TAG_Y_CB_CR_SUB_SAMPLING = Define (ExifTag.YCbCrSubsampling),
 		TAG_Y_RESOLUTION = Define (ExifTag.YResolution);
-	static readonly int [] DateTimeTags = { Define (Ifd0, 0x0132), Define (IfdExif, 0x9003), Define (IfdExif, 0x9004) };
+	static readonly int [] DateTimeTags = { Define (ExifTag.DateTime), Define (ExifTag.DateTimeOriginal), Define (ExifTag.DateTimeDigitized) };
 
 	ExifData data = new ();
 
