@@ -38,7 +38,7 @@ public class LorvovoDocumentTests
 	/// <summary>A document in the JSON form GenericDocumentJson reads: type, fields (type name and text) and children.</summary>
 	static JavaDictionary<string, JObject> DocumentJson (string type, (string name, string text) [] fields, params JavaDictionary<string, JObject> [] children)
 		=> Map (("type", Type (type)), ("children", children),
-			("fields", fields.Select (f => (object) Map (("type", Type (f.name, type)), ("value", Map (("text", f.text))))).ToArray ()));
+			("fields", fields.Select (f => Map (("type", Type (f.name, type)), ("value", Map (("text", f.text))))).ToArray ()));
 
 	[Fact]
 	public void GenericDocumentHoldsItsDataAndFindsFieldsAndChildrenFromJson ()
