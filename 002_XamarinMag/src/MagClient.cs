@@ -111,8 +111,8 @@ public class MagClient
 
     private async Task<string?> PlatformGetMagIdentifier()
     {
-        // Converts the awaited Java result with ToString.
-        return (await PlatformMagClientWrapper.GetMagIdentifierAsync()).ToString();
+        // Converts the awaited Java result with ToString; a null result stays null.
+        return (await PlatformMagClientWrapper.GetMagIdentifierAsync())?.ToString();
     }
 
     public Task<string> GetAnonymousAccessToken()
